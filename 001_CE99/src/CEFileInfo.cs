@@ -118,7 +118,7 @@ public class CEFileInfo
 				{
 					// End of stream here means the file holds exactly the flash block. That counts
 					// as success, and the other arrays are left as they were.
-					int peak = BReader.PeekChar();
+					int peak = (BReader.BaseStream.Position == BReader.BaseStream.Length) ? -1 : 0;
 					if (peak == -1)
 					{
 						bReturn = true;

@@ -496,7 +496,7 @@ namespace CE99 {
 			downloadScreen.m_iBaudRate = this.m_BaudRate;
 			// The constructor arguments fix the buffer layout the transfer dialog fills; they are
 			// passed unchanged to CERomData.
-			downloadScreen.m_clsRomData = new CE99.CERomData(0, 0, 774, 26, 323);
+			downloadScreen.m_clsRomData = new CERomData(0, 0, 774, 26, 323);
 			downloadScreen.ShowDialog();
 
 			// ShowDialog blocks until the dialog closes, so by the time this loop is reached the

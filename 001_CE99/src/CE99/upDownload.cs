@@ -52,8 +52,8 @@ namespace CE99
         public static int m_iMsgID = 0;
         public int m_iPortNum;
         public int m_iBaudRate;
-        public CE99.CERomData m_clsRomData;
-        public CE99.CECommunication.CECommunicationEvent clsComEvent;
+        public CERomData m_clsRomData;
+        public CECommunication.CECommunicationEvent clsComEvent;
         public bool cancelFlg = true;
         /// <summary>
         /// Static so the static MyCallback can reach it to call EndInvoke. A later window's Load
@@ -78,7 +78,7 @@ namespace CE99
         private System.Windows.Forms.Button Cancelbutton;
 
         // Communication thread method
-        private delegate bool ThreadMethodDelegate(int a_iPortNum, int a_iBaudRate, ref CE99.CERomData a_clsRomData);
+        private delegate bool ThreadMethodDelegate(int a_iPortNum, int a_iBaudRate, ref CERomData a_clsRomData);
         #endregion
 
         #region Constructor
@@ -187,7 +187,7 @@ namespace CE99
             }
 
             // Communication thread event creation
-            clsComEvent = new CE99.CECommunication.CECommunicationEvent(m_iEventID);
+            clsComEvent = new CECommunication.CECommunicationEvent(m_iEventID);
             // Settings are copied before the thread starts. Changing these fields later has no
             // effect on the running transfer.
             clsComEvent.m_CEOptionMode = m_CEOptionMode;
@@ -384,7 +384,7 @@ namespace CE99
         {
             try
             {
-                CE99.CERomData a_clsRomData = new CE99.CERomData(0, 0, 0, 0, 0);
+                CERomData a_clsRomData = new CERomData(0, 0, 0, 0, 0);
                 ComThread.EndInvoke(ref a_clsRomData, ar);
             }
             catch (InvalidOperationException)
