@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using C1.Win.C1FlexGrid;
-using Infragistics.Win.Misc;
 
 /********************************************************/
 // クラス名：mainScreen

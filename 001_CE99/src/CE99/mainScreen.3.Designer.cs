@@ -1,11 +1,9 @@
 using System;using System.Drawing;using System.Collections;using System.Windows.Forms;using C1.Win.C1FlexGrid;
-using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDock;
 using Microsoft.Win32;
 using System.Timers;
 using System.Security.Cryptography;
-using Infragistics.Win.UltraWinToolbars;
 namespace CE99
 {
 public partial class mainScreen : System.Windows.Forms.Form

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDock;
-using Infragistics.Shared;
 
 namespace CE99
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using System.IO.Ports;
 using Infragistics.Win;
-using Infragistics.Win.ValueEditors;
 using System.Threading;
 using System.Drawing.Design;
 using System.Timers;
