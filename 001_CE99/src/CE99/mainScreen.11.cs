@@ -16,56 +16,56 @@ namespace CE99 {
 		/// hidden while the panes are assembled.
 		/// </summary>
 		private void dtmfObjectMaker() {
-			mainScreen.ultraDockManager.Visible = false;
-			mainScreen.dcpDtmfAni = new DockableControlPane(mainScreen.DTMFANI_TITLE, mainScreen.DTMFANI_TITLE, mainScreen.dtmfAniPanel);
-			mainScreen.dcpDtmf = new DockableControlPane(mainScreen.DTMF_TITLE, mainScreen.DTMF_TITLE, mainScreen.dtmfPanel);
-			mainScreen.dcpDtmfCode = new DockableControlPane(mainScreen.DTMFCODE_TITLE, mainScreen.DTMFCODE_TITLE, mainScreen.dtmfCodePanel);
-			mainScreen.dgpDtmf = new DockableGroupPane();
-			mainScreen.dgpDtmf.ChildPaneStyle = ChildPaneStyle.TabGroup;
-			mainScreen.dgpDtmf.Panes.Add(mainScreen.dcpDtmfAni);
-			mainScreen.dgpDtmf.Panes.Add(mainScreen.dcpDtmf);
-			mainScreen.dapDtmf = new DockAreaPane(DockedLocation.DockedLeft);
-			mainScreen.dapDtmf.Panes.Add(mainScreen.dgpDtmf);
-			mainScreen.dapDtmf.Key = mainScreen.DTMF_KEY;
-			mainScreen.ultraDockManager.DockAreas.Add(mainScreen.dapDtmf);
+			this.ultraDockManager.Visible = false;
+			this.dcpDtmfAni = new DockableControlPane(mainScreen.DTMFANI_TITLE, mainScreen.DTMFANI_TITLE, this.dtmfAniPanel);
+			this.dcpDtmf = new DockableControlPane(mainScreen.DTMF_TITLE, mainScreen.DTMF_TITLE, this.dtmfPanel);
+			this.dcpDtmfCode = new DockableControlPane(mainScreen.DTMFCODE_TITLE, mainScreen.DTMFCODE_TITLE, this.dtmfCodePanel);
+			this.dgpDtmf = new DockableGroupPane();
+			this.dgpDtmf.ChildPaneStyle = ChildPaneStyle.TabGroup;
+			this.dgpDtmf.Panes.Add(this.dcpDtmfAni);
+			this.dgpDtmf.Panes.Add(this.dcpDtmf);
+			this.dapDtmf = new DockAreaPane(DockedLocation.DockedLeft);
+			this.dapDtmf.Panes.Add(this.dgpDtmf);
+			this.dapDtmf.Key = mainScreen.DTMF_KEY;
+			this.ultraDockManager.DockAreas.Add(this.dapDtmf);
 
 			// Panel sizes are scaled by the zoom factor; at a zoom of 1.5 the panels become 642 x
 			// 433 and the dock area 642 x 507.
 			int num = (int)(428f * mainScreen.m_fZoom);
 			int num2 = (int)(289f * mainScreen.m_fZoom);
-			mainScreen.dtmfAniPanel.Size = new Size(num, num2);
-			mainScreen.dtmfPanel.Size = new Size(num, num2);
-			mainScreen.dtmfCodePanel.Size = new Size(num, num2);
+			this.dtmfAniPanel.Size = new Size(num, num2);
+			this.dtmfPanel.Size = new Size(num, num2);
+			this.dtmfCodePanel.Size = new Size(num, num2);
 			int width = (int)(428f * mainScreen.m_fZoom);
 			int height = (int)(338f * mainScreen.m_fZoom);
-			mainScreen.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Size = new Size(width, height);
+			this.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Size = new Size(width, height);
 			// Centres the floating position on the screen holding this form, using the dock area
 			// size set just above, so that size must be assigned first.
-			mainScreen.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].FloatingLocation = new Point((Screen.GetBounds(this).Width - mainScreen.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Size.Width) / 2, (Screen.GetBounds(this).Height - mainScreen.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Size.Height) / 2);
+			this.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].FloatingLocation = new Point((Screen.GetBounds(this).Width - this.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Size.Width) / 2, (Screen.GetBounds(this).Height - this.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Size.Height) / 2);
 
-			mainScreen.dtmfAniCombo1.Text = "PTT нажат";
-			mainScreen.dtmfAniCombo2.Text = " 50 мсек(10d)";
-			mainScreen.dtmfAniCombo3.Text = "100 мсек";
-			mainScreen.dtmfCombo1.Text = "Выкл";
-			mainScreen.dtmfCombo2.Text = "  2 сек";
-			mainScreen.dtmfAniApplyButton.Enabled = false;
-			mainScreen.dtmfApplyButton.Enabled = false;
-			mainScreen.dtmfCodeApplyButton.Enabled = false;
+			this.dtmfAniCombo1.Text = "PTT нажат";
+			this.dtmfAniCombo2.Text = " 50 мсек(10d)";
+			this.dtmfAniCombo3.Text = "100 мсек";
+			this.dtmfCombo1.Text = "Выкл";
+			this.dtmfCombo2.Text = "  2 сек";
+			this.dtmfAniApplyButton.Enabled = false;
+			this.dtmfApplyButton.Enabled = false;
+			this.dtmfCodeApplyButton.Enabled = false;
 
-			mainScreen.dcpDtmf.TextTab = mainScreen.DTMF_TITLE;
-			mainScreen.dcpDtmfAni.TextTab = mainScreen.DTMFANI_TITLE;
+			this.dcpDtmf.TextTab = mainScreen.DTMF_TITLE;
+			this.dcpDtmfAni.TextTab = mainScreen.DTMFANI_TITLE;
 			// Docking at the top is turned off for each pane, for the group and for the area.
-			mainScreen.dcpDtmfAni.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.dcpDtmf.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.dcpDtmfCode.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.dgpDtmf.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dcpDtmfAni.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dcpDtmf.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dcpDtmfCode.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dgpDtmf.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.ultraDockManager.DockAreas[mainScreen.DTMF_KEY].Settings.AllowDockTop = DefaultableBoolean.False;
 
-			mainScreen.dtmfAniPanel.Visible = true;
-			mainScreen.dtmfPanel.Visible = true;
+			this.dtmfAniPanel.Visible = true;
+			this.dtmfPanel.Visible = true;
 
 			ResumeLayout();
-			mainScreen.ultraDockManager.Visible = true;
+			this.ultraDockManager.Visible = true;
 
 			// The flag is held false while stored data is loaded into the controls, then set true
 			// once loading has finished, so change handlers can tell a load apart from a user
@@ -90,16 +90,16 @@ namespace CE99 {
 
 			// If the sibling pane was closed, it is put back into this pane's group so the two
 			// stay tabbed together.
-			if (mainScreen.dcpDtmf.IsVisible == false) {
-				mainScreen.dcpDtmf.RepositionToGroup(mainScreen.dcpDtmfAni.Parent);
+			if (this.dcpDtmf.IsVisible == false) {
+				this.dcpDtmf.RepositionToGroup(this.dcpDtmfAni.Parent);
 			}
 
 			// The key-state flag is reset before focus moves to the first combo box of the panel.
 			m_Comkey = false;
 
-			mainScreen.dcpDtmfAni.Show();
-			mainScreen.dcpDtmfAni.Activate();
-			mainScreen.dtmfAniCombo1.Focus();
+			this.dcpDtmfAni.Show();
+			this.dcpDtmfAni.Activate();
+			this.dtmfAniCombo1.Focus();
 		}
 
 		private void dTMFToolStripMenuItem2_Click(object sender, EventArgs e) {
@@ -108,14 +108,14 @@ namespace CE99 {
 				m_blDTMFFirstFlg = false;
 			}
 
-			if (mainScreen.dcpDtmfAni.IsVisible == false)
-				mainScreen.dcpDtmfAni.RepositionToGroup(mainScreen.dcpDtmf.Parent);
+			if (this.dcpDtmfAni.IsVisible == false)
+				this.dcpDtmfAni.RepositionToGroup(this.dcpDtmf.Parent);
 
 			m_Comkey = false;
 
-			mainScreen.dcpDtmf.Show();
-			mainScreen.dcpDtmf.Activate();
-			mainScreen.dtmfCombo1.Focus();
+			this.dcpDtmf.Show();
+			this.dcpDtmf.Activate();
+			this.dtmfCombo1.Focus();
 		}
 
 		private void dTMFCodeToolStripMenuItem1_Click(object sender, EventArgs e) {
@@ -124,8 +124,8 @@ namespace CE99 {
 				m_blDTMFFirstFlg = false;
 			}
 
-			mainScreen.dcpDtmfCode.Show();
-			mainScreen.dcpDtmfCode.Activate();
+			this.dcpDtmfCode.Show();
+			this.dcpDtmfCode.Activate();
 		}
 
 		/// <summary>
@@ -135,20 +135,20 @@ namespace CE99 {
 		private void twoToneObjectMaker() {
 			this.SuspendLayout();
 
-			mainScreen.ultraDockManager.Visible = false;
-			mainScreen.dcp2ToneTable = new DockableControlPane(mainScreen.TONETABLE_TITLE, mainScreen.TONETABLE_TITLE, mainScreen.toneTablePanel);
-			mainScreen.dcp2ToneSystem = new DockableControlPane(mainScreen.TONESYSTEM_TITLE, mainScreen.TONESYSTEM_TITLE, mainScreen.toneSystemPanel);
-			mainScreen.dcp2ToneParameter = new DockableControlPane(mainScreen.TONEPARAMETER_TITLE, mainScreen.TONEPARAMETER_TITLE, mainScreen.toneParameterPanel);
-			mainScreen.dcp2ToneEncode = new DockableControlPane(mainScreen.TONEENCODE_TITLE, mainScreen.TONEENCODE_TITLE, mainScreen.toneEncodePanel);
-			mainScreen.dgp2Tone = new DockableGroupPane();
-			mainScreen.dgp2Tone.ChildPaneStyle = ChildPaneStyle.TabGroup;
-			mainScreen.dgp2Tone.Panes.Add(mainScreen.dcp2ToneTable);
-			mainScreen.dgp2Tone.Panes.Add(mainScreen.dcp2ToneSystem);
-			mainScreen.dgp2Tone.Panes.Add(mainScreen.dcp2ToneParameter);
-			mainScreen.dgp2Tone.Panes.Add(mainScreen.dcp2ToneEncode);
-			mainScreen.dap2Tone = new DockAreaPane(DockedLocation.DockedLeft);
-			mainScreen.dap2Tone.Panes.Add(mainScreen.dgp2Tone);
-			mainScreen.dap2Tone.Key = mainScreen.TONE_KEY;
+			this.ultraDockManager.Visible = false;
+			this.dcp2ToneTable = new DockableControlPane(mainScreen.TONETABLE_TITLE, mainScreen.TONETABLE_TITLE, this.toneTablePanel);
+			this.dcp2ToneSystem = new DockableControlPane(mainScreen.TONESYSTEM_TITLE, mainScreen.TONESYSTEM_TITLE, this.toneSystemPanel);
+			this.dcp2ToneParameter = new DockableControlPane(mainScreen.TONEPARAMETER_TITLE, mainScreen.TONEPARAMETER_TITLE, this.toneParameterPanel);
+			this.dcp2ToneEncode = new DockableControlPane(mainScreen.TONEENCODE_TITLE, mainScreen.TONEENCODE_TITLE, this.toneEncodePanel);
+			this.dgp2Tone = new DockableGroupPane();
+			this.dgp2Tone.ChildPaneStyle = ChildPaneStyle.TabGroup;
+			this.dgp2Tone.Panes.Add(this.dcp2ToneTable);
+			this.dgp2Tone.Panes.Add(this.dcp2ToneSystem);
+			this.dgp2Tone.Panes.Add(this.dcp2ToneParameter);
+			this.dgp2Tone.Panes.Add(this.dcp2ToneEncode);
+			this.dap2Tone = new DockAreaPane(DockedLocation.DockedLeft);
+			this.dap2Tone.Panes.Add(this.dgp2Tone);
+			this.dap2Tone.Key = mainScreen.TONE_KEY;
 
 			// The text boxes' designer values are kept as defaults before the code overwrites them
 			// below.
@@ -188,21 +188,21 @@ namespace CE99 {
 			// Gives all five columns a scaled width, then makes column 0, the row-number column,
 			// narrower.
 			for (num2 = 0; num2 < 5; num2++) {
-				mainScreen.toneSystemGrid.Cols[num2].Width = num6;
+				this.toneSystemGrid.Cols[num2].Width = num6;
 			}
-			mainScreen.toneSystemGrid.Cols[0].Width = (int)(60f * mainScreen.m_fZoom);
-			mainScreen.toneSystemPanel.Width = mainScreen.toneSystemGrid.Width = (int)(384f * mainScreen.m_fZoom);
+			this.toneSystemGrid.Cols[0].Width = (int)(60f * mainScreen.m_fZoom);
+			this.toneSystemPanel.Width = this.toneSystemGrid.Width = (int)(384f * mainScreen.m_fZoom);
 			// Row 0 holds the column captions and rows 1 to 16 are numbered, so the grid has 17
 			// rows.
 			for (num3 = 0; num3 < 17; num3++) {
-				mainScreen.toneSystemGrid.Rows[num3].Height = num7;
+				this.toneSystemGrid.Rows[num3].Height = num7;
 			}
-			mainScreen.toneSystemPanel.Height = mainScreen.toneSystemGrid.Height = (int)(344f * mainScreen.m_fZoom);
+			this.toneSystemPanel.Height = this.toneSystemGrid.Height = (int)(344f * mainScreen.m_fZoom);
 			for (num2 = 0; num2 < 5; num2++) {
-				mainScreen.toneSystemGrid[0, num2] = array[num2];
+				this.toneSystemGrid[0, num2] = array[num2];
 			}
 			for (num3 = 1; num3 < 17; num3++) {
-				mainScreen.toneSystemGrid[num3, 0] = num3.ToString();
+				this.toneSystemGrid[num3, 0] = num3.ToString();
 			}
 
 			// Column 3 starts checked in every row and all other columns start unchecked.
@@ -219,18 +219,18 @@ namespace CE99 {
 			// Draws the check images from the buffer set up just above.
 			this.toneSystemCheckReflection();
 
-			mainScreen.ultraDockManager.DockAreas.Add(mainScreen.dap2Tone);
+			this.ultraDockManager.DockAreas.Add(this.dap2Tone);
 
 			int num = (int)(433f * mainScreen.m_fZoom);
 			int num5 = (int)(494f * mainScreen.m_fZoom);
-			mainScreen.toneTablePanel.Size = new Size(num, num5);
-			mainScreen.toneSystemPanel.Size = new Size(num, num5);
-			mainScreen.toneParameterPanel.Size = new Size(num, num5);
-			mainScreen.toneEncodePanel.Size = new Size(num, num5);
+			this.toneTablePanel.Size = new Size(num, num5);
+			this.toneSystemPanel.Size = new Size(num, num5);
+			this.toneParameterPanel.Size = new Size(num, num5);
+			this.toneEncodePanel.Size = new Size(num, num5);
 			int width = (int)(452f * mainScreen.m_fZoom);
 			int height = (int)(546f * mainScreen.m_fZoom);
-			mainScreen.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Size = new Size(width, height);
-			mainScreen.ultraDockManager.DockAreas[mainScreen.TONE_KEY].FloatingLocation = new Point((Screen.GetBounds(this).Width - mainScreen.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Size.Width) / 2, (Screen.GetBounds(this).Height - mainScreen.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Size.Height) / 2);
+			this.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Size = new Size(width, height);
+			this.ultraDockManager.DockAreas[mainScreen.TONE_KEY].FloatingLocation = new Point((Screen.GetBounds(this).Width - this.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Size.Width) / 2, (Screen.GetBounds(this).Height - this.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Size.Height) / 2);
 
 			toneTableTextBox1.Text = "288.5 Мгц";
 			toneTableTextBox2.Text = "288.5 Мгц";
@@ -272,20 +272,20 @@ namespace CE99 {
 			toneParameterApplyButton.Enabled = false;
 			toneEncodeApplyButton.Enabled = false;
 
-			mainScreen.dcp2ToneTable.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.dcp2ToneSystem.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.dcp2ToneParameter.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.dcp2ToneEncode.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.dgp2Tone.Settings.AllowDockTop = DefaultableBoolean.False;
-			mainScreen.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dcp2ToneTable.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dcp2ToneSystem.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dcp2ToneParameter.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dcp2ToneEncode.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.dgp2Tone.Settings.AllowDockTop = DefaultableBoolean.False;
+			this.ultraDockManager.DockAreas[mainScreen.TONE_KEY].Settings.AllowDockTop = DefaultableBoolean.False;
 
-			mainScreen.toneTablePanel.Visible = true;
-			mainScreen.toneSystemPanel.Visible = true;
-			mainScreen.toneParameterPanel.Visible = true;
-			mainScreen.toneEncodePanel.Visible = true;
+			this.toneTablePanel.Visible = true;
+			this.toneSystemPanel.Visible = true;
+			this.toneParameterPanel.Visible = true;
+			this.toneEncodePanel.Visible = true;
 
 			ResumeLayout();
-			mainScreen.ultraDockManager.Visible = true;
+			this.ultraDockManager.Visible = true;
 
 			// Loading stored data is wrapped by the creation flag in the same way as for the DTMF
 			// panels.
@@ -319,17 +319,17 @@ namespace CE99 {
 			if (this.m_bl2ToneFirstFlg)
 				this.m_bl2ToneFirstFlg = false;
 			else
-				mainScreen.dcp2ToneTable.RepositionToGroup(mainScreen.dcp2ToneTable.Parent);
+				this.dcp2ToneTable.RepositionToGroup(this.dcp2ToneTable.Parent);
 
-			if (mainScreen.dcp2ToneSystem.IsVisible == false)
-				mainScreen.dcp2ToneSystem.RepositionToGroup(mainScreen.dcp2ToneTable.Parent);
-			if (mainScreen.dcp2ToneParameter.IsVisible == false)
-				mainScreen.dcp2ToneParameter.RepositionToGroup(mainScreen.dcp2ToneTable.Parent);
-			if (mainScreen.dcp2ToneEncode.IsVisible == false)
-				mainScreen.dcp2ToneEncode.RepositionToGroup(mainScreen.dcp2ToneTable.Parent);
+			if (this.dcp2ToneSystem.IsVisible == false)
+				this.dcp2ToneSystem.RepositionToGroup(this.dcp2ToneTable.Parent);
+			if (this.dcp2ToneParameter.IsVisible == false)
+				this.dcp2ToneParameter.RepositionToGroup(this.dcp2ToneTable.Parent);
+			if (this.dcp2ToneEncode.IsVisible == false)
+				this.dcp2ToneEncode.RepositionToGroup(this.dcp2ToneTable.Parent);
 
-			mainScreen.dcp2ToneTable.Show();
-			mainScreen.dcp2ToneTable.Activate();
+			this.dcp2ToneTable.Show();
+			this.dcp2ToneTable.Activate();
 			toneTableTextBox1.Focus();
 		}
 
@@ -345,11 +345,11 @@ namespace CE99 {
 			for (int i = 1; i < 17; i++) {
 				for (int j = 2; j < 5; j++) {
 					if (m_blToneSystemCheckBuf[i, j]) {
-						mainScreen.toneSystemGrid[i, j] = "";
-						mainScreen.toneSystemGrid.SetCellImage(i, j, bitmap);
+						this.toneSystemGrid[i, j] = "";
+						this.toneSystemGrid.SetCellImage(i, j, bitmap);
 					} else {
-						mainScreen.toneSystemGrid.SetCellImage(i, j, bitmap4);
-						mainScreen.toneSystemGrid[i, j] = "-";
+						this.toneSystemGrid.SetCellImage(i, j, bitmap4);
+						this.toneSystemGrid[i, j] = "-";
 					}
 				}
 			}
@@ -363,24 +363,24 @@ namespace CE99 {
 				this.m_ToneCreatFlg = flg;
 			}
 
-			if (mainScreen.dcp2ToneTable.IsVisible == false)
-				mainScreen.dcp2ToneTable.RepositionToGroup(mainScreen.dcp2ToneSystem.Parent);
+			if (this.dcp2ToneTable.IsVisible == false)
+				this.dcp2ToneTable.RepositionToGroup(this.dcp2ToneSystem.Parent);
 
 			if (this.m_bl2ToneFirstFlg)
 				this.m_bl2ToneFirstFlg = false;
 			else
-				mainScreen.dcp2ToneSystem.RepositionToGroup(mainScreen.dcp2ToneSystem.Parent);
+				this.dcp2ToneSystem.RepositionToGroup(this.dcp2ToneSystem.Parent);
 
-			if (mainScreen.dcp2ToneParameter.IsVisible == false)
-				mainScreen.dcp2ToneParameter.RepositionToGroup(mainScreen.dcp2ToneSystem.Parent);
-			if (mainScreen.dcp2ToneEncode.IsVisible == false)
-				mainScreen.dcp2ToneEncode.RepositionToGroup(mainScreen.dcp2ToneSystem.Parent);
+			if (this.dcp2ToneParameter.IsVisible == false)
+				this.dcp2ToneParameter.RepositionToGroup(this.dcp2ToneSystem.Parent);
+			if (this.dcp2ToneEncode.IsVisible == false)
+				this.dcp2ToneEncode.RepositionToGroup(this.dcp2ToneSystem.Parent);
 
-			mainScreen.dcp2ToneSystem.Show();
-			mainScreen.dcp2ToneSystem.Activate();
-			mainScreen.toneSystemGrid.Focus();
-			mainScreen.toneSystemGrid.Col = 1;
-			mainScreen.toneSystemGrid.Row = 1;
+			this.dcp2ToneSystem.Show();
+			this.dcp2ToneSystem.Activate();
+			this.toneSystemGrid.Focus();
+			this.toneSystemGrid.Col = 1;
+			this.toneSystemGrid.Row = 1;
 		}
 
 		/// <summary>
@@ -388,15 +388,15 @@ namespace CE99 {
 		/// clears the flag.
 		/// </summary>
 		private void toneSystemPanel_Focus(object sender, PaintEventArgs e) {
-			if (mainScreen.bFocusflg) {
-				mainScreen.toneSystemGrid.Col = 1;
-				mainScreen.toneSystemGrid.Row = 1;
-				mainScreen.bFocusflg = false;
+			if (this.bFocusflg) {
+				this.toneSystemGrid.Col = 1;
+				this.toneSystemGrid.Row = 1;
+				this.bFocusflg = false;
 			}
 		}
 
 		private void toneSystemPanel_FocusChange(object sender, PaintEventArgs e) {
-			mainScreen.bFocusflg = true;
+			this.bFocusflg = true;
 		}
 
 		private void toneParameterToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -407,23 +407,23 @@ namespace CE99 {
 				this.m_ToneCreatFlg = flg;
 			}
 
-			if (mainScreen.dcp2ToneTable.IsVisible == false)
-				mainScreen.dcp2ToneTable.RepositionToGroup(mainScreen.dcp2ToneParameter.Parent);
-			if (mainScreen.dcp2ToneSystem.IsVisible == false)
-				mainScreen.dcp2ToneSystem.RepositionToGroup(mainScreen.dcp2ToneParameter.Parent);
+			if (this.dcp2ToneTable.IsVisible == false)
+				this.dcp2ToneTable.RepositionToGroup(this.dcp2ToneParameter.Parent);
+			if (this.dcp2ToneSystem.IsVisible == false)
+				this.dcp2ToneSystem.RepositionToGroup(this.dcp2ToneParameter.Parent);
 
 			if (this.m_bl2ToneFirstFlg)
 				this.m_bl2ToneFirstFlg = false;
 			else
-				mainScreen.dcp2ToneParameter.RepositionToGroup(mainScreen.dcp2ToneParameter.Parent);
+				this.dcp2ToneParameter.RepositionToGroup(this.dcp2ToneParameter.Parent);
 
-			if (mainScreen.dcp2ToneEncode.IsVisible == false)
-				mainScreen.dcp2ToneEncode.RepositionToGroup(mainScreen.dcp2ToneParameter.Parent);
+			if (this.dcp2ToneEncode.IsVisible == false)
+				this.dcp2ToneEncode.RepositionToGroup(this.dcp2ToneParameter.Parent);
 
 			m_Comkey = false;
 
-			mainScreen.dcp2ToneParameter.Show();
-			mainScreen.dcp2ToneParameter.Activate();
+			this.dcp2ToneParameter.Show();
+			this.dcp2ToneParameter.Activate();
 			toneParameterCombo1.Focus();
 		}
 
@@ -435,22 +435,22 @@ namespace CE99 {
 				this.m_ToneCreatFlg = flg;
 			}
 
-			if (mainScreen.dcp2ToneTable.IsVisible == false)
-				mainScreen.dcp2ToneTable.RepositionToGroup(mainScreen.dcp2ToneEncode.Parent);
-			if (mainScreen.dcp2ToneSystem.IsVisible == false)
-				mainScreen.dcp2ToneSystem.RepositionToGroup(mainScreen.dcp2ToneEncode.Parent);
-			if (mainScreen.dcp2ToneParameter.IsVisible == false)
-				mainScreen.dcp2ToneParameter.RepositionToGroup(mainScreen.dcp2ToneEncode.Parent);
+			if (this.dcp2ToneTable.IsVisible == false)
+				this.dcp2ToneTable.RepositionToGroup(this.dcp2ToneEncode.Parent);
+			if (this.dcp2ToneSystem.IsVisible == false)
+				this.dcp2ToneSystem.RepositionToGroup(this.dcp2ToneEncode.Parent);
+			if (this.dcp2ToneParameter.IsVisible == false)
+				this.dcp2ToneParameter.RepositionToGroup(this.dcp2ToneEncode.Parent);
 
 			if (this.m_bl2ToneFirstFlg)
 				this.m_bl2ToneFirstFlg = false;
 			else
-				mainScreen.dcp2ToneEncode.RepositionToGroup(mainScreen.dcp2ToneEncode.Parent);
+				this.dcp2ToneEncode.RepositionToGroup(this.dcp2ToneEncode.Parent);
 
 			m_Comkey = false;
 
-			mainScreen.dcp2ToneEncode.Show();
-			mainScreen.dcp2ToneEncode.Activate();
+			this.dcp2ToneEncode.Show();
+			this.dcp2ToneEncode.Activate();
 			toneEncodeCombo1.Focus();
 		}
 

@@ -94,7 +94,7 @@ namespace CE99
             this.toneEncodeCombo3.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.toneEncodeCombo3.FormattingEnabled = true;
             this.toneEncodeCombo3.Location = new System.Drawing.Point(262, 112);
-            this.toneEncodeCombo3.Margin = new System.Windows.Forms.Padding(3, CE99.mainScreen.COMMONTABPANELHEIGHTDIF, 23, 4);
+            this.toneEncodeCombo3.Margin = new System.Windows.Forms.Padding(3, this.COMMONTABPANELHEIGHTDIF, 23, 4);
             this.toneEncodeCombo3.Name = "toneEncodeCombo3";
             this.toneEncodeCombo3.Size = new System.Drawing.Size(151, 24);
             this.toneEncodeCombo3.TabIndex = 6;
@@ -121,7 +121,7 @@ namespace CE99
             "Пара №8",
             "Пара №9",
             "Пара №10"});
-            this.toneEncodeCombo2.Location = new System.Drawing.Point(262, CE99.mainScreen.COMMONAREAHEIGHTBUTTONDIF);
+            this.toneEncodeCombo2.Location = new System.Drawing.Point(262, this.COMMONAREAHEIGHTBUTTONDIF);
             this.toneEncodeCombo2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.toneEncodeCombo2.Name = "toneEncodeCombo2";
             this.toneEncodeCombo2.Size = new System.Drawing.Size(151, 24);
@@ -161,7 +161,7 @@ namespace CE99
             // 
             this.label126.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label126.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label126.Location = new System.Drawing.Point(57, CE99.mainScreen.COMMONAREAHEIGHTBUTTONDIF);
+            this.label126.Location = new System.Drawing.Point(57, this.COMMONAREAHEIGHTBUTTONDIF);
             this.label126.Margin = new System.Windows.Forms.Padding(14, 8, 3, 0);
             this.label126.Name = "label126";
             this.label126.Size = new System.Drawing.Size(198, 24);
@@ -476,7 +476,7 @@ namespace CE99
             // 
             this.label13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label13.Location = new System.Drawing.Point(57, 17);
-            this.label13.Margin = new System.Windows.Forms.Padding(CE99.mainScreen.COMMONTABPANELHEIGHTDIF, 20, 3, 4);
+            this.label13.Margin = new System.Windows.Forms.Padding(this.COMMONTABPANELHEIGHTDIF, 20, 3, 4);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(198, 24);
             this.label13.TabIndex = 0;
@@ -535,7 +535,7 @@ namespace CE99
             this.commonCancelButton.Margin = new System.Windows.Forms.Padding(23, 4, 3, 4);
             this.commonCancelButton.Name = "commonCancelButton";
             this.commonCancelButton.Size = new System.Drawing.Size(105, 27);
-            this.commonCancelButton.TabIndex = CE99.mainScreen.COMMONTABPANELHEIGHTDIF;
+            this.commonCancelButton.TabIndex = this.COMMONTABPANELHEIGHTDIF;
             this.commonCancelButton.Text = "Отмена";
             this.commonCancelButton.UseVisualStyleBackColor = true;
             this.commonCancelButton.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.commonPanel_TextBox_PreviewKeyDown);
@@ -741,7 +741,7 @@ namespace CE99
             this.fiveToneCommonPanel.Location = new System.Drawing.Point(5, 684);
             this.fiveToneCommonPanel.Name = "fiveToneCommonPanel";
             this.fiveToneCommonPanel.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.fiveToneCommonPanel.Size = new System.Drawing.Size(85, CE99.mainScreen.COMMONAREAHEIGHTBUTTONDIF);
+            this.fiveToneCommonPanel.Size = new System.Drawing.Size(85, this.COMMONAREAHEIGHTBUTTONDIF);
             this.fiveToneCommonPanel.TabIndex = 128;
             this.fiveToneCommonPanel.Visible = false;
             this.fiveToneCommonPanel.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.fiveToneCommon_PreviewKeyDown);
@@ -766,7 +766,7 @@ namespace CE99
             // 
             this.fiveToneCommonApplyButton.Location = new System.Drawing.Point(540, 392);
             this.fiveToneCommonApplyButton.Name = "fiveToneCommonApplyButton";
-            this.fiveToneCommonApplyButton.Size = new System.Drawing.Size(120, CE99.mainScreen.COMMONTABPANELHEIGHTDIF);
+            this.fiveToneCommonApplyButton.Size = new System.Drawing.Size(120, this.COMMONTABPANELHEIGHTDIF);
             this.fiveToneCommonApplyButton.TabIndex = 33;
             this.fiveToneCommonApplyButton.Text = "Применить";
             this.fiveToneCommonApplyButton.UseVisualStyleBackColor = true;
@@ -778,7 +778,7 @@ namespace CE99
             // 
             this.fiveToneCommonCancelButton.Location = new System.Drawing.Point(390, 392);
             this.fiveToneCommonCancelButton.Name = "fiveToneCommonCancelButton";
-            this.fiveToneCommonCancelButton.Size = new System.Drawing.Size(120, CE99.mainScreen.COMMONTABPANELHEIGHTDIF);
+            this.fiveToneCommonCancelButton.Size = new System.Drawing.Size(120, this.COMMONTABPANELHEIGHTDIF);
             this.fiveToneCommonCancelButton.TabIndex = 32;
             this.fiveToneCommonCancelButton.Text = "Отмена";
             this.fiveToneCommonCancelButton.UseVisualStyleBackColor = true;
@@ -790,7 +790,7 @@ namespace CE99
             // 
             this.fiveToneCommonOKButton.Location = new System.Drawing.Point(240, 392);
             this.fiveToneCommonOKButton.Name = "fiveToneCommonOKButton";
-            this.fiveToneCommonOKButton.Size = new System.Drawing.Size(120, CE99.mainScreen.COMMONTABPANELHEIGHTDIF);
+            this.fiveToneCommonOKButton.Size = new System.Drawing.Size(120, this.COMMONTABPANELHEIGHTDIF);
             this.fiveToneCommonOKButton.TabIndex = 31;
             this.fiveToneCommonOKButton.Text = "OK";
             this.fiveToneCommonOKButton.UseVisualStyleBackColor = true;
@@ -817,7 +817,7 @@ namespace CE99
             this.fiveToneCommonCombo7.Name = "fiveToneCommonCombo7";
             this.fiveToneCommonCombo7.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.fiveToneCommonCombo7.Size = new System.Drawing.Size(120, 24);
-            this.fiveToneCommonCombo7.TabIndex = CE99.mainScreen.COMMONTABPANELHEIGHTDIF;
+            this.fiveToneCommonCombo7.TabIndex = this.COMMONTABPANELHEIGHTDIF;
             this.fiveToneCommonCombo7.Visible = false;
             this.fiveToneCommonCombo7.SelectedIndexChanged += new System.EventHandler(this.fiveToneCommonCombo_SelectedIndexChanged);
             this.fiveToneCommonCombo7.Enter += new System.EventHandler(this.fiveToneCommon_Enter);
