@@ -24,7 +24,7 @@ namespace CE99
 
 			m_ceLogObj = new CELogging( "mainScreen" );
 			m_ceINIObj = new INIFile( CEDef.C_INIFILE );
-			m_printout = new CEPrintOut();
+			m_printout = new CEPrintOut( printDocument, pageSetupDialog, printDialog, printPreviewDialog );
 			SplashForm = new SplashForm();
 
 			// The templates lie beside the program; a name given on the command line is taken
