@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace CE99.Tests
+{
+    /// <summary>
+    /// Starts the editor's main window as Program.Main does (option mode, file name, splash, then
+    /// Load), in a fresh working folder that holds its own CE99.INI, and closes it afterwards.
+    /// Reach the window's private controls and methods by name through Get and Call.
+    /// </summary>
+    internal sealed class MainScreenHost : IDisposable
+    {
+        public readonly mainScreen Form;
+        public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "ce99ms_" + Guid.NewGuid().ToString("N"));
+        private readonly string m_strOldDir = Environment.CurrentDirectory;
+
+        public MainScreenHost(string a_strFile = "", int a_iMode = (int)mainScreen.CELOption.Option_Dealer)
+        {
+            Directory.CreateDirectory(WorkDir);
+            Environment.CurrentDirectory = WorkDir;
+            Form = new mainScreen();
+            Form.m_CEOptionMode = a_iMode;
+            Form.editFileName = a_strFile;
+            Form.SplashForm.Show();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public CERomData Rom { get { return Form.channelSettingForm.m_ceRomDataObj; } }
+
+        public T Get<T>(string a_strName)
+        {
+            return (T)typeof(mainScreen).GetField(a_strName, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public object Call(string a_strName, params object[] a_args)
+        {
+            try
+            {
+                return typeof(mainScreen).GetMethod(a_strName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(Form, a_args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>Clicks a menu item or button of the window by its field name.</summary>
+        public void Click(string a_strName)
+        {
+            object item = Get<object>(a_strName);
+            if (item is ToolStripItem) { ((ToolStripItem)item).PerformClick(); } else { ((Button)item).PerformClick(); }
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            // Nothing is saved on the way out.
+            using (ModalAnswer.Click("No"))
+            {
+                Form.Close();
+                Application.DoEvents();
+            }
+            Form.Dispose();
+            Environment.CurrentDirectory = m_strOldDir;
+            try { Directory.Delete(WorkDir, true); } catch (IOException) { }
+        }
+    }
+}
