@@ -148,6 +148,894 @@ namespace CE99
 			e.Handled = true;
 		}
 
+		#region 共通設定 各項目 (Enter: topic page, KeyDown: F1 help)
+
+		// Each field of the common tabs shows its page of the help file (CEDef.CST_HTMADDRSTR_*) in
+		// the topics pane when it gets the focus, and F1 opens the same page in the help viewer.
+		private void hardwareCombo1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE1));
+		}
+
+		private void hardwareCombo2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE4));
+		}
+
+		private void hardwareCombo3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE5));
+		}
+
+		private void hardwareCombo4_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE6));
+		}
+
+		private void hardwareCombo5_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE7));
+		}
+
+		private void hardwareCombo6_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE8));
+		}
+
+		private void hardwareCombo7_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE9));
+		}
+
+		private void hardwareCombo8_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE10));
+		}
+
+		private void hardwareCombo9_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE11));
+		}
+
+		private void hardwareText1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE2));
+			hardwareText1.SelectAll ();//选择全部文本
+		}
+
+		private void hardwareText2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE3));
+			hardwareText2.SelectAll ();//选择全部文本
+		}
+
+		private void hardwareText3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE12));
+			hardwareText3.SelectAll ();//选择全部文本
+		}
+
+		private void hardwareText4_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE13));
+			hardwareText4.SelectAll ();//选择全部文本
+		}
+
+		private void hardwareText5_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_HARDWARE14));
+			hardwareText5.SelectAll ();//选择全部文本
+		}
+
+		private void scanningCombo1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_SCAN1));
+		}
+
+		private void scanningCombo2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_SCAN2));
+		}
+
+		private void scanningCombo3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_SCAN3));
+		}
+
+		private void scanningCombo4_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_SCAN4));
+		}
+
+		private void scanningCombo5_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_SCAN5));
+		}
+
+		private void scanningCombo6_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_SCAN6));
+		}
+
+		private void scanningCombo7_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_SCAN7));
+		}
+
+		private void powerSaveCombo1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV1));
+		}
+
+		private void powerSaveCombo2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV2));
+		}
+
+		private void powerSaveCombo3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV3));
+		}
+
+		private void powerSaveCombo4_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV4));
+		}
+
+		private void powerSaveCombo5_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV5));
+		}
+
+		private void powerSaveCombo6_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV6));
+		}
+
+		private void powerSaveCombo7_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV7));
+		}
+
+		private void powerSaveCombo8_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_PSAV8));
+		}
+
+		private void frontPanelCombo1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_FP1));
+		}
+
+		private void frontPanelCombo2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_FP2));
+		}
+
+		private void frontPanelCombo3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_FP3));
+		}
+
+		private void keyfunctionCombo1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_KF1));
+		}
+
+		private void keyfunctionCombo2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_KF2));
+		}
+
+		private void keyfunctionCombo3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_KF3));
+		}
+
+		private void keyfunctionCombo4_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_KF4));
+		}
+
+		private void emergencyCombo1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG1));
+		}
+
+		private void emergencyCombo2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			// With a chosen channel the related items show that channel's settings.
+			ShowRelateItem_emcode ();
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG2));
+		}
+
+		private void emergencyCombo3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG3));
+		}
+
+		private void emergencyCombo4_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG5));
+		}
+
+		private void emergencyCombo5_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG6));
+		}
+
+		private void emergencyCombo6_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG7));
+		}
+
+		private void emergencyCombo7_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG8));
+		}
+
+		private void emergencyCombo8_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG9));
+		}
+
+		private void emergencyText1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_EMG4));
+			emergencyText1.SelectAll ();//选择全部文本
+		}
+
+		private void marketingText1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MKT1));
+			marketingText1.SelectAll ();//选择全部文本
+		}
+
+		private void marketingText2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MKT2));
+			marketingText2.SelectAll ();//选择全部文本
+		}
+
+		private void marketingText3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MKT3));
+			marketingText3.SelectAll ();//选择全部文本
+		}
+
+		private void miscellaneousCombo1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC2));
+		}
+
+		private void miscellaneousCombo2_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC3));
+		}
+
+		private void miscellaneousCombo3_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC4));
+		}
+
+		private void miscellaneousCombo4_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC5));
+		}
+
+		private void miscellaneousCombo5_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC10));
+		}
+
+		private void miscellaneousCombo6_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC6));
+		}
+
+		private void miscellaneousCombo8_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC7));
+		}
+
+		private void miscellaneousText1_Enter(object sender, System.EventArgs e)
+		{
+			relatedItemInitial ();//关联信息初始化
+			topicsBrowser.Url = new System.Uri(getToipcUri (st_FilePash ,CEDef.CST_HTMADDRSTR_MIC1));
+			miscellaneousText1.SelectAll ();//选择全部文本
+		}
+
+		private void Hardware1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE1);
+		}
+
+		private void Hardware2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE4);
+		}
+
+		private void Hardware3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE5);
+		}
+
+		private void Hardware4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE6);
+		}
+
+		private void Hardware5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE7);
+		}
+
+		private void Hardware6_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE8);
+		}
+
+		private void Hardware7_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE9);
+		}
+
+		private void Hardware8_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE10);
+		}
+
+		private void Hardware9_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE11);
+		}
+
+		private void hardwareText2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE3);
+		}
+
+		private void hardwareText4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE13);
+		}
+
+		private void hardwareText5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_HARDWARE14);
+		}
+
+		private void Scanning1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_SCAN1);
+		}
+
+		private void Scanning2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_SCAN2);
+		}
+
+		private void Scanning3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_SCAN3);
+		}
+
+		private void Scanning4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_SCAN4);
+		}
+
+		private void Scanning5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_SCAN5);
+		}
+
+		private void Scanning6_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_SCAN6);
+		}
+
+		private void Scanning7_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_SCAN7);
+		}
+
+		private void Powersaving1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV1);
+		}
+
+		private void Powersaving2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV2);
+		}
+
+		private void Powersaving3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV3);
+		}
+
+		private void Powersaving4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV4);
+		}
+
+		private void Powersaving5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV5);
+		}
+
+		private void Powersaving6_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV6);
+		}
+
+		private void Powersaving7_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV7);
+		}
+
+		private void Powersaving8_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_PSAV8);
+		}
+
+		private void Frontpanel1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_FP1);
+		}
+
+		private void Frontpanel2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_FP2);
+		}
+
+		private void Frontpanel3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_FP3);
+		}
+
+		private void Keyfunction1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_KF1);
+		}
+
+		private void Keyfunction2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_KF2);
+		}
+
+		private void Keyfunction3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_KF3);
+		}
+
+		private void Keyfunction4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_KF4);
+		}
+
+		private void Emergency1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG1);
+		}
+
+		private void Emergency2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG2);
+		}
+
+		private void Emergency3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG3);
+		}
+
+		private void Emergency4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG5);
+		}
+
+		private void Emergency5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG6);
+		}
+
+		private void Emergency6_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG7);
+		}
+
+		private void Emergency7_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG8);
+		}
+
+		private void Emergency8_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG9);
+		}
+
+		private void emergencyText1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_EMG4);
+		}
+
+		private void marketingText1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MKT1);
+		}
+
+		private void marketingText2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MKT2);
+		}
+
+		private void marketingText3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MKT3);
+		}
+
+		private void Miscellaneous1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC2);
+		}
+
+		private void Miscellaneous2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC3);
+		}
+
+		private void Miscellaneous3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC4);
+		}
+
+		private void Miscellaneous4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC5);
+		}
+
+		private void Miscellaneous5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC10);
+		}
+
+		private void Miscellaneous6_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC6);
+		}
+
+		private void Miscellaneous7_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC7);
+		}
+
+		private void Miscellaneous8_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC8);
+		}
+
+		private void Miscellaneous9_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC9);
+		}
+
+		private void miscellaneousText1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC1);
+		}
+
+		private void miscellaneousText2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC11);
+		}
+
+		private void miscellaneousText3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode==Keys.F1)
+				showthehelpFile (CEDef.CST_HTMADDRSTR_MIC12);
+		}
+
+		#endregion
+
+		#region 共通設定 入力チェック (KeyPress: key filters, Leave: value normalisation)
+
+		/// <summary>
+		/// The frequency boxes of the hardware tab (and the frequency shift, miscellaneousText1)
+		/// take digits, a decimal mark ('.' or ',', both read by StrTtoDoubleData) and control keys
+		/// such as Backspace.
+		/// </summary>
+		private void hardwareText1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != ',')
+				e.Handled = true;
+		}
+
+		private void miscellaneousText1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			hardwareText1_KeyPress(sender, e);
+		}
+
+		/// <summary>
+		/// The 1st IF is shown as datatoCommon shows it, e.g. "67.65 МГц"; text that does not
+		/// parse becomes 0.
+		/// </summary>
+		private void hardwareText2_Leave(object sender, System.EventArgs e)
+		{
+			hardwareText2.Text = string.Format("{0:#0.00} МГц", StrTtoDoubleData(hardwareText2.Text));
+		}
+
+		/// <summary>
+		/// The band limits, e.g. "134.00000 МГц", as datatoCommon shows them.
+		/// </summary>
+		private void hardwareText4_Leave(object sender, System.EventArgs e)
+		{
+			((TextBox)sender).Text = string.Format("{0:###.#0000} МГц", StrTtoDoubleData(((TextBox)sender).Text));
+		}
+
+		private void hardwareText5_Leave(object sender, System.EventArgs e)
+		{
+			hardwareText4_Leave(sender, e);
+		}
+
+		private void miscellaneousText1_Leave(object sender, System.EventArgs e)
+		{
+			miscellaneousText1.Text = string.Format("{0:#0.0} МГц", StrTtoDoubleData(miscellaneousText1.Text));
+		}
+
+		/// <summary>
+		/// A list field left with no entry chosen (a stored value the list lacks) shows its first
+		/// entry, which commontoData writes for it.
+		/// </summary>
+		private void keyfunctionCombo1_Leave(object sender, System.EventArgs e)
+		{
+			if (((ComboBox)sender).SelectedIndex < 0)
+				((ComboBox)sender).SelectedIndex = 0;
+		}
+
+		private void keyfunctionCombo2_Leave(object sender, System.EventArgs e)
+		{
+			keyfunctionCombo1_Leave(sender, e);
+		}
+
+		private void keyfunctionCombo3_Leave(object sender, System.EventArgs e)
+		{
+			keyfunctionCombo1_Leave(sender, e);
+		}
+
+		private void keyfunctionCombo4_Leave(object sender, System.EventArgs e)
+		{
+			keyfunctionCombo1_Leave(sender, e);
+		}
+
+		private void scanningCombo3_Leave(object sender, System.EventArgs e)
+		{
+			keyfunctionCombo1_Leave(sender, e);
+		}
+
+		private void emergencyCombo2_Leave(object sender, System.EventArgs e)
+		{
+			keyfunctionCombo1_Leave(sender, e);
+		}
+
+		/// <summary>
+		/// The emergency channel list is open only while the emergency channel is "Выбрать канал",
+		/// as datatoCommon sets it from the data.
+		/// </summary>
+		private void emergencyCombo1_Leave(object sender, System.EventArgs e)
+		{
+			emergencyCombo2.Enabled = (emergencyCombo1.Text == "Выбрать канал");
+		}
+
+		/// <summary>
+		/// The emergency DTMF code takes the characters StrToCode stores (CodeTBL: 0-9, A-D, #, *),
+		/// upper-cased, and Backspace.
+		/// </summary>
+		private void emergencyText1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			e.KeyChar = char.ToUpper(e.KeyChar);
+			if (e.KeyChar != 0x08 && Array.IndexOf(CodeTBL, e.KeyChar.ToString()) < 0)
+				e.Handled = true;
+		}
+
+		private void emergencyText1_TextChanged(object sender, System.EventArgs e)
+		{
+			commonCombo_TextChanged6(sender, e);
+		}
+
+		/// <summary>
+		/// The 4-digit hex code (768-769) takes what the password takes: 0-9, A-F.
+		/// </summary>
+		private void marketingText1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			passwordText1_KeyPress(sender, e);
+		}
+
+		/// <summary>
+		/// The serial number: digits and Latin letters, upper-cased (the second character is one of
+		/// SerialNumSetData's letters, the others hex digits; marketingText2_Leave checks it).
+		/// </summary>
+		private void marketingText2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			e.KeyChar = char.ToUpper(e.KeyChar);
+			if (e.KeyChar != 0x08 && !(e.KeyChar >= '0' && e.KeyChar <= '9') && !(e.KeyChar >= 'A' && e.KeyChar <= 'Z'))
+				e.Handled = true;
+		}
+
+		/// <summary>
+		/// The byte at 5 in decimal: digits only.
+		/// </summary>
+		private void marketingText3_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			fiveToneCommonText_KeyPress(sender, e);
+		}
+
+		/// <summary>
+		/// Four hex digits, padded with leading zeros ("1a" becomes "001A"); anything else becomes
+		/// "0000", so commontoData can read it.
+		/// </summary>
+		private void marketingText1_Leave(object sender, System.EventArgs e)
+		{
+			try
+			{
+				marketingText1.Text = System.Convert.ToInt32(marketingText1.Text, 16).ToString("X4");
+			}
+			catch (System.SystemException)
+			{
+				marketingText1.Text = "0000";
+			}
+		}
+
+		/// <summary>
+		/// The serial number as commontoData reads it: a hex digit, one of SerialNumSetData's
+		/// letters and six hex digits (e.g. "8K000001"). Anything else becomes the zero number
+		/// "0B000000".
+		/// </summary>
+		private void marketingText2_Leave(object sender, System.EventArgs e)
+		{
+			string str = marketingText2.Text.ToUpper();
+			int iHex;
+			if (str.Length == 8 && System.Uri.IsHexDigit(str[0]) && SerialNumSetData(str.Substring(1, 1)) < 16
+				&& int.TryParse(str.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out iHex))
+				marketingText2.Text = str;
+			else
+				marketingText2.Text = GetStrSerialNum(new byte[4]);
+		}
+
+		/// <summary>
+		/// "Заводской Запись Контрольная" (mode 4 with the FIF-10/S cable): while it is ticked the
+		/// serial number can be edited and Download writes it (FIF10SPOK).
+		/// </summary>
+		private void SerialWritecheck_Click(object sender, System.EventArgs e)
+		{
+			FIF10SPOK = SerialWritecheck.Checked;
+			marketingText2.Enabled = SerialWritecheck.Checked;
+		}
+
+		/// <summary>
+		/// A decimal byte, 0-255 ("007" becomes "7", "300" becomes "255", empty becomes "0").
+		/// </summary>
+		private void marketingText3_Leave(object sender, System.EventArgs e)
+		{
+			int iValue;
+			int.TryParse(marketingText3.Text, out iValue);
+			marketingText3.Text = Math.Min(iValue, 255).ToString();
+		}
+
+		#endregion
+
 		private void dtmfAniCombo1_Enter(object sender, System.EventArgs e)
 		{
 			relatedItemInitial ();//关联信息初始化

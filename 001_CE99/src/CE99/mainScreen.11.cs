@@ -467,6 +467,15 @@ namespace CE99 {
 			return Math.Ceiling(dValue * num - 0.5) / num;
 		}
 
+		/// <summary>
+		/// The Radio menu as it opens: the alignment ("Основные настройки") is the manufacturer's,
+		/// offered in the manufacturer mode (2) only, as the hardware tab is editable there only
+		/// (CommonViewChange). Read, write and the firmware update are offered in every mode.
+		/// </summary>
+		private void radioToolStripMenuItem_Click(object sender, EventArgs e) {
+			basicAllignmentToolStripMenuItem.Enabled = (m_CEOptionMode == (int)CELOption.Option_Manufacture);
+		}
+
 		private void uploadToolStripMenuItem_Click(object sender, EventArgs e) {
 			// If any panel holds unsaved changes, the user may save first (Yes), continue without
 			// saving (No) or abort the read (Cancel); only Cancel returns before the radio is

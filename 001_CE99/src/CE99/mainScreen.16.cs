@@ -18,6 +18,14 @@ namespace CE99
     public partial class mainScreen : System.Windows.Forms.Form 
     {
 
+        // The top-level window with this caption (lpClassName null: any class), or IntPtr.Zero.
+        [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
+        private static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
+
+        // Moves (and with SWP_NOSIZE only moves) the window.
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern bool SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
+
         /********************************************************/
         // メソッド名：func_thr()
         // 補足　　　：なし
@@ -40,7 +48,15 @@ namespace CE99
             // window has that caption.
             do
             {
-                WindowHnd = FindWindow(null, window_title);
+                try
+                {
+                    WindowHnd = FindWindow(null, window_title);
+                }
+                catch (TypeLoadException)
+                {
+                    // No user32 (Mono: DllNotFound or EntryPointNotFound): the dialog stays where it opens.
+                    return;
+                }
                 presentTime = DateTime.Now;
 
                 TimeSpan diffTimeSpan = presentTime - testTime;
@@ -272,6 +288,7 @@ namespace CE99
             // window_title must match the dialog Title so func_thr can find this dialog by its
             // caption.
             window_title = PLEASEOPENMESSAGE;
+            new System.Threading.Thread(func_thr).Start();
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
@@ -295,9 +312,8 @@ namespace CE99
                 bool bleadFlg = false;
                 editFileName = openFileDialog.FileName;
 
-                // Keeps the folder (everything before the last backslash) as the start folder for
-                // the next open or save dialog.
-                F_openfilePath = editFileName.Substring(0, editFileName.LastIndexOf("\\"));
+                // Keeps the folder as the start folder for the next open or save dialog.
+                F_openfilePath = System.IO.Path.GetDirectoryName(editFileName);
                 this.LastFilePath = F_openfilePath;
 
                 bleadFlg = this.channelSettingForm.m_ceRomDataObj.ReadFile(editFileName);
@@ -456,6 +472,7 @@ namespace CE99
             saveFileDialog1.FilterIndex = 1;
             saveFileDialog1.Title = PLEASEEXPORTCSVMESSAGE;
             window_title = PLEASEEXPORTCSVMESSAGE;
+            new System.Threading.Thread(func_thr).Start();
             saveFileDialog1.RestoreDirectory = true;
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -721,6 +738,7 @@ namespace CE99
             saveFD.RestoreDirectory = true;
             // Matches the dialog Title so func_thr can find and move this dialog.
             window_title = "Сохранить как";
+            new System.Threading.Thread(func_thr).Start();
 
             if (saveFD.ShowDialog() == DialogResult.OK)
             {
@@ -739,7 +757,7 @@ namespace CE99
 
                 //バック時に復活するフォーカス位置を変更
                 string temp_fileName = saveFD.FileName;
-                this.LastFilePath = temp_fileName.Substring(0, temp_fileName.LastIndexOf("\\"));
+                this.LastFilePath = System.IO.Path.GetDirectoryName(temp_fileName);
 
                 //編集中データをGridから吸い上げる。
                 fromGridtoData();

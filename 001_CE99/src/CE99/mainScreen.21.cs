@@ -924,6 +924,20 @@ namespace CE99
 
 		private void hardwareText4_TextChanged(object sender, EventArgs e)
 		{
+			commonChange(CommonTabButtonIndex.RADIO);
+		}
+
+		private void hardwareText5_TextChanged(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.RADIO);
+		}
+
+		/// <summary>
+		/// An edit on tab a_tab of the common pane: the pane holds unapplied changes, Apply is
+		/// enabled and the tab's caption is marked (TabChange).
+		/// </summary>
+		private void commonChange(CommonTabButtonIndex a_tab)
+		{
 			// Changes are only treated as edits after the common controls have been created. This
 			// keeps the initial fill from marking the data as unsaved.
 			if (m_CommonCreatFlg)
@@ -931,9 +945,66 @@ namespace CE99
 				m_blCommon_NoSaveChangeFlg = true;
 				commonApplyButton.Enabled = true;
 
-				iComTabNum = (int)CommonTabButtonIndex.RADIO;
+				iComTabNum = (int)a_tab;
 				TabChange(iComTabNum);
 			}
+		}
+
+		// The fields of each common tab share one handler, numbered in tab order.
+		private void commonCombo_TextChanged(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.RADIO);
+		}
+
+		private void commonCombo_TextChanged2(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.SCANNING);
+		}
+
+		private void commonCombo_TextChanged3(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.POWERSAVING);
+		}
+
+		private void commonCombo_TextChanged4(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.FRONTPANEL);
+		}
+
+		private void commonCombo_TextChanged5(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.KEYFUNCTION);
+		}
+
+		private void commonCombo_TextChanged6(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.EMERGENCY);
+		}
+
+		private void commonCombo_TextChanged7(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.MARKETING);
+		}
+
+		private void commonCombo_TextChanged8(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.MISCELLANEOUS);
+		}
+
+		private void commonCombo_TextChanged9(object sender, EventArgs e)
+		{
+			commonChange(CommonTabButtonIndex.PASSWORD);
+		}
+
+		// The band (hardwareCombo1) and the password switch (passwordCombo1) are edits of their tabs.
+		private void commonCombo_FreqBand_TextChanged(object sender, EventArgs e)
+		{
+			commonCombo_TextChanged(sender, e);
+		}
+
+		private void commonCombo_Password_TextChanged(object sender, EventArgs e)
+		{
+			commonCombo_TextChanged9(sender, e);
 		}
 
 		#endregion

@@ -86,6 +86,14 @@ namespace CE99
 		public enum CommonTabButtonIndex
 		{
 			RADIO = 0,
+			SCANNING = 1,
+			POWERSAVING = 2,
+			FRONTPANEL = 3,
+			KEYFUNCTION = 4,
+			EMERGENCY = 5,
+			MARKETING = 6,
+			MISCELLANEOUS = 7,
+			PASSWORD = 8,
 		}
 
 		/// <summary>キー機能 押下 の項目数 (entries of st_KeyFunctionPress)</summary>
@@ -227,6 +235,10 @@ namespace CE99
 
 		//------ 共通タブのヘルプ ------
 		private Uri Uri_common1, Uri_common2, Uri_common3, Uri_common4, Uri_common5, Uri_common6, Uri_common7, Uri_common8, Uri_common9;
+		// F1 page of each common tab (CommonTabButtonIndex order)
+		private static readonly string[] COMMONTAB_TOPIC = {
+			CEDef.CST_HTMADDRSTR_COMMON1, CEDef.CST_HTMADDRSTR_COMMON2, CEDef.CST_HTMADDRSTR_COMMON3, CEDef.CST_HTMADDRSTR_COMMON4, CEDef.CST_HTMADDRSTR_COMMON5,
+			CEDef.CST_HTMADDRSTR_COMMON6, CEDef.CST_HTMADDRSTR_COMMON7, CEDef.CST_HTMADDRSTR_COMMON8, CEDef.CST_HTMADDRSTR_COMMON9 };
 
 		#endregion
 

@@ -396,6 +396,38 @@ namespace CE99
 
         #region DockWindow ClickEvent
 
+        // A click on a pane's panel brings that pane to the front of its group, as
+        // fiveTonePanel_Click does for the 5-tone panes.
+        private void dtmfAniPanel_Click(object sender, EventArgs e)
+        {
+            dcpDtmfAni.Activate();
+        }
+
+        private void dtmfPanel_Click(object sender, EventArgs e)
+        {
+            dcpDtmf.Activate();
+        }
+
+        private void toneTablePanel_Click(object sender, EventArgs e)
+        {
+            dcp2ToneTable.Activate();
+        }
+
+        private void toneSystemPanel_Click(object sender, EventArgs e)
+        {
+            dcp2ToneSystem.Activate();
+        }
+
+        private void toneParameterPanel_Click(object sender, EventArgs e)
+        {
+            dcp2ToneParameter.Activate();
+        }
+
+        private void toneEncodePanel_Click(object sender, EventArgs e)
+        {
+            dcp2ToneEncode.Activate();
+        }
+
         /// <summary>
         /// Resizes the common panel to fill the left dock area when it lands there through a pane
         /// add caused by a dock location change. Nothing happens while m_blCommonFirstFlg is true.

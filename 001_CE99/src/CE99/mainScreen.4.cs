@@ -13,15 +13,7 @@ namespace CE99
 		public void commontoData()
 		{
 			//初期化の実行直後の時のみ
-			hardwareTab.Text = "Оборудование ";
-			scanningTab.Text = "Сканирование ";
-			powerSavingTab.Text = "Энергосбережение ";
-			frontPanelTab.Text = "Блокировка ";
-			keyFunctionTab.Text = "Функции кнопок ";
-			emergencyTab.Text = "Авария ";
-			marketingTab.Text = "Инфо ";
-			miscellaneousTab.Text = "Разное ";
-			PasswordTab.Text = "Пароль ";
+			TabDefault();
 			
 			
 			//標準設定画面の情報一時保存チェック初期化
@@ -583,11 +575,11 @@ namespace CE99
 			strTemp  = emergencyCombo2.Text;
 			byteTemp = (byte)1;
 			
-			// The channel text is uppercased and trailing C, H and space characters are cut off,
-			// so "5 CH" becomes "5". Text that does not parse falls back to 1. The stored value is
-			// one less than the shown channel number, so channel 5 is written as 4 and the
-			// fallback is written as 0.
-			char[] charsToTrim = {'c','h','C','H',' '};
+			// The channel text is uppercased and trailing C, H, К, А, Н and space characters are cut
+			// off, so "5 CH" and the list's " 5 Кан" become "5". Text that does not parse falls back
+			// to 1. The stored value is one less than the shown channel number, so channel 5 is
+			// written as 4 and the fallback is written as 0.
+			char[] charsToTrim = {'c','h','C','H',' ','К','А','Н'};
 			strTemp = strTemp.ToUpper();
 			strTemp = strTemp.TrimEnd( charsToTrim );
 			strTemp = strTemp.Trim();//比較を容易にするため、大文字にトリムします。

@@ -1253,6 +1253,21 @@ namespace CE99
             hardwareToolStripMenuItem.Select();
         }
 
+        #region 共通関連
+        /// <summary>
+        /// 共通設定画面を生成できる/できない？
+        /// </summary>
+        public void CommonCreatControl()
+        {
+            // The band list, which datatoCommon selects by band number (m_iBandNum).
+            hardwareCombo1.Items.Clear();
+            hardwareCombo1.Items.AddRange(m_strFreqBand);
+
+            // Until this is called, edits on the common tabs do not mark the pane as changed.
+            m_CommonCreatFlg = true;
+        }
+        #endregion
+
         #region Ani関連
         /// <summary>
         /// DTMF信号設定画面を生成できる/できない？

@@ -773,6 +773,22 @@ using System.Windows.Forms;
                 showEmergency_thehelpFile_2(sender);
             }
         }
+
+        /// <summary>
+        /// toneParameterのボタン・パネルのEscapeキー押下での処理: Escape cancels the pane as its Cancel
+        /// button does; F1 opens help.
+        /// </summary>
+        private void toneParameterPanel_TextBox_PreviewKeyDown(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                toneParameterCancel_Click(sender, e);
+            }
+            else if (e.KeyCode == Keys.F1)
+            {
+                showEmergency_thehelpFile_2(sender);
+            }
+        }
         #endregion
     }
 }

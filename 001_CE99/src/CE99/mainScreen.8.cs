@@ -306,6 +306,46 @@ namespace CE99 {
             relatedItemGrid[2, 1] = txt2;
         }
 
+        /// <summary>
+        /// 関連項目をチャンネル設定に反映 (channelSettingWatchThread, started by Load). The grid raises
+        /// ShowRelatedItem when its selection moves; this watch also catches a new signalling code
+        /// in the selected channel while the signalling column is current (paste, undo...), and
+        /// fills the hex view once channelSetting has opened it (m_blFileDataOpen). The work runs on
+        /// the UI thread; the thread ends with the window.
+        /// </summary>
+        private void relatedItemReflection() {
+            string strSignal = null;
+            System.Threading.Thread.CurrentThread.IsBackground = true;
+            while (!IsDisposed) {
+                System.Threading.Thread.Sleep(200);
+                try {
+                    Invoke(new UseControl(() => {
+                        if (channelSettingForm.m_blFileDataOpen) {
+                            fromDatatoFileData();
+                        }
+                        string strNow = null;
+                        if (channelSettingForm.m_iCoordinates_X == CEDef.CSTI_CHNSET_COL16) {
+                            strNow = Convert.ToString(channelSettingForm.channelSettingGrid[channelSettingForm.channelSettingGrid.Selection.TopRow, CEDef.CSTI_CHNSET_COL16]);
+                            if (strSignal != null && strNow != strSignal) {
+                                ShowRelatedItem(CEDef.CSTI_CHNSET_COL16);
+                            }
+                        }
+                        strSignal = strNow;
+                    }));
+                } catch (InvalidOperationException) {
+                    // The window is closing: its handle or the form itself is gone.
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The two columns of the related items (item, value) share the pane's width.
+        /// </summary>
+        private void relatedItemPanel_Resize(object sender, EventArgs e) {
+            relatedItemGrid.Cols[0].Width = relatedItemGrid.Cols[1].Width = relatedItemPanel.ClientSize.Width / 2;
+        }
+
         #endregion
 
         /// <summary>

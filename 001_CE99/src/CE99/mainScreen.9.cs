@@ -627,11 +627,156 @@ namespace CE99
 			}
 		}
 
+		#region 共通操作 OK/Apply/Cancel
+
+		/// <summary>
+		/// OK: like Apply, then the pane closes.
+		/// </summary>
+		private void commonOK_Click(object sender, System.EventArgs e)
+		{
+			commonApply_Click(sender, e);
+			if (dcpCommon.ParentFloating != null)
+			{
+				dcpCommon.ParentFloating.Close();
+			}
+			if (dcpCommon.ParentDocked != null)
+			{
+				dcpCommon.ParentDocked.Close();
+			}
+		}
+
+		/// <summary>
+		/// Apply writes the tabs into the memory image (commontoData, which also takes the change
+		/// marks off the tab captions) when they were edited, and marks the file changed; the pane
+		/// stays open.
+		/// </summary>
+		private void commonApply_Click(object sender, System.EventArgs e)
+		{
+			if (m_blCommon_NoSaveChangeFlg == true)
+			{
+				commontoData();
+				m_blChangeFlg = true;
+			}
+			m_blCommon_NoSaveChangeFlg = false;
+			commonApplyButton.Enabled = false;
+		}
+
+		/// <summary>
+		/// Cancel reloads the tabs from the memory image and closes the pane. As on the DTMF pane,
+		/// a Cancel while the focus is outside the pane goes to Alt_CDorp instead.
+		/// </summary>
+		private void commonCancel_Click(object sender, System.EventArgs e)
+		{
+			if (dcpCommon.Control.ContainsFocus == false)
+			{
+				Alt_CDorp();
+				return;
+			}
+
+			// The reload must not count as an edit.
+			m_CommonCreatFlg = false;
+			datatoCommon();
+			m_blCommon_NoSaveChangeFlg = false;
+			commonApplyButton.Enabled = false;
+			if (dcpCommon.ParentFloating != null)
+			{
+				dcpCommon.ParentFloating.Close();
+			}
+			if (dcpCommon.ParentDocked != null)
+			{
+				dcpCommon.ParentDocked.Close();
+			}
+			m_CommonCreatFlg = true;
+		}
+
+		/// <summary>
+		/// Escape in the pane cancels it, except in a combo whose list is open, which the first
+		/// Escape only closes. F1 on the pane, its tabs and buttons opens the tab's help page; the
+		/// fields open their own page from their KeyDown handlers.
+		/// </summary>
+		private void commonPanel_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		{
+			if (e.KeyCode == Keys.Escape && !(sender is ComboBox && ((ComboBox)sender).DroppedDown))
+			{
+				commonCancel_Click(sender, e);
+			}
+			else if (e.KeyCode == Keys.F1 && !(sender is ComboBox || sender is TextBox))
+			{
+				showthehelpFile(COMMONTAB_TOPIC[commonTab.SelectedIndex]);
+			}
+		}
+
+		private void commonPanel_TextBox_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		{
+			commonPanel_PreviewKeyDown(sender, e);
+		}
+
+		private void commonPanel_Click(object sender, System.EventArgs e)
+		{
+			dcpCommon.Activate();
+		}
+
+		#endregion
+
+		#region 共通操作 タブ
+
+		/// <summary>
+		/// The tab captions as they are when nothing is edited (run after datatoCommon and
+		/// commontoData); commonTab_helpread_thr knows the tabs by these texts.
+		/// </summary>
+		private void TabDefault()
+		{
+			hardwareTab.Text = "Оборудование ";
+			scanningTab.Text = "Сканирование ";
+			powerSavingTab.Text = "Энергосбережение ";
+			frontPanelTab.Text = "Блокировка ";
+			keyFunctionTab.Text = "Функции кнопок ";
+			emergencyTab.Text = "Авария ";
+			marketingTab.Text = "Инфо ";
+			miscellaneousTab.Text = "Разное ";
+			PasswordTab.Text = "Пароль ";
+		}
+
+		/// <summary>
+		/// Tab a_iTab (CommonTabButtonIndex) holds an edit not yet applied: its caption ends in
+		/// TITLE_CHANGED, e.g. "Оборудование *", as the signalling panes mark their titles.
+		/// </summary>
+		private void TabChange(int a_iTab)
+		{
+			TabPage page = commonTab.TabPages[a_iTab];
+			if (!page.Text.EndsWith(TITLE_CHANGED))
+			{
+				page.Text = page.Text.TrimEnd() + TITLE_CHANGED;
+			}
+		}
+
+		/// <summary>
+		/// Draws a tab caption while commonTab is owner-drawn (DrawMode OwnerDrawFixed; the designer
+		/// leaves it Normal, and the control draws its captions itself).
+		/// </summary>
+		private void CommonTab_DrawItem(object sender, DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			TextRenderer.DrawText(e.Graphics, commonTab.TabPages[e.Index].Text, e.Font, e.Bounds, e.ForeColor);
+		}
+
+		/// <summary>
+		/// Another tab is chosen: the topics pane shows its page. commonTab_helpread_thr runs here
+		/// on the UI thread, where its Invoke runs at once.
+		/// </summary>
+		private void commonTab_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			commonTab_helpread_thr();
+		}
+
+		#endregion
+
 		private void commonTab_helpread_thr()
 		{
 			// The tab text is read on the UI thread through Invoke because this method runs as a
-			// thread body. The URL assignments below are made without Invoke.
-			this.Invoke( new UseControl(() => tab_txt = commonTab.SelectedTab.Text));
+			// thread body. The URL assignments below are made without Invoke. The change mark
+			// TabChange puts after a caption is left off.
+			this.Invoke( new UseControl(() => tab_txt = commonTab.SelectedTab.Text.TrimEnd('*')));
 			// Help pages are matched on the exact tab captions, including the trailing space;
 			// renaming a tab caption without updating this list leaves the help page unchanged.
 			if( tab_txt == "Оборудование " )

@@ -685,5 +685,13 @@ namespace CE99
             statusSerialValue.Text = st1 + GetStrSerialNum(readByte);
             return;
         }       // public void UpdataViewStatus()
+
+        /// <summary>
+        /// A line along the foot of the status panel parts it from the panes below.
+        /// </summary>
+        private void statusPanel_Paint(object sender, PaintEventArgs e)
+        {
+            e.Graphics.DrawLine(System.Drawing.SystemPens.ControlDark, 0, statusPanel.Height - 1, statusPanel.Width, statusPanel.Height - 1);
+        }
     }
 }
