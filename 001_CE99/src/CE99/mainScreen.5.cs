@@ -1263,6 +1263,17 @@ namespace CE99
             hardwareCombo1.Items.Clear();
             hardwareCombo1.Items.AddRange(m_strFreqBand);
 
+            // The hardware tab and the product code are the manufacturer's: the designer leaves them
+            // disabled, they open in mode 2 (CommonViewChange keeps them shut in the others).
+            if (m_CEOptionMode == (int)CELOption.Option_Manufacture)
+            {
+                foreach (Control ctrl in new Control[] { hardwareCombo1, hardwareCombo2, hardwareCombo3, hardwareCombo4, hardwareCombo5, hardwareCombo6,
+                    hardwareCombo7, hardwareCombo8, hardwareCombo9, hardwareText1, hardwareText2, hardwareText3, hardwareText4, hardwareText5, marketingText3 })
+                {
+                    ctrl.Enabled = true;
+                }
+            }
+
             // Until this is called, edits on the common tabs do not mark the pane as changed.
             m_CommonCreatFlg = true;
         }
