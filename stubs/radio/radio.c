@@ -15,12 +15,17 @@
  *
  * Frames both ways: CMD LNG DATA[LNG-1] SUM, SUM = low byte of the sum of CMD, LNG and DATA.
  * The radio answers ACK (0x06) or NAK (0x15), or for a read a frame with the same CMD.
- *   0x80 mode: 0 clone, 1 alignment, 2 alignment back to clone   0x81 model check (4 bytes)
+ *   0x80 mode: 0 clone, 1 alignment, 2 alignment back to clone, 3 firmware write
+ *   0x81 model check (4 bytes)
  *   0x83 read  addrH addrL len -> frame 0x83 with len bytes      0x84 write addrH addrL len data
  *   0x85 channel calculation   0x86 channel data change          0x87 reset (back to normal)
  *   alignment mode only: 0x30 channel/point, 0x31 A/D read -> frame 0x31 with 7 bytes,
  *   0x32 tune, 0x33 deviation, 0x34 TX, 0x35 RX, 0x36 sub-audio code, 0x3A squelch,
  *   0x3B frequency alignment, 0x3C wide/narrow
+ *   firmware mode only: 0x90 block write addrH addrL data[128] (address a multiple of 128 below
+ *   0x8000), 0x91 verify -> frame 0x91 sumH sumL (16-bit sum of the whole 32 KiB firmware area);
+ *   0x87 then starts the new firmware: it is saved as IMAGE.c99.fw and its bytes 0-1 (the version,
+ *   BCD) become the memory's bytes 0-1. Entering firmware mode erases the area to FF.
  */
 #define _GNU_SOURCE
 #include <errno.h>
@@ -36,13 +41,17 @@
 #define IMAGE_SIZE 1123
 #define FLASH_SIZE 774
 #define RXTUNE_ADDR 683
+#define FW_SIZE 0x8000
+#define FW_BLOCK 128
 #define ACK 0x06
 #define NAK 0x15
 
-enum { ST_NORMAL, ST_CLONE, ST_ALIGN };
+enum { ST_NORMAL, ST_CLONE, ST_ALIGN, ST_FIRM };
 
 static unsigned char s_image[IMAGE_SIZE];
 static const char *s_imagePath;
+static unsigned char s_firmware[FW_SIZE];
+static char s_firmwarePath[4096];
 static const char *s_link;
 static char s_nameFile[4096];
 static const char *s_model = "CE99";
@@ -70,6 +79,17 @@ static void save_image(void)
     if (f == NULL) { perror(s_imagePath); return; }
     fwrite(s_image, 1, IMAGE_SIZE, f);
     fclose(f);
+}
+
+/* Reset out of firmware mode: the written firmware runs and reports its version at bytes 0-1. */
+static void start_firmware(void)
+{
+    FILE *f = fopen(s_firmwarePath, "wb");
+    if (f == NULL) { perror(s_firmwarePath); return; }
+    fwrite(s_firmware, 1, FW_SIZE, f);
+    fclose(f);
+    memcpy(s_image, s_firmware, 2);
+    save_image();
 }
 
 static void send_byte(int fd, unsigned char b) { (void)!write(fd, &b, 1); }
@@ -106,12 +126,15 @@ static void answer(int fd, unsigned char cmd, const unsigned char *d, int n)
     int addr = n >= 3 ? (d[0] << 8) | d[1] : 0;
     int len = n >= 3 ? d[2] : 0;
     unsigned char v[7];
+    int i, sum;
 
     if (cmd >= 0x30 && cmd <= 0x3C && s_state != ST_ALIGN) { send_byte(fd, NAK); return; }
+    if ((cmd == 0x90 || cmd == 0x91) && s_state != ST_FIRM) { send_byte(fd, NAK); return; }
     switch (cmd) {
     case 0x80:
-        if (n != 1 || d[0] > 2 || (d[0] == 2 && s_state != ST_ALIGN)) { send_byte(fd, NAK); return; }
-        s_state = d[0] == 1 ? ST_ALIGN : ST_CLONE;
+        if (n != 1 || d[0] > 3 || (d[0] == 2 && s_state != ST_ALIGN)) { send_byte(fd, NAK); return; }
+        s_state = d[0] == 1 ? ST_ALIGN : d[0] == 3 ? ST_FIRM : ST_CLONE;
+        if (s_state == ST_FIRM) { memset(s_firmware, 0xFF, FW_SIZE); }
         break;
     case 0x81:
         if (s_state == ST_NORMAL || n != 4 || memcmp(d, s_model, 4) != 0) { send_byte(fd, NAK); return; }
@@ -130,7 +153,18 @@ static void answer(int fd, unsigned char cmd, const unsigned char *d, int n)
     case 0x86:
         if (s_state == ST_NORMAL) { send_byte(fd, NAK); return; }
         break;
-    case 0x87: s_state = ST_NORMAL; s_tx = 0; break;
+    case 0x87: if (s_state == ST_FIRM) { start_firmware(); } s_state = ST_NORMAL; s_tx = 0; break;
+    case 0x90:
+        addr = n >= 2 ? (d[0] << 8) | d[1] : -1;
+        if (n != 2 + FW_BLOCK || addr % FW_BLOCK != 0 || addr >= FW_SIZE) { send_byte(fd, NAK); return; }
+        memcpy(s_firmware + addr, d + 2, FW_BLOCK);
+        break;
+    case 0x91:
+        for (i = 0, sum = 0; i < FW_SIZE; i++) { sum += s_firmware[i]; }
+        v[0] = (unsigned char)(sum >> 8);
+        v[1] = (unsigned char)sum;
+        send_frame(fd, cmd, v, 2);
+        return;
     case 0x30: if (n != 2) { send_byte(fd, NAK); return; } s_point = d[1]; break;
     case 0x31: ad_values(v); send_frame(fd, cmd, v, 7); return;
     case 0x32: if (n != 1) { send_byte(fd, NAK); return; } s_tune = d[0]; break;
@@ -169,6 +203,7 @@ int main(int argc, char **argv)
     }
     s_link = argv[optind];
     s_imagePath = argv[optind + 1];
+    snprintf(s_firmwarePath, sizeof s_firmwarePath, "%s.fw", s_imagePath);
     if (!load_image()) { fprintf(stderr, "%s: not a .c99 image\n", s_imagePath); return 1; }
 
     master = posix_openpt(O_RDWR | O_NOCTTY);
