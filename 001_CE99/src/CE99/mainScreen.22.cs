@@ -419,7 +419,7 @@ namespace CE99
 		// DTMF/緊急コードの文字 (nibble value = index; "#" is 0x0E as CEDef's pause code)
 		private readonly string[] CodeTBL = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "A", "B", "C", "D", "#", "*" };
 		// 2トーン 第1ペア (high nibble of 586..601)
-		private readonly string[] PrimaryTBL = { "Пара № 1", "Пара № 2", "Пара № 3", "Пара № 4", "Пара № 5", "Пара № 6", "Пара № 7", "Пара № 8", "Пара № 9", "Пара №10" };
+		private readonly string[] PrimaryTBL = toneSystemList.m_strPrimaryTBL;			// 2トーン ペア名 (the picker's list)
 
 		// ANI/DTMF code keys: digits and '*' (21), then A-D for KeyCodeJudgment2 (25)
 		private Keys[] KeyCodeTBL = {
