@@ -534,19 +534,47 @@ namespace CE99
 			1, 1, 1, 1, 1, 1,
 			1, 1, 1 };
 
-		// 5トーンエンコード: count, digits 1..8 (val[8] holds the first digit), first-digit,
-		// transpond decode, transpond beep; 6-byte record at 1003 + 6 * row.
+		// 5トーンエンコード: count, digits 8..1 in address order (so val[8], the code's first
+		// character, is digit 1 in the low nibble of 1007), first-digit, transpond decode,
+		// transpond beep; 6-byte record at 1003 + 6 * row.
 		private static readonly int[] t_name_5ToneEncode_Addr = {
 			CEDef.CSTI_5TONE_DIGNUM_ADDR,
-			CEDef.CSTI_5TONE_ENC1DIG_ADDR, CEDef.CSTI_5TONE_ENC2DIG_ADDR, CEDef.CSTI_5TONE_ENC3DIG_ADDR, CEDef.CSTI_5TONE_ENC4DIG_ADDR,
-			CEDef.CSTI_5TONE_ENC5DIG_ADDR, CEDef.CSTI_5TONE_ENC6DIG_ADDR, CEDef.CSTI_5TONE_ENC7DIG_ADDR, CEDef.CSTI_5TONE_ENC8DIG_ADDR,
+			CEDef.CSTI_5TONE_ENC8DIG_ADDR, CEDef.CSTI_5TONE_ENC7DIG_ADDR, CEDef.CSTI_5TONE_ENC6DIG_ADDR, CEDef.CSTI_5TONE_ENC5DIG_ADDR,
+			CEDef.CSTI_5TONE_ENC4DIG_ADDR, CEDef.CSTI_5TONE_ENC3DIG_ADDR, CEDef.CSTI_5TONE_ENC2DIG_ADDR, CEDef.CSTI_5TONE_ENC1DIG_ADDR,
 			CEDef.CSTI_5TONE_FIRSTDIG_ADDR, CEDef.CSTI_5TONE_TRANSDEC_ADDR, CEDef.CSTI_5TONE_TRANSBEEP_ADDR };
 		private static readonly int[] t_name_5ToneEncode_StartBit = {
 			CEDef.CSTI_5TONE_DIGNUM_STARTBIT,
-			CEDef.CSTI_5TONE_ENC1DIG_STARTBIT, CEDef.CSTI_5TONE_ENC2DIG_STARTBIT, CEDef.CSTI_5TONE_ENC3DIG_STARTBIT, CEDef.CSTI_5TONE_ENC4DIG_STARTBIT,
-			CEDef.CSTI_5TONE_ENC5DIG_STARTBIT, CEDef.CSTI_5TONE_ENC6DIG_STARTBIT, CEDef.CSTI_5TONE_ENC7DIG_STARTBIT, CEDef.CSTI_5TONE_ENC8DIG_STARTBIT,
+			CEDef.CSTI_5TONE_ENC8DIG_STARTBIT, CEDef.CSTI_5TONE_ENC7DIG_STARTBIT, CEDef.CSTI_5TONE_ENC6DIG_STARTBIT, CEDef.CSTI_5TONE_ENC5DIG_STARTBIT,
+			CEDef.CSTI_5TONE_ENC4DIG_STARTBIT, CEDef.CSTI_5TONE_ENC3DIG_STARTBIT, CEDef.CSTI_5TONE_ENC2DIG_STARTBIT, CEDef.CSTI_5TONE_ENC1DIG_STARTBIT,
 			CEDef.CSTI_5TONE_FIRSTDIG_STARTBIT, CEDef.CSTI_5TONE_TRANSDEC_STARTBIT, CEDef.CSTI_5TONE_TRANSBEEP_STARTBIT };
 		private static readonly int[] t_name_5ToneEncode_BitNum = { 4, 4, 4, 4, 4, 4, 4, 4, 4, 1, 1, 1 };
+
+		// 5トーンデコード: a 7-byte record at 966 + 7 * row for rows 1..5: transpond code, digits
+		// 8..1 as for encode (no count: unused digits hold 0x0F), the transpond bit, then grid
+		// columns 3..11 (ID, display, mute, scan, beep tone, beep mode, stun, auto TX, emergency off).
+		private static readonly int[] t_name_5ToneDecode_Addr = {
+			CEDef.CSTI_5TONE_TRANSENCCODE_ADDR,
+			CEDef.CSTI_5TONE_DECCODE8DIG_ADDR, CEDef.CSTI_5TONE_DECCODE7DIG_ADDR, CEDef.CSTI_5TONE_DECCODE6DIG_ADDR, CEDef.CSTI_5TONE_DECCODE5DIG_ADDR,
+			CEDef.CSTI_5TONE_DECCODE4DIG_ADDR, CEDef.CSTI_5TONE_DECCODE3DIG_ADDR, CEDef.CSTI_5TONE_DECCODE2DIG_ADDR, CEDef.CSTI_5TONE_DECCODE1DIG_ADDR,
+			CEDef.CSTI_5TONE_TRANSPOND_ADDR, CEDef.CSTI_5TONE_IDDECODE_ADDR, CEDef.CSTI_5TONE_CALLDISP_ADDR, CEDef.CSTI_5TONE_MUTEMODE_ADDR,
+			CEDef.CSTI_5TONE_SCAN_ADDR, CEDef.CSTI_5TONE_CALLBEEPTONE_ADDR, CEDef.CSTI_5TONE_BEEPMODE_ADDR, CEDef.CSTI_5TONE_STUN_ADDR,
+			CEDef.CSTI_5TONE_AUTOTX_ADDR, CEDef.CSTI_5TONE_EMGOFF_ADDR };
+		private static readonly int[] t_name_5ToneDecode_StartBit = {
+			CEDef.CSTI_5TONE_TRANSENCCODE_STARTBIT,
+			CEDef.CSTI_5TONE_DECCODE8DIG_STARTBIT, CEDef.CSTI_5TONE_DECCODE7DIG_STARTBIT, CEDef.CSTI_5TONE_DECCODE6DIG_STARTBIT, CEDef.CSTI_5TONE_DECCODE5DIG_STARTBIT,
+			CEDef.CSTI_5TONE_DECCODE4DIG_STARTBIT, CEDef.CSTI_5TONE_DECCODE3DIG_STARTBIT, CEDef.CSTI_5TONE_DECCODE2DIG_STARTBIT, CEDef.CSTI_5TONE_DECCODE1DIG_STARTBIT,
+			CEDef.CSTI_5TONE_TRANSPOND_STARTBIT, CEDef.CSTI_5TONE_IDDECODE_STARTBIT, CEDef.CSTI_5TONE_CALLDISP_STARTBIT, CEDef.CSTI_5TONE_MUTEMODE_STARTBIT,
+			CEDef.CSTI_5TONE_SCAN_STARTBIT, CEDef.CSTI_5TONE_CALLBEEPTONE_STARTBIT, CEDef.CSTI_5TONE_BEEPMODE_STARTBIT, CEDef.CSTI_5TONE_STUN_STARTBIT,
+			CEDef.CSTI_5TONE_AUTOTX_STARTBIT, CEDef.CSTI_5TONE_EMGOFF_STARTBIT };
+		private static readonly int[] t_name_5ToneDecode_BitNum = { 5, 4, 4, 4, 4, 4, 4, 4, 4, 1, 1, 2, 2, 2, 3, 1, 2, 1, 1 };
+		// Group row (grid row 7) at 1001..1002: columns 3..11 without auto TX.
+		private static readonly int[] t_name_5ToneDecodeGroup_Addr = {
+			CEDef.CSTI_5TONE_IDDECODE_GROUP_ADDR, CEDef.CSTI_5TONE_CALLDISP_GROUP_ADDR, CEDef.CSTI_5TONE_MUTEMODE_GROUP_ADDR, CEDef.CSTI_5TONE_SCAN_GROUP_ADDR,
+			CEDef.CSTI_5TONE_CALLBEEP_GROUP_ADDR, CEDef.CSTI_5TONE_BEEPMODE_GROUP_ADDR, CEDef.CSTI_5TONE_STUN_GROUP_ADDR, CEDef.CSTI_5TONE_EMGOFF_GROUP_ADDR };
+		private static readonly int[] t_name_5ToneDecodeGroup_StartBit = {
+			CEDef.CSTI_5TONE_IDDECODE_GROUP_STARTBIT, CEDef.CSTI_5TONE_CALLDISP_GROUP_STARTBIT, CEDef.CSTI_5TONE_MUTEMODE_GROUP_STARTBIT, CEDef.CSTI_5TONE_SCAN_GROUP_STARTBIT,
+			CEDef.CSTI_5TONE_CALLBEEP_GROUP_STARTBIT, CEDef.CSTI_5TONE_BEEPMODE_GROUP_STARTBIT, CEDef.CSTI_5TONE_STUN_GROUP_STARTBIT, CEDef.CSTI_5TONE_EMGOFF_GROUP_STARTBIT };
+		private static readonly int[] t_name_5ToneDecodeGroup_BitNum = { 1, 2, 2, 2, 3, 1, 2, 1 };
 
 		// 5トーンシステム表示文字列 (indexed by the stored field)
 		private static readonly string[] FIVETONESYSTEM_STR_TONEFORMAT = { "ZVEI1", "ZVEI2", "PZVEI", "DZVEI", "PDZVEI", "CCIR1", "CCIR2", "PCCIR", "EEA", "EIA", "NATEL", "Польз" };
@@ -555,21 +583,27 @@ namespace CE99
 		private static readonly string[] FIVETONESYSTEM_STR_CHSW = { CEDef.CSTSTR_DISABLE, CEDef.CSTSTR_ENABLE };
 		private static readonly string[] FIVETONESYSTEM_STR_FLOW = { CEDef.CSTSTR_DISABLE, "1", "2", "3" };
 		private static readonly string[] FIVETONESYSTEM_STR_ANI = { CEDef.CSTSTR_DISABLE, CEDef.CSTSTR_ANITRANSMIT_PRESSED, CEDef.CSTSTR_ANITRANSMIT_RELEASED, "PTT нажат/отпуск" };
-		// "-", then encode entries 1..20 for code 0..19
+		// "--", then encode entries 1..20 for code 0..19 (fiveToneSystemFlexGrid_Click parses the number)
 		private static readonly string[] FIVETONESYSTEM_STR_COD = {
-			CEDef.CSTSTR_CHNSET_SIGNALINGDIS, "ENC №1", "ENC №2", "ENC №3", "ENC №4", "ENC №5", "ENC №6", "ENC №7", "ENC №8", "ENC №9", "ENC №10",
-			"ENC №11", "ENC №12", "ENC №13", "ENC №14", "ENC №15", "ENC №16", "ENC №17", "ENC №18", "ENC №19", "ENC №20" };
+			"--", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10",
+			"11", "12", "13", "14", "15", "16", "17", "18", "19", "20" };
 
 		// 5トーンデコード表示文字列 (inferred from the CEDef field widths at 971/972)
+		// Transpond: "-", encode entries 1..20, then the two that read no encode entry
+		// (fiveToneDecodeFlexGrid_Click, fiveToneDecode_CellChange).
 		private static readonly string[] FIVETONEDECODE_STR_TRANSPOND = {
-			CEDef.CSTSTR_CHNSET_SIGNALINGDIS, "ANI", "Ответ", "ENC №1", "ENC №2", "ENC №3", "ENC №4", "ENC №5", "ENC №6", "ENC №7", "ENC №8", "ENC №9",
-			"ENC №10", "ENC №11", "ENC №12", "ENC №13", "ENC №14", "ENC №15", "ENC №16", "ENC №17", "ENC №18", "ENC №19", "ENC №20" };
+			CEDef.CSTSTR_CHNSET_SIGNALINGDIS, "ENC №1", "ENC №2", "ENC №3", "ENC №4", "ENC №5", "ENC №6", "ENC №7", "ENC №8", "ENC №9",
+			"ENC №10", "ENC №11", "ENC №12", "ENC №13", "ENC №14", "ENC №15", "ENC №16", "ENC №17", "ENC №18", "ENC №19", "ENC №20", "ANI", "Ответ" };
 		private static readonly string[] FIVETONEDECODE_STR_CALLDISP = { CEDef.CSTSTR_DISABLE, "ID", "Код" };
 		private static readonly string[] FIVETONEDECODE_STR_MUTEMODE = { CEDef.CSTSTR_DISABLE, CEDef.CSTSTR_ENABLE };
 		private static readonly string[] FIVETONEDECODE_STR_SCAN = { CEDef.CSTSTR_DISABLE, "Стоп", "Продолж" };
 		private static readonly string[] FIVETONEDECODE_STR_BEEPTONE = { CEDef.CSTSTR_DISABLE, "Бип A", "Бип B", "Бип C", "Бип D", "Бип E", "Бип F", "Бип G" };
 		private static readonly string[] FIVETONEDECODE_STR_BEEPMODE = { TONEPARAMETERCOMBO9DEFAULTVALUE, "Повтор" };
 		private static readonly string[] FIVETONEDECODE_STR_STUN = { CEDef.CSTSTR_DISABLE, CEDef.CSTSTR_ENABLE };
+		// The choice columns 4 to 9 of the decode grid.
+		private static readonly string[][] FIVETONEDECODE_STR_COLUMN = {
+			FIVETONEDECODE_STR_CALLDISP, FIVETONEDECODE_STR_MUTEMODE, FIVETONEDECODE_STR_SCAN,
+			FIVETONEDECODE_STR_BEEPTONE, FIVETONEDECODE_STR_BEEPMODE, FIVETONEDECODE_STR_STUN };
 
 		#endregion
 	}
