@@ -699,6 +699,146 @@ namespace CE99
                 }
             }
         }
+
+        /// <summary> 5 トーン設定/保存 </summary>
+        private void fiveToneSystem_SaveData()
+        {
+            int iLoopCount;
+            int iStructCount;
+            int iFlexGridRow;
+            int iFlexGridColumn;
+            int iValue;
+            string strCell;
+            byte[] rcv5Tone = new byte[21];
+            int iRowsCount = fiveToneSystemFlexGrid.Rows.Count - fiveToneSystemFlexGrid.Rows.Fixed;
+
+            C1.Win.C1FlexGrid.C1FlexGrid flexGrid = fiveToneSystemFlexGrid;
+
+            // The inverse of fiveToneSystem_LoadData: record k goes back to base + 6k.
+            for (iStructCount = 0; iStructCount < iRowsCount; iStructCount++)
+            {
+                iFlexGridRow = iStructCount + 2;
+                for (iLoopCount = 0; iLoopCount < 18; iLoopCount++)
+                {
+                    iFlexGridColumn = iLoopCount + 1;
+                    strCell = flexGrid[iFlexGridRow, iFlexGridColumn] as string;
+                    switch (iFlexGridColumn)
+                    {
+                        case 1: rcv5Tone[iLoopCount] = (byte)fiveTone_GetValue(FIVETONESYSTEM_STR_TONEFORMAT, strCell); break;
+                        case 2: rcv5Tone[iLoopCount] = (byte)fiveTone_GetValue(FIVETONESYSTEM_STR_MONISW, strCell); break;
+                        case 3: rcv5Tone[iLoopCount] = (byte)fiveTone_GetValue(FIVETONESYSTEM_STR_CHSW, strCell); break;
+                        case 9: rcv5Tone[iLoopCount] = (byte)fiveTone_GetValue(FIVETONESYSTEM_STR_FLOW, strCell); break;
+                        case 10: rcv5Tone[iLoopCount] = (byte)fiveTone_GetValue(FIVETONESYSTEM_STR_ANI, strCell); break;
+                        // ﾘﾄﾗ/CALL/ID ｺｰﾄﾞ: entry 0 clears the enable field (18 to 20), entry n
+                        // stores code n - 1.
+                        case 6:
+                        case 7:
+                        case 8:
+                            iValue = fiveTone_GetValue(FIVETONESYSTEM_STR_COD, strCell);
+                            rcv5Tone[iLoopCount + 13] = (byte)((iValue == 0) ? 0 : 1);
+                            rcv5Tone[iLoopCount] = (byte)((iValue == 0) ? 0 : iValue - 1);
+                            break;
+                        default:
+                            rcv5Tone[iLoopCount] = (byte)(fiveTone_GetChecked(flexGrid, iFlexGridRow, iFlexGridColumn) ? 1 : 0);
+                            break;
+                    }
+                }
+                for (iLoopCount = 0; iLoopCount < 21; iLoopCount++)
+                {
+                    channelSettingForm.m_ceRomDataObj.SetFlashData(
+                        t_name_5ToneSystem_Addr[iLoopCount] + (6 * iStructCount),
+                        t_name_5ToneSystem_StartBit[iLoopCount],
+                        t_name_5ToneSystem_BitNum[iLoopCount],
+                        rcv5Tone[iLoopCount]);
+                }
+            }
+        }
+
+        /// <summary> 5 トーン設定/セルの値を切り替える (ダブルクリック、スペース) </summary>
+        private void fiveToneSystem_CellChange(int row, int col)
+        {
+            C1.Win.C1FlexGrid.C1FlexGrid flexGrid = fiveToneSystemFlexGrid;
+            string[] strTable = null;
+
+            // Header cells never change.
+            if (row < flexGrid.Rows.Fixed || col < flexGrid.Cols.Fixed)
+            {
+                return;
+            }
+            switch (col)
+            {
+                case 1: strTable = FIVETONESYSTEM_STR_TONEFORMAT; break;
+                case 2: strTable = FIVETONESYSTEM_STR_MONISW; break;
+                case 3: strTable = FIVETONESYSTEM_STR_CHSW; break;
+                case 9: strTable = FIVETONESYSTEM_STR_FLOW; break;
+                case 10: strTable = FIVETONESYSTEM_STR_ANI; break;
+                // The code columns pick an encode entry from the list, titled with the column's
+                // caption.
+                case 6:
+                case 7:
+                case 8:
+                    flexGrid[row, col] = fiveTone_GetString(FIVETONESYSTEM_STR_COD, fiveTone_ChoiceList(
+                        flexGrid[0, col].ToString().Replace("\n", " "),
+                        FIVETONESYSTEM_STR_COD,
+                        fiveTone_GetValue(FIVETONESYSTEM_STR_COD, flexGrid[row, col] as string)));
+                    return;
+                default:
+                    fiveTone_SetChecked(flexGrid, row, col, !fiveTone_GetChecked(flexGrid, row, col));
+                    return;
+            }
+            // The other choice columns step to the next entry, and after the last back to the first.
+            flexGrid[row, col] = fiveTone_GetString(strTable, fiveTone_GetValue(strTable, flexGrid[row, col] as string) + 1);
+        }
+
+        /// <summary> 5 トーン設定/グリッドの値が変わった時 </summary>
+        private void fiveToneSystemFlexGrid_CellChanged(object sender, C1.Win.C1FlexGrid.RowColEventArgs e)
+        {
+            if (m_5ToneSystemRefresh == false)
+            {
+                fiveTone_SetChanged(2, FIVETONE_TITEL_CHECK[2]);
+                FiveTone_ApplyEnable(2, true);
+            }
+        }
+
+        /// <summary> 5 トーン設定/ダブルクリック </summary>
+        private void fiveToneSystemFlexGrid_DoubleClick(object sender, EventArgs e)
+        {
+            fiveToneSystem_CellChange(fiveToneSystemFlexGrid.Row, fiveToneSystemFlexGrid.Col);
+        }
+
+        /// <summary> 5 トーン設定/スペースキー </summary>
+        private void fiveToneSystemFlexGrid_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == ' ')
+            {
+                fiveToneSystem_CellChange(fiveToneSystemFlexGrid.Row, fiveToneSystemFlexGrid.Col);
+            }
+        }
+
+        /// <summary> 5 トーン設定/フォーカスがOnになったとき </summary>
+        private void fiveToneSystem_Enter(object sender, EventArgs e)
+        {
+            string strTOPIC = fiveToneSystem_GetKeyWord(sender);
+            // As for decode, buttons keep the current topic.
+            if ((sender as Button) != null)
+            {
+                return;
+            }
+            fiveTone_TopicKeyWord(strTOPIC);
+        }
+
+        /// <summary> 5 トーン設定/PreviewKeyDownイベントハンドラ </summary>
+        private void fiveToneSystem_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                fiveToneCancelButton_Click(FiveTone_GetCancelButtonControl(2), null);
+            }
+            else if (e.KeyCode == Keys.F1)
+            {
+                fiveToneSystem_HelpKeyWord(sender);
+            }
+        }
     #endregion
     }
 }

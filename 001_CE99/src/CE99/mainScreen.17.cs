@@ -322,9 +322,9 @@ namespace CE99
 
             Assembly exe = Assembly.GetEntryAssembly();
             string strPath = exe.Location;
-            // Remove also drops the last backslash, so the directory has no trailing separator
-            // when CST_HELPFILE_NAME is appended.
-            strPath = strPath.Remove(strPath.LastIndexOf("\\"));
+            // Remove also drops the last backslash (the path separator, '/' under Mono), so the
+            // directory has no trailing separator when CST_HELPFILE_NAME is appended.
+            strPath = strPath.Remove(strPath.LastIndexOf(Path.DirectorySeparatorChar));
 
 
             string strHelpUrl = strPath + CST_HELPFILE_NAME;
@@ -345,7 +345,7 @@ namespace CE99
             // separator. For example, "mk:@MSITStore:C:\App\ce.exe" becomes
             // "mk:@MSITStore:C:\App".
             strPath = "mk:@MSITStore:" + strPath;
-            strPath = strPath.Remove(strPath.LastIndexOf("\\"));
+            strPath = strPath.Remove(strPath.LastIndexOf(Path.DirectorySeparatorChar));
 
 
             string strHelpUrl = strPath + CST_HELPFILE_NAME;
@@ -810,6 +810,26 @@ namespace CE99
             // An unmatched string returns 0, which cannot be told apart from a match on the first
             // entry.
             return 0;
+        }
+
+        /// <summary>
+        /// 5Toneコードの確認: at most 8 digits (the nibble slots of a record), each one of the
+        /// tones 0 to E. An empty code is an unused entry.
+        /// </summary>
+        private bool fiveTone_CodeCheck(string code)
+        {
+            if (code.Length > 8)
+            {
+                return false;
+            }
+            foreach (char c in code)
+            {
+                if ("0123456789ABCDE".IndexOf(c) < 0)
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         /**********************************************************************/

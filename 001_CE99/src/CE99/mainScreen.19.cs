@@ -234,6 +234,185 @@ namespace CE99
         {
         }
         //------------------------------
+        // 5トーンデコード内部関数
+        //------------------------------
+        /*********************************************/
+        /* 5トーンデコード 変更可否                  */
+        /*********************************************/
+        private bool fiveToneDecode_BeforeCellChange(int row, int col)
+        {
+            C1.Win.C1FlexGrid.C1FlexGrid TargetGrid = fiveToneDecodeFlexGrid;
+            // Header cells never change. The group row 7 has no code, transpond or auto TX in the
+            // memory image (1001-1002 hold only its other options).
+            if (row < TargetGrid.Rows.Fixed || col < TargetGrid.Cols.Fixed)
+                return false;
+            if (row == 7 && (col == 1 || col == 2 || col == 10))
+                return false;
+            return true;
+        }
+        private int fiveToneDecode_ChoiceTranspond(int value)
+        {
+            // The list shows "-", the two entries without an encode code, then ENC №1 to 20: the
+            // order fiveToneDecode_CellChange rotated the value into. The pick is rotated back.
+            string[] list = new string[23];
+            list[0] = FIVETONEDECODE_STR_TRANSPOND[0];
+            list[1] = FIVETONEDECODE_STR_TRANSPOND[21];
+            list[2] = FIVETONEDECODE_STR_TRANSPOND[22];
+            Array.Copy(FIVETONEDECODE_STR_TRANSPOND, 1, list, 3, 20);
+            value = fiveTone_ChoiceList("Transpond ENC код", list, value);
+            if (value == 1 || value == 2)
+                return value + 20;
+            if (value > 2)
+                return value - 2;
+            return 0;
+        }
+        private void fiveToneDecode_CodeCheck(int row, int col)
+        {
+            C1.Win.C1FlexGrid.C1FlexGrid TargetGrid = fiveToneDecodeFlexGrid;
+            // As for encode, a code that fiveTone_CodeCheck rejects is cleared.
+            if (TargetGrid[row, col] is String && fiveTone_CodeCheck(TargetGrid[row, col].ToString()) == false)
+                TargetGrid[row, col] = "";
+        }
+        private void fiveToneDecode_HelpKeyWord(object sender)
+        {
+            fiveTone_HelpKeyWord(fiveToneDecode_GetKeyWord(sender));
+        }
+        /*********************************************/
+        /*	５トーンデコード 初期化				     */
+        /*********************************************/
+        private void fiveToneDecode_FormInit()
+        {
+            C1.Win.C1FlexGrid.C1FlexGrid TargetGrid = fiveToneDecodeFlexGrid;
+            int row;
+            int col;
+            TargetGrid.Redraw = false;
+            // Zoom scaling runs only on the first build of the screen, as for encode.
+            if (m_5ToneScreenCreateFlg == false)
+            {
+                for (col = 0; col < TargetGrid.Cols.Count; col++)
+                    TargetGrid.Cols[col].Width = (int)(TargetGrid.Cols[col].Width * m_fZoom);
+                for (row = 0; row < TargetGrid.Rows.Count; row++)
+                {
+                    if (TargetGrid.Rows[row].Height == -1)
+                        TargetGrid.Rows[row].Height = (int)Math.Floor((TargetGrid.Rows[row].HeightDisplay * m_fZoom));
+                    else
+                        TargetGrid.Rows[row].Height = (int)Math.Floor((TargetGrid.Rows[row].Height * m_fZoom));
+                }
+            }
+            // The captions in row 0 come from ColumnInfo; each spans both fixed rows.
+            TargetGrid.AllowMerging = C1.Win.C1FlexGrid.AllowMergingEnum.FixedOnly;
+            for (col = 0; col < TargetGrid.Cols.Count; col++)
+                TargetGrid.MergedRanges.Add(TargetGrid.GetCellRange(0, col, TargetGrid.Rows.Fixed - 1, col));
+            // 番号: decoders 1 to 5, then the group row
+            for (row = 2; row < 7; row++)
+                TargetGrid[row, 0] = row - 2 + 1;
+            TargetGrid[7, 0] = "Гр";
+            TargetGrid.Redraw = true;
+        }
+        /// <summary>
+        /// Reads, or with write set writes, the 19 fields of decode row i (0 to 4: a 7-byte record at
+        /// 966 + 7 * i). Row 5 is the group, which stores only fields 10 to 16 and 18 (1001-1002);
+        /// its other fields read as 0.
+        /// </summary>
+        private void fiveToneDecode_Flash(int i, byte[] val, bool write)
+        {
+            int addr, bit, num, k = 0;
+            for (int j = 0; j < 19; j++)
+            {
+                if (i < 5)
+                {
+                    addr = t_name_5ToneDecode_Addr[j] + 7 * i;
+                    bit = t_name_5ToneDecode_StartBit[j];
+                    num = t_name_5ToneDecode_BitNum[j];
+                }
+                else if (j >= 10 && j != 17)
+                {
+                    addr = t_name_5ToneDecodeGroup_Addr[k];
+                    bit = t_name_5ToneDecodeGroup_StartBit[k];
+                    num = t_name_5ToneDecodeGroup_BitNum[k++];
+                }
+                else
+                {
+                    if (write == false)
+                        val[j] = 0;
+                    continue;
+                }
+                if (write)
+                    channelSettingForm.m_ceRomDataObj.SetFlashData(addr, bit, num, val[j]);
+                else
+                    val[j] = channelSettingForm.m_ceRomDataObj.GetFlashData(addr, bit, num);
+            }
+        }
+        private void fiveToneDecode_LoadData()
+        {
+            int i, j, col;
+            string str;
+            byte[] val = new byte[19];
+            C1.Win.C1FlexGrid.C1FlexGrid TargetGrid = fiveToneDecodeFlexGrid;
+
+            for (i = 0; i < 6; i++)
+            {
+                int cell_row = 2 + i;
+                fiveToneDecode_Flash(i, val, false);
+                // コード: digit 1 (val[8]) first. The 0x0F of unused digits is skipped.
+                str = "";
+                for (j = 8; j > 0; j--)
+                {
+                    if (val[j] <= 14)
+                        str += string.Format("{0:X}", (int)val[j]);
+                }
+                TargetGrid[cell_row, 1] = (i < 5) ? str : CEDef.CSTSTR_CHNSET_SIGNALINGDIS;
+                // 中継: with the transpond bit set, code n shows entry n + 1.
+                TargetGrid[cell_row, 2] = fiveTone_GetString(FIVETONEDECODE_STR_TRANSPOND, (val[9] == 0) ? 0 : val[0] + 1);
+                // Columns 3 to 11 are fields 10 to 18; 3, 10 and 11 are check boxes.
+                for (col = 3; col <= 11; col++)
+                {
+                    if (col == 3 || col == 10 || col == 11)
+                        fiveTone_SetChecked(TargetGrid, cell_row, col, val[col + 7] != 0);
+                    else
+                        TargetGrid[cell_row, col] = fiveTone_GetString(FIVETONEDECODE_STR_COLUMN[col - 4], val[col + 7]);
+                }
+            }
+        }
+        private void fiveToneDecode_SaveData()
+        {
+            int i, j, col;
+            string str;
+            byte[] val = new byte[19];
+            C1.Win.C1FlexGrid.C1FlexGrid TargetGrid = fiveToneDecodeFlexGrid;
+
+            for (i = 0; i < 6; i++)
+            {
+                int cell_row = 2 + i;
+                // コード: the first character goes to val[8] and slots past the end get 0x0F, as
+                // for encode. A code fiveTone_CodeCheck refuses (pasted text) is saved empty.
+                str = (i < 5) ? (TargetGrid[cell_row, 1] as String ?? "") : "";
+                if (fiveTone_CodeCheck(str) == false)
+                    str = "";
+                for (j = 8; j != 0; j--)
+                {
+                    val[j] = (byte)0x0F;
+                    if (str.Length != 0)
+                    {
+                        val[j] = (byte)int.Parse(str.Substring(0, 1), System.Globalization.NumberStyles.AllowHexSpecifier);
+                        str = str.Remove(0, 1);
+                    }
+                }
+                // 中継: entry 0 clears the transpond bit, entry n stores code n - 1.
+                j = fiveTone_GetValue(FIVETONEDECODE_STR_TRANSPOND, TargetGrid[cell_row, 2] as String);
+                val[9] = (byte)((j == 0) ? 0 : 1);
+                val[0] = (byte)((j == 0) ? 0 : j - 1);
+                for (col = 3; col <= 11; col++)
+                {
+                    if (col == 3 || col == 10 || col == 11)
+                        val[col + 7] = (byte)(fiveTone_GetChecked(TargetGrid, cell_row, col) ? 1 : 0);
+                    else
+                        val[col + 7] = (byte)fiveTone_GetValue(FIVETONEDECODE_STR_COLUMN[col - 4], TargetGrid[cell_row, col] as String);
+                }
+                fiveToneDecode_Flash(i, val, true);
+            }
+        }
+        //------------------------------
         // 5トーンエンコード内部関数
         //------------------------------
         private void fiveToneEncode_CodeCheck(int row, int col)

@@ -195,6 +195,21 @@ namespace CE99
 			}
         }
 
+        /// <summary>
+        /// Opens the fiveToneList picker on items at index and returns the chosen index (index
+        /// again after Cancel). The highlighted encode entry shows in the related items.
+        /// </summary>
+        private int fiveTone_ChoiceList(string titel, string[] items, int index)
+        {
+            using (fiveToneList list = new fiveToneList())
+            {
+                list.showfivetoneEncodeItem += new fiveToneList.fiveToneListEventHandler(showfivetoneEncodeItem);
+                list.fiveToneList_SetList(titel, items, index);
+                list.ShowDialog(this);
+                return list.fiveToneList_GetList();
+            }
+        }
+
 		
 		private void fiveToneCommonText_KeyDown(object sender, KeyEventArgs e)
 		{
