@@ -1196,7 +1196,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        CtcssDcs_hScrollBar1.Value += 2;
+                        CtcssDcs_hScrollBar1.Value = Math.Min(CtcssDcs_hScrollBar1.Value + 2, INTFREQUENCYMAXVALUE);
                         break;
                     case Keys.Down:
                         // Going below the slider's Minimum of 0 would throw, so a step from 1
@@ -1327,7 +1327,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        CtcssDcs_hScrollBar2.Value += 2;
+                        CtcssDcs_hScrollBar2.Value = Math.Min(CtcssDcs_hScrollBar2.Value + 2, INTFREQUENCYMAXVALUE);
                         break;
                     case Keys.Down:
                         if ((CtcssDcs_hScrollBar2.Value - 2) >= 0)
@@ -1447,7 +1447,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        CtcssDcs_hScrollBar3.Value += 2;
+                        CtcssDcs_hScrollBar3.Value = Math.Min(CtcssDcs_hScrollBar3.Value + 2, INTFREQUENCYMAXVALUE);
                         break;
                     case Keys.Down:
                         if ((CtcssDcs_hScrollBar3.Value - 2) >= 0)
@@ -1569,7 +1569,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        CtcssDcs_hScrollBar4.Value += 2;
+                        CtcssDcs_hScrollBar4.Value = Math.Min(CtcssDcs_hScrollBar4.Value + 2, INTFREQUENCYMAXVALUE);
                         break;
                     case Keys.Down:
                         if ((CtcssDcs_hScrollBar4.Value - 2) >= 0)
@@ -1693,7 +1693,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        CtcssDcs_hScrollBar5.Value += 2;
+                        CtcssDcs_hScrollBar5.Value = Math.Min(CtcssDcs_hScrollBar5.Value + 2, INTFREQUENCYMAXVALUE);
                         break;
 
                     case Keys.Down:

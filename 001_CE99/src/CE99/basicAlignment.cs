@@ -258,7 +258,7 @@ namespace CE99
             }
 
 
-            if (m.ChancelFlag)
+            if (!m.ChancelFlag)
             {
                 //----- FlashDataからｱｯﾌﾟﾃﾞｰﾄ -----
                 m_ceRomDataObj.DataCopy(m.m_ceRomDataObj.m_bEeprom, m.m_ceRomDataObj.m_bFlash, m.m_ceRomDataObj.m_bSGData, m.m_ceRomDataObj.m_bFiveTone); //DataCopy

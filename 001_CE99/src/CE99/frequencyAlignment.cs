@@ -271,7 +271,7 @@ namespace CE99
 			{
 				if(m_UpKeyPressedFlg)
 				{
-					freqAlingmentSlideBar.Value = 256;
+					freqAlingmentSlideBar.Value = 255;
 					m_UpKeyPressedFlg = false;
 				}
 				else
@@ -358,7 +358,7 @@ namespace CE99
 						// deliberate step to the top.
 						if(freqAlingmentSlideBar.Value==254)
 						{m_UpKeyPressedFlg=true;}
-						freqAlingmentSlideBar.Value = freqAlingmentSlideBar.Value+2;
+						freqAlingmentSlideBar.Value = Math.Min(freqAlingmentSlideBar.Value+2, 255);
 						break;
 
 					case Keys.Down	:

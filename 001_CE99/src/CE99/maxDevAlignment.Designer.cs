@@ -984,7 +984,7 @@ namespace CE99
                 {
                     case Keys.Up:
 
-                        maxDevSlideBar1.Value += 2;
+                        maxDevSlideBar1.Value = Math.Min(maxDevSlideBar1.Value + 2, 255);
 
                         break;
                     case Keys.Down:
@@ -1088,7 +1088,7 @@ namespace CE99
                 {
                     case Keys.Up:
 
-                        maxDevSlideBar2.Value += 2;
+                        maxDevSlideBar2.Value = Math.Min(maxDevSlideBar2.Value + 2, 255);
 
                         break;
                     case Keys.Down:
@@ -1191,7 +1191,7 @@ namespace CE99
                 {
                     case Keys.Up:
 
-                        maxDevSlideBar3.Value += 2;
+                        maxDevSlideBar3.Value = Math.Min(maxDevSlideBar3.Value + 2, 255);
 
                         break;
                     case Keys.Down:
@@ -1294,7 +1294,7 @@ namespace CE99
                 {
                     case Keys.Up:
 
-                        maxDevSlideBar4.Value += 2;
+                        maxDevSlideBar4.Value = Math.Min(maxDevSlideBar4.Value + 2, 255);
 
                         break;
                     case Keys.Down:
@@ -1398,7 +1398,7 @@ namespace CE99
                 {
                     case Keys.Up:
 
-                        maxDevSlideBar5.Value += 2;
+                        maxDevSlideBar5.Value = Math.Min(maxDevSlideBar5.Value + 2, 255);
 
                         break;
                     case Keys.Down:
