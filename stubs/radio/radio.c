@@ -3,7 +3,7 @@
  * programming cable. Not the radio's firmware: a plain program that lets the editor's own
  * serial code (CECommunication.CEComCommand over serial.CSerial) run against something real.
  *
- *   ce99radio [-m MODEL] [-c NAME] [-o] LINK IMAGE.c99
+ *   ce99radio [-m MODEL] [-c NAME] [-b LEVEL] [-o] LINK IMAGE.c99
  *
  * It opens a pseudo terminal, links LINK (e.g. COM3 in the editor's working directory) to it and
  * answers the editor's frames until it gets SIGTERM or SIGINT, then removes LINK. Its memory is
@@ -11,6 +11,7 @@
  * a 774-byte file is taken too), loaded at start and saved after every write.
  *   -m MODEL  the model it answers to in the spec check (4 characters, default CE99)
  *   -c NAME   the cable's friendly-name prefix, written to LINK.name (removed on exit)
+ *   -b LEVEL  the battery voltage as its A/D reads it, 0-255 (default 160): the bench supply
  *   -o        radio switched off: everything received is ignored
  *
  * Frames both ways: CMD LNG DATA[LNG-1] SUM, SUM = low byte of the sum of CMD, LNG and DATA.
@@ -18,7 +19,8 @@
  *   0x80 mode: 0 clone, 1 alignment, 2 alignment back to clone   0x81 model check (4 bytes)
  *   0x83 read  addrH addrL len -> frame 0x83 with len bytes      0x84 write addrH addrL len data
  *   0x85 channel calculation   0x86 channel data change          0x87 reset (back to normal)
- *   alignment mode only: 0x30 channel/point, 0x31 A/D read -> frame 0x31 with 7 bytes,
+ *   alignment mode only: 0x30 channel/point, 0x31 A/D read -> frame 0x31 with 7 bytes
+ *   (point, TX on, RSSI, noise, tune, wide/narrow, battery),
  *   0x32 tune, 0x33 deviation, 0x34 TX, 0x35 RX, 0x36 sub-audio code, 0x3A squelch,
  *   0x3B frequency alignment, 0x3C wide/narrow
  */
@@ -51,6 +53,7 @@ static volatile sig_atomic_t s_stop;
 
 /* Alignment state: test point, TX on, tune value, wide (0) or narrow (2), last settings sent. */
 static unsigned char s_point, s_tx, s_tune, s_mode, s_dev[3], s_freq[3], s_sub[3], s_sql;
+static unsigned char s_battery = 160;
 
 static void on_signal(int sig) { (void)sig; s_stop = 1; }
 
@@ -97,7 +100,7 @@ static void ad_values(unsigned char *v)
     v[3] = (unsigned char)(255 - rssi);
     v[4] = s_tune;
     v[5] = s_mode;
-    v[6] = s_sql;
+    v[6] = s_battery;
 }
 
 /* Answers one checked frame: cmd with n data bytes d. */
@@ -155,16 +158,17 @@ int main(int argc, char **argv)
     struct pollfd pfd;
     char *pts;
 
-    while ((opt = getopt(argc, argv, "m:c:o")) != -1) {
+    while ((opt = getopt(argc, argv, "m:c:b:o")) != -1) {
         switch (opt) {
         case 'm': s_model = optarg; break;
+        case 'b': s_battery = (unsigned char)atoi(optarg); break;
         case 'c': cable = optarg; break;
         case 'o': off = 1; break;
         default: optind = argc + 1; break;
         }
     }
     if (optind + 2 != argc || strlen(s_model) != 4) {
-        fprintf(stderr, "usage: %s [-m MODEL] [-c NAME] [-o] LINK IMAGE.c99\n", argv[0]);
+        fprintf(stderr, "usage: %s [-m MODEL] [-c NAME] [-b LEVEL] [-o] LINK IMAGE.c99\n", argv[0]);
         return 2;
     }
     s_link = argv[optind];
