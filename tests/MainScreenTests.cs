@@ -29,26 +29,30 @@ namespace CE99.Tests
             }
         }
 
-        /// <summary>
-        /// A copy of a band template beside the host's working folder, named as the command line
-        /// names it (relative to the working folder).
-        /// </summary>
+        /// <summary>A copy of a band template in the temp folder, which holds the host's working folder.</summary>
         private static string CopyTemplate(string a_strTemplate)
         {
-            string strName = "ce99ms_" + Guid.NewGuid().ToString("N") + ".c99";
-            File.Copy(Path.Combine(s_strExeDir, a_strTemplate), Path.Combine(Path.GetTempPath(), strName));
-            return "../" + strName;
+            string strPath = Path.Combine(Path.GetTempPath(), "ce99ms_" + Guid.NewGuid().ToString("N") + ".c99");
+            File.Copy(Path.Combine(s_strExeDir, a_strTemplate), strPath);
+            return strPath;
         }
 
+        /// <summary>The file is named as on a command line, relative to the working folder.</summary>
         [Fact]
         public void StartWithAFileShowsThatFile()
         {
-            string strFile = CopyTemplate("defaultud.c99");
-            using (MainScreenHost host = new MainScreenHost(strFile))
+            string strPath = CopyTemplate("defaultud.c99");
+            try
             {
-                Assert.Equal("UHF(450-520)", host.Get<Label>("statusBandValue").Text);
-                Assert.Contains(Path.GetFileName(strFile), host.Form.Text);
-                File.Delete(Path.Combine(host.WorkDir, strFile));
+                using (MainScreenHost host = new MainScreenHost("../" + Path.GetFileName(strPath)))
+                {
+                    Assert.Equal("UHF(450-520)", host.Get<Label>("statusBandValue").Text);
+                    Assert.Contains(Path.GetFileName(strPath), host.Form.Text);
+                }
+            }
+            finally
+            {
+                File.Delete(strPath);
             }
         }
 
@@ -56,11 +60,10 @@ namespace CE99.Tests
         [Fact]
         public void SaveThenOpenKeepsAnEditedChannel()
         {
-            string strFile = CopyTemplate("defaultvc.c99");
-            string strPath = Path.Combine(Path.GetTempPath(), Path.GetFileName(strFile));
+            string strPath = CopyTemplate("defaultvc.c99");
             try
             {
-                using (MainScreenHost host = new MainScreenHost(strFile))
+                using (MainScreenHost host = new MainScreenHost("../" + Path.GetFileName(strPath)))
                 {
                     C1.Win.C1FlexGrid.C1FlexGrid grid = host.Form.channelSettingForm.channelSettingGrid;
                     grid[3, 3] = 151.25;
