@@ -46,7 +46,7 @@ namespace CE99.Tests
 
         private static string RepoDir()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(RadioStandIn).Assembly.Location);
             while (!File.Exists(Path.Combine(dir, "CE99.sln"))) { dir = Path.GetDirectoryName(dir.TrimEnd('/')); }
             return dir;
         }
