@@ -507,6 +507,13 @@ namespace C1.Win.C1FlexGrid
             return base.IsInputKey(keyData);
         }
 
+        /// <summary>Typed characters are the grid's (they open the editor), not the form's
+        /// mnemonics such as a label's "&amp;1"; with Alt they stay mnemonics.</summary>
+        protected override bool IsInputChar(char charCode)
+        {
+            return (ModifierKeys & Keys.Alt) == 0 || base.IsInputChar(charCode);
+        }
+
         /// <summary>The KeyDown event first; unless handled there: navigation, F2/Enter edit,
         /// Ctrl+C/V/X with AutoClipboard.</summary>
         protected override void OnKeyDown(KeyEventArgs e)
