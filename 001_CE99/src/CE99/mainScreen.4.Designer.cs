@@ -131,6 +131,8 @@ namespace CE99
             this.toneEncodeCombo2.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.toneEncodePanel_PreviewKeyDown);
             this.toneEncodeCombo2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.dtmfCombo1_KeyUp);
             this.toneEncodeCombo2.TextChanged += new System.EventHandler(this.toneEncode_TextChanged);
+            // A DropDownList raises no TextChanged on a choice under Mono; its siblings listen here too.
+            this.toneEncodeCombo2.SelectedIndexChanged += new System.EventHandler(this.toneEncode_TextChanged);
             this.toneEncodeCombo2.Click += new System.EventHandler(this.toneEncodeCombo2_Enter);
             // 
             // label124
