@@ -25,7 +25,7 @@ namespace CE99.Tests
                 .Select(f => (string)f.GetValue(null)).Concat(m_menuPages).ToList();
             Assert.True(pages.Count > 200);
             // "Ce99\X.htm" in the code is the entry "/Ce99/X.htm" of the file's directory.
-            Assert.Empty(pages.Where(p => !names.Contains("/" + p.Replace('\\', '/'))));
+            Assert.DoesNotContain(pages, p => !names.Contains("/" + p.Replace('\\', '/')));
         }
 
         // Names listed in the CHM directory: ITSF header -> ITSP directory -> PMGL listing chunks.

@@ -55,6 +55,20 @@ namespace CE99.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Puts the focus on a control as a user's click would. Under Xvfb without a window
+        /// manager the window may lose the X focus to an earlier one, so it is activated and asked again.
+        /// </summary>
+        public void Focus(Control a_control)
+        {
+            for (int i = 0; i < 20 && !a_control.Focused; i++)
+            {
+                Form.Activate();
+                Application.DoEvents();
+                a_control.Focus();
+            }
+        }
+
         public void Dispose()
         {
             // Nothing is saved on the way out.

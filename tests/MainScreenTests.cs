@@ -117,7 +117,7 @@ namespace CE99.Tests
 
                 Set(field, a_strEntry);
                 Assert.EndsWith(" *", host.Get<TabControl>("commonTab").SelectedTab.Text);
-                host.Get<Button>("commonCancelButton").Focus();
+                host.Focus(host.Get<Button>("commonCancelButton"));
                 host.Click("commonCancelButton");
                 Assert.Equal(strOld, field.Text);
                 Assert.False(host.Get<bool>("m_blChangeFlg"));

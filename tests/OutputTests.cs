@@ -177,25 +177,44 @@ namespace CE99.Tests
         [Fact]
         public void WithoutAPrinterEachCommandSaysNoPrinterIsChosen()
         {
-            // This thread's cups client now asks a server that is not there: no printer at all.
-            cupsSetServer("/nonexistent/cups.sock");
+            // Mono keeps the printer list of a domain once read: a fresh domain, whose thread's
+            // cups client asks a server that is not there, sees no printer at all.
+            AppDomain domain = AppDomain.CreateDomain("noprinter", null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
-                CEPrintOut printout = NewPrintOut();
-                CEOutputData data = new CEOutputData(OutputKind.Print);
-                printout.setOutputData(data);
-                SetPrintData(ref data);
-                using (ModalAnswer answer = ModalAnswer.Click("OK"))
-                {
-                    printout.textPrintOut(false);
-                    printout.textPrintOut(true);
-                    printout.printOut_SetOut();
-                    Assert.Equal(Enumerable.Repeat("CE99: " + CEDef.CSTI_NOPRINTER, 3), answer.Seen);
-                }
+                NoPrinter run = (NoPrinter)domain.CreateInstanceAndUnwrap(typeof(NoPrinter).Assembly.FullName, typeof(NoPrinter).FullName);
+                Assert.Equal(Enumerable.Repeat("CE99: " + CEDef.CSTI_NOPRINTER, 3), run.Messages());
             }
             finally
             {
-                cupsSetServer(null);
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private sealed class NoPrinter : MarshalByRefObject
+        {
+            public string[] Messages()
+            {
+                // The call runs on the test's thread: its cups server is set back afterwards.
+                cupsSetServer("/nonexistent/cups.sock");
+                try
+                {
+                    CEPrintOut printout = NewPrintOut();
+                    CEOutputData data = new CEOutputData(OutputKind.Print);
+                    printout.setOutputData(data);
+                    SetPrintData(ref data);
+                    using (ModalAnswer answer = ModalAnswer.Click("OK"))
+                    {
+                        printout.textPrintOut(false);
+                        printout.textPrintOut(true);
+                        printout.printOut_SetOut();
+                        return answer.Seen.ToArray();
+                    }
+                }
+                finally
+                {
+                    cupsSetServer(null);
+                }
             }
         }
     }

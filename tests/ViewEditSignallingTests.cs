@@ -274,7 +274,7 @@ namespace CE99.Tests
 
             box.Text = "12a#";
             Assert.Equal("12A#", box.Text);
-            Get<Button>("dtmfAniCancelButton").Focus();
+            m_host.Focus(Get<Button>("dtmfAniCancelButton"));
             m_host.Click("dtmfAniCancelButton");
             Assert.Equal("12", box.Text);
             Assert.False(pane.IsVisible);
@@ -376,7 +376,7 @@ namespace CE99.Tests
             int iNew = (combo.SelectedIndex + 1) % combo.Items.Count;
 
             combo.SelectedIndex = iNew;
-            Get<Button>(a_strPane + "CancelButton").Focus();
+            m_host.Focus(Get<Button>(a_strPane + "CancelButton"));
             m_host.Click(a_strPane + "CancelButton");
             Assert.False(pane.IsVisible);
             Assert.Equal(bOld, m_host.Rom.GetFlashData(a_iAddr, a_iBit, a_iBits));

@@ -32,6 +32,8 @@ namespace CE99
 			absoluteFolderPath = Path.GetDirectoryName( typeof( mainScreen ).Assembly.Location );
 			m_CurrentPath = Environment.CurrentDirectory;
 			st_FilePash = CEDef.CST_HTMADDRSTR_PATH + absoluteFolderPath + CEDef.CST_HTMADDRSTR_NAME;
+			// The file dialogs start in the folder kept at the last close (SetIniFilePath).
+			LastFilePath = m_ceINIObj.GetIniFilePath();
 
 			// Load makes it the MDI child of this form.
 			channelSettingForm = new channelSetting();
@@ -372,7 +374,7 @@ namespace CE99
 		#region 定数 サイズ
 
 		// The designer pooled these numbers; each value is read back from neighbouring literals.
-		private readonly int COMMONTABPANELHEIGHTDIF = 27;		// button height, 155 - 128 (mainScreen.15.cs)
+		private readonly int COMMONTABPANELHEIGHTDIF = 30;		// splash step between 20 and 40; channel byte 30+32n, read back so in fromDatatoGrid
 		private readonly int COMMONAREAHEIGHTBUTTONDIF = 75;	// row between 38 and 112 (mainScreen.4.Designer.cs)
 		private readonly int TOPICSAREAHEIGHT = 160;			// basicAlignment.cs
 		private const int TOPICSPANELHEIGHT = 163;				// basicAlignment.cs
