@@ -7,17 +7,21 @@ namespace CE99.Tests
 {
     /// <summary>
     /// Starts the editor's main window as Program.Main does (option mode, file name, splash, then
-    /// Load), in a fresh working folder that holds its own CE99.INI, and closes it afterwards.
+    /// Load), in a fresh working folder that holds its own CE99.INI, or in a_strWorkDir (kept),
+    /// and closes it afterwards.
     /// Reach the window's private controls and methods by name through Get and Call.
     /// </summary>
     internal sealed class MainScreenHost : IDisposable
     {
         public readonly mainScreen Form;
-        public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "ce99ms_" + Guid.NewGuid().ToString("N"));
+        public readonly string WorkDir;
         private readonly string m_strOldDir = Environment.CurrentDirectory;
+        private readonly bool m_blOwnDir;
 
-        public MainScreenHost(string a_strFile = "", int a_iMode = (int)mainScreen.CELOption.Option_Dealer)
+        public MainScreenHost(string a_strFile = "", int a_iMode = (int)mainScreen.CELOption.Option_Dealer, string a_strWorkDir = null)
         {
+            m_blOwnDir = a_strWorkDir == null;
+            WorkDir = a_strWorkDir ?? Path.Combine(Path.GetTempPath(), "ce99ms_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(WorkDir);
             Environment.CurrentDirectory = WorkDir;
             Form = new mainScreen();
@@ -79,7 +83,10 @@ namespace CE99.Tests
             }
             Form.Dispose();
             Environment.CurrentDirectory = m_strOldDir;
-            try { Directory.Delete(WorkDir, true); } catch (IOException) { }
+            if (m_blOwnDir)
+            {
+                try { Directory.Delete(WorkDir, true); } catch (IOException) { }
+            }
         }
     }
 }

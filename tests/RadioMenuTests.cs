@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CE99.Tests
+{
+    /// <summary>The Действие menu as a user runs it: read, write, basic alignment and the firmware update.</summary>
+    public class RadioMenuTests
+    {
+        private static readonly string s_strExeDir = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
+
+        /// <summary>A band template beside the exe, as a radio's memory.</summary>
+        private static CERomData Template(string a_strTemplate)
+        {
+            CERomData rom = new CERomData(0, 0, 774, 26, 323);
+            rom.ReadFile(Path.Combine(s_strExeDir, a_strTemplate));
+            return rom;
+        }
+
+        /// <summary>
+        /// The editor started in the radio stand-in's folder, whose CE99.INI names its port, on a
+        /// copy of the VHF template there (mine.c99).
+        /// </summary>
+        private static MainScreenHost Editor(RadioStandIn a_radio, mainScreen.CELOption a_mode)
+        {
+            File.WriteAllText(Path.Combine(a_radio.Dir, CEDef.C_INIFILE), "[COM]\r\nPORT=" + RadioStandIn.PORT + "\r\n");
+            File.Copy(Path.Combine(s_strExeDir, "defaultvc.c99"), Path.Combine(a_radio.Dir, "mine.c99"));
+            return new MainScreenHost("mine.c99", (int)a_mode, a_radio.Dir);
+        }
+
+        /// <summary>
+        /// Чтение in the dealer mode: the radio's passcode is asked (the dialog runs on the transfer's
+        /// thread), then the radio's memory fills the grid and the title names no file.
+        /// </summary>
+        [Fact]
+        public void ReadAsksThePasscodeThenShowsTheRadiosMemory()
+        {
+            CERomData radio = Template("defaultud.c99");
+            radio.m_bFlash[764] = 1; radio.m_bFlash[765] = 0x12; radio.m_bFlash[766] = 0xAB; radio.m_bFlash[767] = 0x56;
+            using (RadioStandIn standIn = new RadioStandIn(radio))
+            using (MainScreenHost host = Editor(standIn, mainScreen.CELOption.Option_Dealer))
+            {
+                Assert.Contains("mine.c99", host.Form.Text);
+                int asked = 0;
+                using (ModalAnswer answer = new ModalAnswer(f =>
+                {
+                    if (!(f is modePassword)) { return ModalAnswer.ClickButton(f, "OK"); }
+                    asked++;
+                    f.BeginInvoke((Action)(() => { f.Controls.OfType<TextBox>().Single().Text = "12AB56"; ModalAnswer.ClickButton(f, "OK"); }));
+                    return true;
+                }))
+                {
+                    host.Click("uploadToolStripMenuItem");
+                    Assert.Contains("CE99: Чтение завершено", answer.Seen);
+                }
+                Assert.Equal(1, asked);
+                Assert.Equal(radio.m_bFlash, host.Rom.m_bFlash);
+                Assert.Equal("UHF(450-520)", host.Get<Label>("statusBandValue").Text);
+                Assert.DoesNotContain("mine.c99", host.Form.Text);
+            }
+        }
+
+        /// <summary>
+        /// Запись is refused while the Общие pane holds an edit not applied; once it is applied,
+        /// "Начать запись?" Yes sends the editor's memory, the edited channel too, to the radio.
+        /// </summary>
+        [Fact]
+        public void WriteSendsTheEditorsMemoryOnceEditsAreApplied()
+        {
+            CERomData radio = Template("defaultvc.c99");
+            using (RadioStandIn standIn = new RadioStandIn(radio))
+            using (MainScreenHost host = Editor(standIn, mainScreen.CELOption.Option_Dealer))
+            {
+                host.Click("scanningToolStripMenuItem");
+                ComboBox scan = host.Get<ComboBox>("scanningCombo6");
+                scan.SelectedIndex = scan.FindStringExact("Вкл");
+                using (ModalAnswer answer = ModalAnswer.Click("OK"))
+                {
+                    host.Click("downloadToolStripMenuItem");
+                    Assert.Contains("\"Apply\"", answer.Seen.Single());
+                }
+                Assert.Equal(radio.m_bFlash, standIn.Image().m_bFlash);
+
+                host.Click("commonApplyButton");
+                host.Form.channelSettingForm.channelSettingGrid[3, 3] = 151.25;
+                host.Form.channelSettingForm.m_blChangeFlg = true;
+                using (ModalAnswer answer = new ModalAnswer(f => ModalAnswer.ClickButton(f, "Yes") || ModalAnswer.ClickButton(f, "OK")))
+                {
+                    host.Click("downloadToolStripMenuItem");
+                    Assert.Equal("Запись: Начать запись?", answer.Seen[0]);
+                    Assert.Contains("CE99: Запись завершена", answer.Seen);
+                }
+                CERomData after = standIn.Image();
+                Assert.Equal(1, after.GetFlashData(13, 4, 1));
+                Assert.Equal(host.Rom.m_bFlash, after.m_bFlash);
+                Assert.Equal("151.25", host.Form.channelSettingForm.channelSettingGrid[3, 3].ToString());
+            }
+        }
+    }
+}
