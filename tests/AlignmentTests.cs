@@ -7,12 +7,11 @@ using Xunit;
 
 namespace CE99.Tests
 {
-    /// <summary>Alignment against the radio stand-in: a session (start, a dialog's OK, end), each dialog's OK, the slider's top.</summary>
+    /// <summary>Alignment against the radio stand-in: each dialog's OK, a silent radio, the slider's top (a whole session: RadioMenuTests).</summary>
     public class AlignmentTests
     {
         internal const string HELP = "mk:@MSITStore:/CE99.chm";
         internal const int ADJSTART = 2;
-        private const int ADJEND = 3;
 
         /// <summary>A radio image: points at 150-158 MHz (6.25 kHz steps), 136.0-174.0 MHz, RX tune 40, 90.., no passcode.</summary>
         internal static CERomData Radio()
@@ -110,44 +109,11 @@ namespace CE99.Tests
         }
 
         /// <summary>The stand-in's A/D bytes: [1] TX on, [4] tune, [6] battery.</summary>
-        private static byte[] AdValues()
+        internal static byte[] AdValues()
         {
             byte[] value = new byte[7];
             Assert.True(new CEComCommand().AdValueRead(ref value));
             return value;
-        }
-
-        [Fact]
-        public void SessionWritesTheChangedByteWithItsChecksum()
-        {
-            CERomData radio = Radio();
-            using (RadioStandIn standIn = new RadioStandIn(radio))
-            {
-                CERomData rom = new CERomData(0, 0, 774, 26, 323);
-                Event(ADJSTART, ref rom);
-                byte[] keyed = null, released = null;
-                highPowerAlignment power;
-                using (Script(Press<highPowerAlignment>("PTT"),
-                    Do<highPowerAlignment>(m => { m.numericUpDown1.Value = 123; keyed = AdValues(); }),
-                    Press<highPowerAlignment>("PTT"), Do<highPowerAlignment>(m => released = AdValues()),
-                    Press<highPowerAlignment>("OK")))
-                {
-                    power = Open(() => new highPowerAlignment(), rom);
-                }
-                // Keyed, the value went to the radio as it changed.
-                Assert.Equal(new byte[] { 1, 123 }, new[] { keyed[1], keyed[4] });
-                Assert.Equal(0, released[1]);
-                Assert.False(power.CancelFlg);
-
-                rom.DataCopy(power.m_ceRomDataObj.m_bEeprom, power.m_ceRomDataObj.m_bFlash, power.m_ceRomDataObj.m_bSGData, power.m_ceRomDataObj.m_bFiveTone);
-                Event(ADJEND, ref rom);
-                byte[] after = standIn.Image().m_bFlash;
-                int sum = after.Skip(683).Take(79).Sum(b => b);
-                radio.m_bFlash[688] = 123;
-                radio.m_bFlash[762] = (byte)(sum >> 8);
-                radio.m_bFlash[763] = (byte)sum;
-                Assert.Equal(radio.m_bFlash, after);
-            }
         }
 
         [Fact]

@@ -98,5 +98,52 @@ namespace CE99.Tests
                 Assert.Equal("151.25", host.Form.channelSettingForm.channelSettingGrid[3, 3].ToString());
             }
         }
+
+        /// <summary>
+        /// Основные настройки (manufacturer mode): after the warning the alignment window opens on
+        /// the radio's memory; a power value set while keyed goes to the radio at once, and OK
+        /// writes it back with the alignment checksum (762-763). The editor takes the result and
+        /// the title names no file. The windows' web panes are collected on the way (GC).
+        /// </summary>
+        [Fact]
+        public void BasicAlignmentWritesTheChangedByteWithItsChecksum()
+        {
+            CERomData radio = AlignmentTests.Radio();
+            using (RadioStandIn standIn = new RadioStandIn(radio))
+            using (MainScreenHost host = Editor(standIn, mainScreen.CELOption.Option_Manufacture))
+            {
+                byte[] shown = null, keyed = null, released = null;
+                using (ModalAnswer answer = AlignmentTests.Script(Do<basicAlignment>(m => shown = m.m_ceRomDataObj.m_bFlash.ToArray()),
+                    AlignmentTests.Press<basicAlignment>("Мощн(В)"), AlignmentTests.Press<highPowerAlignment>("PTT"),
+                    Do<highPowerAlignment>(m => { m.numericUpDown1.Value = 123; keyed = AlignmentTests.AdValues(); }),
+                    AlignmentTests.Press<highPowerAlignment>("PTT"), Do<highPowerAlignment>(m => { released = AlignmentTests.AdValues(); GC.Collect(); }),
+                    AlignmentTests.Press<highPowerAlignment>("OK"), Do<basicAlignment>(m => { GC.Collect(); GC.WaitForPendingFinalizers(); }),
+                    AlignmentTests.Press<basicAlignment>("OK")))
+                {
+                    host.Click("basicAllignmentToolStripMenuItem");
+                    Assert.StartsWith("CE99: Предупреждение!", answer.Seen[0]);
+                    Assert.Contains("CE99: Настройка завершена!", answer.Seen);
+                }
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Assert.Equal(radio.m_bFlash, shown);
+                Assert.Equal(new byte[] { 1, 123 }, new[] { keyed[1], keyed[4] });
+                Assert.Equal(0, released[1]);
+
+                CERomData after = standIn.Image();
+                int sum = after.m_bFlash.Skip(683).Take(79).Sum(b => b);
+                radio.m_bFlash[688] = 123;
+                radio.m_bFlash[762] = (byte)(sum >> 8);
+                radio.m_bFlash[763] = (byte)sum;
+                Assert.Equal(radio.m_bFlash, after.m_bFlash);
+                Assert.Equal(radio.m_bFlash, host.Rom.m_bFlash);
+                Assert.DoesNotContain("mine.c99", host.Form.Text);
+            }
+        }
+
+        private static Func<Form, bool> Do<T>(Action<T> a_action) where T : Form
+        {
+            return AlignmentTests.Do(a_action);
+        }
     }
 }
