@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -138,6 +140,38 @@ namespace CE99.Tests
                 Assert.Equal(radio.m_bFlash, after.m_bFlash);
                 Assert.Equal(radio.m_bFlash, host.Rom.m_bFlash);
                 Assert.DoesNotContain("mine.c99", host.Form.Text);
+            }
+        }
+
+        /// <summary>
+        /// Замена ПО starts FW4.exe by its bare name, which Mono looks for in the working folder
+        /// (then on PATH), not beside the editor: from another folder nothing starts and the editor
+        /// stays as it was. From the program's folder FW4 starts and the editor is locked (menu,
+        /// toolbar, panes, grid) until FW4 exits.
+        /// </summary>
+        [Fact]
+        public void FirmwareUpdateLocksTheEditorWhileFW4Runs()
+        {
+            using (MainScreenHost host = new MainScreenHost())
+            {
+                MenuStrip menu = host.Get<MenuStrip>("menuStrip");
+                host.Click("firmwareUpdateToolStripMenuItem");
+                Assert.Null(host.Get<Process>("hProcess"));
+                Assert.True(menu.Enabled);
+
+                Environment.CurrentDirectory = s_strExeDir;
+                host.Click("firmwareUpdateToolStripMenuItem");
+                Environment.CurrentDirectory = host.WorkDir;
+                Process fw = host.Get<Process>("hProcess");
+                // Mono runs it as "mono FW4.exe".
+                Assert.Contains("FW4.exe", File.ReadAllText("/proc/" + fw.Id + "/cmdline"));
+                Assert.False(menu.Enabled || host.Get<ToolStrip>("toolStrip").Enabled || host.Get<Panel>("commonPanel").Enabled
+                    || host.Form.channelSettingForm.channelSettingGrid.Enabled);
+
+                fw.Kill();
+                for (int i = 0; i < 100 && !menu.Enabled; i++) { Application.DoEvents(); Thread.Sleep(100); }
+                Assert.True(menu.Enabled && host.Get<ToolStrip>("toolStrip").Enabled && host.Get<Panel>("commonPanel").Enabled
+                    && host.Form.channelSettingForm.channelSettingGrid.Enabled);
             }
         }
 
