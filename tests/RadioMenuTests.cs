@@ -60,6 +60,7 @@ namespace CE99.Tests
                 Assert.Equal(1, asked);
                 Assert.Equal(radio.m_bFlash, host.Rom.m_bFlash);
                 Assert.Equal("UHF(450-520)", host.Get<Label>("statusBandValue").Text);
+                Assert.Equal("470", host.Form.channelSettingForm.channelSettingGrid[2, 3].ToString());
                 Assert.DoesNotContain("mine.c99", host.Form.Text);
             }
         }
