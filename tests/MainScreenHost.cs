@@ -16,10 +16,12 @@ namespace CE99.Tests
         public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "ce99ms_" + Guid.NewGuid().ToString("N"));
         private readonly string m_strOldDir = Environment.CurrentDirectory;
 
-        public MainScreenHost(string a_strFile = "", int a_iMode = (int)mainScreen.CELOption.Option_Dealer)
+        /// <param name="a_prepare">Puts files (CE99.INI, the port stand-in's COMn) in the working folder before the start.</param>
+        public MainScreenHost(string a_strFile = "", int a_iMode = (int)mainScreen.CELOption.Option_Dealer, Action<string> a_prepare = null)
         {
             Directory.CreateDirectory(WorkDir);
             Environment.CurrentDirectory = WorkDir;
+            if (a_prepare != null) { a_prepare(WorkDir); }
             Form = new mainScreen();
             Form.m_CEOptionMode = a_iMode;
             Form.editFileName = a_strFile;
