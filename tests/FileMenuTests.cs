@@ -53,7 +53,7 @@ namespace CE99.Tests
             {
                 using (MainScreenHost host = new MainScreenHost("", (int)mainScreen.CELOption.Option_Dealer, dir =>
                 {
-                    File.WriteAllText(Path.Combine(dir, CEDef.C_INIFILE), "[SETTING]\r\nBAND=1\r\nLASTFILEPATH=" + s_strTemp
+                    File.WriteAllText(Path.Combine(dir, CEDef.C_INIFILE), "[SETTING]\r\nBAND=1\r\nLASTFILEPATH=" + s_strExeDir
                         + "\r\n[COM]\r\nPORT=3\r\nBAUDRATE=2\r\nTYPE=1\r\n[WINDOW]\r\nWIDTH=900\r\nHEIGHT=650\r\nMAXIMIZED=0\r\n[VISIBLE]\r\nITEM0=0\r\n"
                         + "[RECENTFILE]\r\nFILE1=" + strMissing + "\r\nFILE2=" + strFile + "\r\n");
                     File.WriteAllText(Path.Combine(dir, "COM3"), "");
@@ -66,7 +66,7 @@ namespace CE99.Tests
                     Assert.False(host.Get<ToolStrip>("toolStrip").Visible || host.Get<ToolStripMenuItem>("toolbarToolStripMenuItem").Checked);
                     Assert.Equal(new[] { 900, 650 }, new[] { host.Form.Width, host.Form.Height });
                     Assert.Contains("defaultua.c99", host.Form.Text);
-                    Assert.Equal(s_strTemp, host.Get<string>("LastFilePath"));
+                    Assert.Equal(s_strExeDir, host.Get<string>("LastFilePath"));
                     Assert.Equal("COM 3 (FIF-10/S) / Скорость 38400", com.Text);
                     Assert.Equal("2", Ini("COM", "TYPE"));
                     Assert.Equal(new[] { "&1 " + strMissing, "&2 " + strFile }, new[] { recent1.Text, recent2.Text });
@@ -94,13 +94,14 @@ namespace CE99.Tests
                     Assert.Equal("COM 3 (FIF-10/S) / Скорость 9600", com.Text);
                     Assert.Equal("0", Ini("COM", "BAUDRATE"));
 
+                    host.Form.Size = new System.Drawing.Size(950, 700);
                     using (ModalAnswer answer = ModalAnswer.Click("No"))
                     {
                         host.Click("exitToolStripMenuItem");
                         Assert.Empty(answer.Seen);
                     }
                     Assert.True(host.Form.IsDisposed);
-                    Assert.Equal(new[] { "2", "900", "650", "0", s_strTemp }, new[] { Ini("SETTING", "BAND"), Ini("WINDOW", "WIDTH"),
+                    Assert.Equal(new[] { "2", "950", "700", "0", s_strExeDir }, new[] { Ini("SETTING", "BAND"), Ini("WINDOW", "WIDTH"),
                         Ini("WINDOW", "HEIGHT"), Ini("WINDOW", "MAXIMIZED"), Ini("SETTING", "LASTFILEPATH") });
                 }
             }
@@ -112,7 +113,8 @@ namespace CE99.Tests
 
         /// <summary>
         /// Создать starts from the chosen band's template; Сохранить sends a template to Save As;
-        /// Сохранить is refused while a pane holds an edit not applied; Сохранить как writes that edit too.
+        /// Сохранить is refused while a pane holds an edit not applied; Сохранить как writes that edit too,
+        /// and Выход keeps its folder.
         /// </summary>
         [Fact]
         public void NewFromABandIsSavedUnderANewName()
@@ -121,8 +123,7 @@ namespace CE99.Tests
             string strSecond = TempFile(".c99");
             try
             {
-                using (MainScreenHost host = new MainScreenHost("", (int)mainScreen.CELOption.Option_Dealer,
-                    dir => File.WriteAllText(Path.Combine(dir, CEDef.C_INIFILE), "[SETTING]\r\nLASTFILEPATH=" + s_strTemp + "\r\n")))
+                using (MainScreenHost host = new MainScreenHost())
                 {
                     using (new ModalAnswer(f =>
                     {
@@ -138,7 +139,7 @@ namespace CE99.Tests
                     C1.Win.C1FlexGrid.C1FlexGrid grid = host.Form.channelSettingForm.channelSettingGrid;
                     grid[3, 3] = 451.25;
                     host.Form.channelSettingForm.m_blChangeFlg = true;
-                    using (ModalAnswer answer = FileDialog(Path.GetFileName(strFirst), "Save"))
+                    using (ModalAnswer answer = FileDialog(strFirst, "Save"))
                     {
                         host.Click("saveToolStripMenuItem");
                         Assert.StartsWith("Сохранить как", answer.Seen.Single());
@@ -157,13 +158,21 @@ namespace CE99.Tests
                     }
                     Assert.Equal(saved, File.ReadAllBytes(strFirst));
 
-                    using (FileDialog(Path.GetFileName(strSecond), "Save"))
+                    using (FileDialog(strSecond, "Save"))
                     {
                         host.Click("saveAsToolStripMenuItem");
                     }
                     Assert.Contains(Path.GetFileName(strSecond), host.Form.Text);
                     Assert.Equal("451.25", grid[3, 3].ToString());
                     Assert.Equal(new[] { 0, 1 }, new[] { (saved[13] >> 4) & 1, (File.ReadAllBytes(strSecond)[13] >> 4) & 1 });
+
+                    // Nothing is left unsaved; the folder of the new file is kept for the next start.
+                    using (ModalAnswer answer = ModalAnswer.Click("No"))
+                    {
+                        host.Click("exitToolStripMenuItem");
+                        Assert.Empty(answer.Seen);
+                    }
+                    Assert.Equal(s_strTemp, Ini("SETTING", "LASTFILEPATH"));
                 }
             }
             finally
