@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -218,12 +219,52 @@ namespace CE99.Tests
             }
         }
 
+        [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(string a_strName);
+        [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr a_display);
+        [DllImport("libX11.so.6")] private static extern IntPtr XDefaultRootWindow(IntPtr a_display);
+        [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr a_display, IntPtr a_window, out IntPtr a_root, out IntPtr a_parent, out IntPtr a_children, out int a_count);
+        [DllImport("libX11.so.6")] private static extern int XFetchName(IntPtr a_display, IntPtr a_window, out IntPtr a_name);
+        [DllImport("libX11.so.6")] private static extern int XGetGeometry(IntPtr a_display, IntPtr a_window, out IntPtr a_root, out int a_x, out int a_y, out uint a_width, out uint a_height, out uint a_border, out uint a_depth);
+        [DllImport("libX11.so.6")] private static extern int XFree(IntPtr a_data);
+
+        /// <summary>The place of the top-level X window with this title (no window manager: relative to the root), or null.</summary>
+        private static System.Drawing.Point? WindowPlace(string a_strTitle)
+        {
+            IntPtr display = XOpenDisplay(null);
+            try
+            {
+                IntPtr root, parent, children;
+                int count;
+                XQueryTree(display, XDefaultRootWindow(display), out root, out parent, out children, out count);
+                for (int i = 0; i < count; i++)
+                {
+                    IntPtr window = Marshal.ReadIntPtr(children, i * IntPtr.Size);
+                    IntPtr name;
+                    if (XFetchName(display, window, out name) == 0 || name == IntPtr.Zero) { continue; }
+                    string strName = Marshal.PtrToStringAnsi(name);
+                    XFree(name);
+                    int x, y;
+                    uint w, h, b, d;
+                    if (strName == a_strTitle && XGetGeometry(display, window, out root, out x, out y, out w, out h, out b, out d) != 0)
+                    {
+                        return new System.Drawing.Point(x, y);
+                    }
+                }
+                return null;
+            }
+            finally
+            {
+                XCloseDisplay(display);
+            }
+        }
+
         /// <summary>
-        /// CE99_RUS.exe 255 closes itself after about 4 s and keeps no window size, band or folder
-        /// (Load's mainItemsDisplaySwitch still writes back the shown items it read).
+        /// CE99_RUS.exe 255 shows the band template off the screen, closes itself after about 4 s and
+        /// keeps no window size, band or folder (Load's mainItemsDisplaySwitch still writes back the
+        /// shown items it read).
         /// </summary>
         [Fact]
-        public void SilentStartClosesItselfAndKeepsNoWindowSettings()
+        public void SilentStartClosesItselfOffTheScreen()
         {
             string strDir = TempFile("");
             Directory.CreateDirectory(strDir);
@@ -234,15 +275,21 @@ namespace CE99.Tests
                     WorkingDirectory = strDir,
                     UseShellExecute = false,
                 };
+                string strTitle = Path.Combine(s_strExeDir, "defaultvc.c99") + " - CE99";
+                System.Drawing.Point? place = null;
                 Stopwatch watch = Stopwatch.StartNew();
                 using (Process p = Process.Start(start))
                 {
-                    bool blExited = p.WaitForExit(30000);
-                    if (!blExited) { p.Kill(); }
-                    Assert.True(blExited);
+                    while (!p.HasExited && watch.Elapsed.TotalSeconds < 30)
+                    {
+                        place = WindowPlace(strTitle) ?? place;
+                        Thread.Sleep(100);
+                    }
+                    if (!p.HasExited) { p.Kill(); }
                     Assert.Equal(0, p.ExitCode);
                 }
                 Assert.InRange(watch.Elapsed.TotalSeconds, 4, 30);
+                Assert.Equal(new System.Drawing.Point(10000, 10000), place);
                 Assert.Equal(new[] { "", "", "" }, new[] { Ini("WINDOW", "WIDTH", strDir), Ini("SETTING", "BAND", strDir), Ini("SETTING", "LASTFILEPATH", strDir) });
             }
             finally

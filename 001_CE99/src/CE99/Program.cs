@@ -63,6 +63,9 @@ namespace CE99
 						// Set before the window exists: Load sets it again, and under Mono a change
 						// after that recreates the window and runs Load a second time.
 						form.ShowInTaskbar = false;
+						// Mono centres a CenterScreen form after Load (.NET before it), which would
+						// bring the window Load puts at (10000,10000) back on the screen.
+						form.StartPosition = FormStartPosition.Manual;
 					}
 					Application.Run( form );
 				} while ( form.defaultPositionFlg );
