@@ -165,7 +165,8 @@ namespace CE99.Tests
             using (ModalAnswer answer = new ModalAnswer(f =>
             {
                 if (f != pass) { return ModalAnswer.ClickButton(f, "OK"); }
-                if (Application.OpenForms.Count > 1) { return false; }
+                // Visible ones only: Mono keeps a printed page's hidden PrintingDialog among the open forms.
+                if (Application.OpenForms.Cast<Form>().Count(o => o.Visible) > 1) { return false; }
                 f.Controls.OfType<TextBox>().Single().Text = typed[0];
                 typed.RemoveAt(0);
                 // Clicked after this tick, so the warning box is answered by the next one.
