@@ -18,12 +18,14 @@ namespace CE99.Tests
         private readonly string m_strOldDir = Environment.CurrentDirectory;
         private readonly bool m_blOwnDir;
 
-        public MainScreenHost(string a_strFile = "", int a_iMode = (int)mainScreen.CELOption.Option_Dealer, string a_strWorkDir = null)
+        /// <param name="a_prepare">Puts files (CE99.INI, the port stand-in's COMn) in the working folder before the start.</param>
+        public MainScreenHost(string a_strFile = "", int a_iMode = (int)mainScreen.CELOption.Option_Dealer, Action<string> a_prepare = null, string a_strWorkDir = null)
         {
             m_blOwnDir = a_strWorkDir == null;
             WorkDir = a_strWorkDir ?? Path.Combine(Path.GetTempPath(), "ce99ms_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(WorkDir);
             Environment.CurrentDirectory = WorkDir;
+            if (a_prepare != null) { a_prepare(WorkDir); }
             Form = new mainScreen();
             Form.m_CEOptionMode = a_iMode;
             Form.editFileName = a_strFile;

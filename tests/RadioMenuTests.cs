@@ -29,7 +29,7 @@ namespace CE99.Tests
         {
             File.WriteAllText(Path.Combine(a_radio.Dir, CEDef.C_INIFILE), "[COM]\r\nPORT=" + RadioStandIn.PORT + "\r\n");
             File.Copy(Path.Combine(s_strExeDir, "defaultvc.c99"), Path.Combine(a_radio.Dir, "mine.c99"));
-            return new MainScreenHost("mine.c99", (int)a_mode, a_radio.Dir);
+            return new MainScreenHost("mine.c99", (int)a_mode, a_strWorkDir: a_radio.Dir);
         }
 
         /// <summary>
