@@ -324,7 +324,7 @@ namespace CE99.Tests
                     {
                         host.Click("printToolStripMenuItem");
                     }
-                    string strText = PdfText(strPdfDir, pdfBefore);
+                    string strText = OutputTests.PdfText(strPdfDir, pdfBefore);
                     Assert.Contains("Файл defaultvc.c99", strText);
 
                     host.Form.channelSettingForm.channelSettingGrid[3, 3] = 151.25;
@@ -342,24 +342,6 @@ namespace CE99.Tests
             {
                 File.Delete(strCsv);
             }
-        }
-
-        /// <summary>The text of the PDF cups-pdf writes to ~/PDF a moment after a print job; the PDF is removed.</summary>
-        private static string PdfText(string a_strPdfDir, string[] a_before)
-        {
-            string pdf = null;
-            for (int i = 0; i < 300 && pdf == null; i++)
-            {
-                Thread.Sleep(100);
-                pdf = Directory.Exists(a_strPdfDir) ? Directory.GetFiles(a_strPdfDir, "*.pdf").Except(a_before).FirstOrDefault() : null;
-            }
-            Assert.NotNull(pdf);
-            Thread.Sleep(500);
-            Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            File.Delete(pdf);
-            return string.Join("\n", text.Split('\n').Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))));
         }
 
         /// <summary>

@@ -149,21 +149,7 @@ namespace CE99.Tests
                 printout.textPrintOut(false);
             }
 
-            // cups-pdf writes the job to ~/PDF a moment later.
-            string pdf = null;
-            for (int i = 0; i < 300 && pdf == null; i++)
-            {
-                Thread.Sleep(100);
-                pdf = Directory.Exists(pdfDir) ? Directory.GetFiles(pdfDir, "*.pdf").Except(before).FirstOrDefault() : null;
-            }
-            Assert.NotNull(pdf);
-            Thread.Sleep(500);
-            Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            File.Delete(pdf);
-
-            string[] lines = text.Split('\n').Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToArray();
+            string[] lines = PdfText(pdfDir, before).Split('\n');
             Assert.Contains("Файл радио.c99", lines);
             for (int i = 0; i < 16; i++)
             {
@@ -172,6 +158,24 @@ namespace CE99.Tests
             }
             // The last line, on the last page.
             Assert.Contains("20 Выкл Выкл Выкл", lines);
+        }
+
+        /// <summary>The text of the PDF cups-pdf writes to ~/PDF a moment after a print job; the PDF is removed.</summary>
+        internal static string PdfText(string a_strPdfDir, string[] a_before)
+        {
+            string pdf = null;
+            for (int i = 0; i < 300 && pdf == null; i++)
+            {
+                Thread.Sleep(100);
+                pdf = Directory.Exists(a_strPdfDir) ? Directory.GetFiles(a_strPdfDir, "*.pdf").Except(a_before).FirstOrDefault() : null;
+            }
+            Assert.NotNull(pdf);
+            Thread.Sleep(500);
+            Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            File.Delete(pdf);
+            return string.Join("\n", text.Split('\n').Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))));
         }
 
         [Fact]
