@@ -201,26 +201,50 @@ namespace CE99.Tests
             Assert.Equal(new[] { 1, 0 }, new[] { Ini(4), Ini(16) });
         }
 
-        /// <summary>The status panel and the two panes of Доп Экран are hidden and shown again; a pane's close box unchecks its item.</summary>
+        /// <summary>
+        /// The status panel and the two panes of Доп Экран are hidden; started again so, the editor
+        /// leaves the channel grid free where the panes' panels were put (a click on the check cells
+        /// of rows 10 to the last toggles them); the items show them again in their area; a pane's close box
+        /// unchecks its item.
+        /// </summary>
         [Fact]
         public void SubScreensAreHiddenAndShown()
         {
-            DockableControlPane related = m_host.Get<DockableControlPane>("dcprelatedItem");
-            DockableControlPane topics = m_host.Get<DockableControlPane>("dcpTopics");
             m_host.Click("statusToolStripMenuItem");
             m_host.Click("relatedItemToolStripMenuItem");
             m_host.Click("helpTopicToolStripMenuItem1");
-            Assert.False(m_host.Get<Panel>("statusPanel").Visible || related.IsVisible || topics.IsVisible);
+            Assert.False(m_host.Get<Panel>("statusPanel").Visible || m_host.Get<DockableControlPane>("dcprelatedItem").IsVisible
+                || m_host.Get<DockableControlPane>("dcpTopics").IsVisible);
             Assert.Equal(new[] { 0, 0, 0 }, new[] { Ini(17), Ini(18), Ini(19) });
+            m_host.Click("exitToolStripMenuItem");
 
-            m_host.Click("statusToolStripMenuItem");
-            m_host.Click("relatedItemToolStripMenuItem");
-            m_host.Click("helpTopicToolStripMenuItem1");
-            Assert.True(m_host.Get<Panel>("statusPanel").Visible && related.IsVisible && topics.IsVisible);
-            Assert.Equal(new[] { 1, 1, 1 }, new[] { Ini(17), Ini(18), Ini(19) });
+            using (MainScreenHost host = new MainScreenHost(a_strWorkDir: m_host.WorkDir))
+            {
+                C1FlexGrid grid = host.Form.channelSettingForm.channelSettingGrid;
+                for (int iRow = 10; iRow < grid.Rows.Count; iRow++)
+                {
+                    System.Drawing.Point cell = new System.Drawing.Point(grid.Cols[0].Width + grid.Cols[1].Width / 2, grid.Rows[iRow].HeightDisplay / 2);
+                    for (int r = 0; r < iRow; r++) { cell.Y += grid.Rows[r].HeightDisplay; }
+                    System.Drawing.Point screen = grid.PointToScreen(cell);
+                    Control hit = host.Form;
+                    for (Control c = hit; c != null; c = c.GetChildAtPoint(c.PointToClient(screen), GetChildAtPointSkip.Invisible)) { hit = c; }
+                    bool blChecked = host.Form.channelSettingForm.m_blCheckBoxFlg[iRow, 1];
+                    Protected(hit, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X, cell.Y, 0));
+                    Assert.NotEqual(blChecked, host.Form.channelSettingForm.m_blCheckBoxFlg[iRow, 1]);
+                }
 
-            topics.Close();
-            Assert.False(m_host.Get<ToolStripMenuItem>("helpTopicToolStripMenuItem1").Checked);
+                DockableControlPane related = host.Get<DockableControlPane>("dcprelatedItem");
+                DockableControlPane topics = host.Get<DockableControlPane>("dcpTopics");
+                host.Click("statusToolStripMenuItem");
+                host.Click("relatedItemToolStripMenuItem");
+                host.Click("helpTopicToolStripMenuItem1");
+                Assert.True(host.Get<Panel>("statusPanel").Visible && related.IsVisible && topics.IsVisible);
+                Assert.DoesNotContain(host.Form, new[] { related.Control.Parent, topics.Control.Parent });
+                Assert.Equal(new[] { 1, 1, 1 }, new[] { Ini(17), Ini(18), Ini(19) });
+
+                topics.Close();
+                Assert.False(host.Get<ToolStripMenuItem>("helpTopicToolStripMenuItem1").Checked);
+            }
         }
 
         /// <summary>Нач вид sets every INI item back to shown, keeps the grid in the image and closes the window for Main to start it again.</summary>

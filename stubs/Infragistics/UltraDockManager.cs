@@ -184,7 +184,8 @@ namespace Infragistics.Win.UltraWinDock
 		#endregion
 
 		#region Showing the areas in the host form
-		// Holds a pane's control or a group's view; a hosted control is taken out of it when hidden.
+		// Holds a pane's control or a group's view. Each refresh takes every pane's control off its
+		// parent (a view, or the form where the designer put it) and puts the shown ones back.
 		private sealed class PaneView : Panel { }
 
 		// The form edge of each DockedLocation.
@@ -200,7 +201,7 @@ namespace Infragistics.Win.UltraWinDock
 			foreach (DockablePaneBase p in AllPanes())
 			{
 				DockableControlPane c = p as DockableControlPane;
-				if (c != null && c.Control.Parent is PaneView) c.Control.Parent.Controls.Remove(c.Control);
+				if (c != null && c.Control.Parent != null) c.Control.Parent.Controls.Remove(c.Control);
 			}
 			foreach (DockAreaPane area in DockAreas.m_items)
 			{
