@@ -41,8 +41,9 @@ namespace CE99.Tests
         /// <summary>
         /// The start takes the band, window size, hidden toolbar, last folder, recent files and COM
         /// settings (the cable found again on the port) from CE99.INI; a missing recent file is
-        /// dropped and the list moves up, a present one opens; Конфигурация changes the speed in the
-        /// status bar and the INI; Выход keeps the band, size and folder.
+        /// dropped and the list moves up, and the shown file's name stays in use; a present one
+        /// opens; Конфигурация changes the speed in the status bar and the INI; Выход keeps the
+        /// band, size and folder.
         /// </summary>
         [Fact]
         public void StartTakesTheKeptSettingsAndExitKeepsThem()
@@ -73,11 +74,13 @@ namespace CE99.Tests
                     Assert.Equal(new[] { "&1 " + strMissing, "&2 " + strFile }, new[] { recent1.Text, recent2.Text });
                     Assert.False(host.Get<ToolStripMenuItem>("toolStripMenuItem1").Available);
 
+                    string strShown = host.Form.editFileName;
                     using (ModalAnswer answer = ModalAnswer.Click("OK"))
                     {
                         host.Click("toolStripMenuItem2");
                         Assert.Contains("Файл не найден", answer.Seen.Single());
                     }
+                    Assert.Equal(strShown, host.Form.editFileName);
                     Assert.Equal("&1 " + strFile, recent1.Text);
                     Assert.False(recent2.Available);
                     Assert.Equal(new[] { strFile, "" }, new[] { Ini("RECENTFILE", "FILE1"), Ini("RECENTFILE", "FILE2") });
@@ -195,6 +198,8 @@ namespace CE99.Tests
                 {
                     byte[] before = File.ReadAllBytes(strPath);
                     host.Form.channelSettingForm.channelSettingGrid[3, 3] = 151.25;
+                    host.Form.channelSettingForm.m_blCheckBoxFlg[3, 1] = true;
+                    host.Form.channelSettingForm.checkBoxReflection();
                     host.Form.channelSettingForm.m_blChangeFlg = true;
                     using (ModalAnswer answer = ModalAnswer.Click("Cancel"))
                     {
@@ -300,7 +305,8 @@ namespace CE99.Tests
 
         /// <summary>
         /// Пред просмотр shows the preview, Настройка страницы the page setup, Печать prints a page
-        /// with the file's name, and Экспортировать в CSV writes the grid as it is, edits included.
+        /// with the file's name, and Экспортировать в CSV writes the grid as it is, edits and a checked
+        /// cell's " " included.
         /// </summary>
         [Fact]
         public void PrintPreviewPageSetupAndCsvRunFromTheMenu()
@@ -328,6 +334,8 @@ namespace CE99.Tests
                     Assert.Contains("Файл defaultvc.c99", strText);
 
                     host.Form.channelSettingForm.channelSettingGrid[3, 3] = 151.25;
+                    host.Form.channelSettingForm.m_blCheckBoxFlg[3, 1] = true;
+                    host.Form.channelSettingForm.checkBoxReflection();
                     host.Form.channelSettingForm.m_blChangeFlg = true;
                     using (FileDialog(strCsv, "Save"))
                     {
@@ -335,7 +343,7 @@ namespace CE99.Tests
                     }
                     string[] lines = File.ReadAllLines(strCsv, Encoding.UTF8);
                     Assert.Contains("Файл,defaultvc.c99", lines);
-                    Assert.Contains(lines, l => l.StartsWith("2,") && l.Contains("151"));
+                    Assert.Contains(lines, l => l.StartsWith("2," + CEDef.CST_CHECK_STR + ",") && l.Contains("151"));
                 }
             }
             finally
@@ -345,9 +353,10 @@ namespace CE99.Tests
         }
 
         /// <summary>
-        /// Оглавление, the toolbar's Справка, Как начать, Проблемы and F1 in a pane hand CE99.chm beside
-        /// the program and the page to the help viewer (Mono runs MONO_HELP_VIEWER, chmsee by default);
-        /// О программе shows the name and version.
+        /// Оглавление, the toolbar's Справка, Как начать, Проблемы and F1 in a pane and in the
+        /// Конфигурация, Создать and Отображать dialogs hand CE99.chm beside the program and the page
+        /// to the help viewer (Mono runs MONO_HELP_VIEWER, chmsee by default); О программе shows the
+        /// name and version.
         /// </summary>
         [Fact]
         public void HelpOpensThePagesAndAboutShowsTheVersion()
@@ -368,16 +377,31 @@ namespace CE99.Tests
                     host.Click("commonProblemsToolStripMenuItem");
                     host.Click("passwordToolStripMenuItem");
                     host.Call("passwordCombo1_KeyDown", host.Get<ComboBox>("passwordCombo1"), new KeyEventArgs(Keys.F1));
+                    // F1 in a dialog: Mono raises HelpRequested on the focused control only.
+                    foreach (string strMenu in new[] { "configureToolStripMenuItem", "newToolStripMenuItem", "visbleToolStripMenuItem" })
+                    {
+                        using (new ModalAnswer(f =>
+                        {
+                            typeof(Control).GetMethod("OnHelpRequested", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.ActiveControl, new object[] { new HelpEventArgs(Cursor.Position) });
+                            return ModalAnswer.ClickButton(f, "Отмена");
+                        }))
+                        {
+                            host.Click(strMenu);
+                        }
+                    }
 
-                    string[] pages = { "Ce99_Main\\HLP_CHAN_NR.htm", "Ce99_Main\\HLP_CHAN_NR.htm", "Ce99\\HLP_OVERVIEW.htm", "Ce99\\HLP_COM_PROBLEMS.htm", CEDef.CST_HTMADDRSTR_PAS1 };
+                    string[] pages = { "Ce99_Main\\HLP_CHAN_NR.htm", "Ce99_Main\\HLP_CHAN_NR.htm", "Ce99\\HLP_OVERVIEW.htm", "Ce99\\HLP_COM_PROBLEMS.htm", CEDef.CST_HTMADDRSTR_PAS1,
+                        CEDef.CST_HTMADDRSTR_FILE9, CEDef.CST_HTMADDRSTR_FILE1, CEDef.CST_HTMADDRSTR_VIEW3 };
                     string[] calls = new string[0];
                     for (int i = 0; i < 50 && calls.Length < pages.Length; i++)
                     {
                         Thread.Sleep(100);
                         calls = File.Exists(strLog) ? File.ReadAllLines(strLog) : calls;
                     }
-                    string strChm = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "//CE99.chm";
-                    Assert.Equal(pages.Select(p => strChm + "::/" + p), calls.OrderBy(c => Array.IndexOf(pages, c.Substring(c.IndexOf("::/") + 3))));
+                    // The dialogs join the folder and the file with '\', the main window with "//".
+                    string strChm = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "/CE99.chm";
+                    Assert.Equal(pages.Select(p => strChm + "::/" + p), calls.Select(c => c.Replace("\\CE99.chm", "/CE99.chm").Replace("//CE99.chm", "/CE99.chm"))
+                        .OrderBy(c => Array.IndexOf(pages, c.Substring(c.IndexOf("::/") + 3))));
 
                     string strVersion = null;
                     using (ModalAnswer answer = new ModalAnswer(f =>

@@ -50,10 +50,11 @@ namespace CE99
 					form.m_CEOptionMode = optionMode;
 					form.editFileName = fileName;
 					if ( previous != null ) {
-						// 表示→初期位置: Load skips the file read, so the data and name carry over.
+						// 表示→初期位置: Load skips the file read, so the data, name and unsaved state carry over.
 						CERomData rom = previous.channelSettingForm.m_ceRomDataObj;
 						form.channelSettingForm.m_ceRomDataObj.DataCopy( rom.m_bEeprom, rom.m_bFlash, rom.m_bSGData, rom.m_bFiveTone );
 						form.editFileName = previous.editFileName;
+						form.channelSettingForm.m_blChangeFlg = previous.channelSettingForm.m_blChangeFlg;
 						form.defaultPositionFlg = true;
 					}
 					if ( optionMode != (int)mainScreen.CELOption.Option_Silent ) {

@@ -151,8 +151,8 @@ namespace CE99
 
         #region 表示反映
 
-        /// <summary>Draws the check cells from m_blCheckBoxFlg: a checked cell is empty text with
-        /// its column's check image, an unchecked one "-" with the empty box.</summary>
+        /// <summary>Draws the check cells from m_blCheckBoxFlg: a checked cell is " " with its
+        /// column's check image, an unchecked one "-" with the empty box.</summary>
         public void checkBoxReflection()
         {
             Bitmap[] bmpCheck = { CE99.Properties.Resources.checkSmallest, CE99.Properties.Resources.checkSmall, CE99.Properties.Resources.checkMiddle };
@@ -165,7 +165,7 @@ namespace CE99
                     {
                         if (m_blCheckBoxFlg[r, c])
                         {
-                            channelSettingGrid[r, c] = "";
+                            channelSettingGrid[r, c] = CEDef.CST_CHECK_STR;
                             channelSettingGrid.SetCellImage(r, c, bmpCheck[k]);
                         }
                         else

@@ -56,6 +56,7 @@ namespace CE99
             this.comPortCombo.Name = "comPortCombo";
             this.comPortCombo.Size = new System.Drawing.Size(190, 24);
             this.comPortCombo.TabIndex = 1;
+            this.comPortCombo.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.configuration_HelpRequested);
             // 
             // baudRateLabel
             // 
@@ -76,6 +77,7 @@ namespace CE99
             this.baudRateCombo.Name = "baudRateCombo";
             this.baudRateCombo.Size = new System.Drawing.Size(190, 24);
             this.baudRateCombo.TabIndex = 3;
+            this.baudRateCombo.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.configuration_HelpRequested);
             // 
             // configurationOKButton
             // 
@@ -84,6 +86,7 @@ namespace CE99
             this.configurationOKButton.Name = "configurationOKButton";
             this.configurationOKButton.Size = new System.Drawing.Size(95, 27);
             this.configurationOKButton.TabIndex = 4;
+            this.configurationOKButton.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.configuration_HelpRequested);
             this.configurationOKButton.Text = "&OK";
             this.configurationOKButton.UseVisualStyleBackColor = true;
             this.configurationOKButton.Click += new System.EventHandler(this.configurationOKButton_Click);
@@ -96,6 +99,7 @@ namespace CE99
             this.configurationCancelButton.Name = "configurationCancelButton";
             this.configurationCancelButton.Size = new System.Drawing.Size(95, 27);
             this.configurationCancelButton.TabIndex = 5;
+            this.configurationCancelButton.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.configuration_HelpRequested);
             this.configurationCancelButton.Text = "&Отмена";
             this.configurationCancelButton.UseVisualStyleBackColor = true;
             // 

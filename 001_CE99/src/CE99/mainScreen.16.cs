@@ -1074,6 +1074,8 @@ namespace CE99
                 saveConfirmation();
             };
 
+            // The name of the file shown, given back if the clicked one can't be read.
+            string strShownFile = editFileName;
             //メニュー再設定
             editFileName = item.Text;
             if (fileToolStripMenuItem.DropDownItems[13].Text == editFileName) 
@@ -1117,6 +1119,7 @@ namespace CE99
                     // When the read fails, the clicked entry is removed and the entries below it
                     // move up. For example, removing slot 2 of A,B,C,D stores A,C,D and an empty
                     // slot 4.
+                    editFileName = strShownFile;
                     item.Text = "&" + fileSelectIdx;
                     string temp0,temp1, temp2, temp3;
                     temp0 = m_ceINIObj.GetIniRecentFiles(ZERO);

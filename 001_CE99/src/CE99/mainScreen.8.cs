@@ -493,6 +493,9 @@ namespace CE99 {
             defaultPositionFlg = true;
 
             // 変更フラグ初期化
+            // Whether the data is unsaved: cleared so that Close does not ask, and set again after
+            // it for Program to hand to the new window.
+            bool blUnsaved = getNoSaveChange_All();
             m_blChangeFlg = false;
             channelSettingForm.m_blChangeFlg = false;
             m_blCommon_NoSaveChangeFlg = false;
@@ -507,6 +510,7 @@ namespace CE99 {
 
             // コントロールパネルを終了する
             Close();
+            channelSettingForm.m_blChangeFlg = blUnsaved;
         }
 
         /// <summary>

@@ -66,6 +66,7 @@ namespace CE99
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(150, 22);
             this.checkBox1.TabIndex = 0;
+            this.checkBox1.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox1.Text = "П&р-т";
             this.checkBox1.UseVisualStyleBackColor = true;
             // 
@@ -76,6 +77,7 @@ namespace CE99
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.Size = new System.Drawing.Size(150, 22);
             this.checkBox2.TabIndex = 1;
+            this.checkBox2.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox2.Text = "&Частота";
             this.checkBox2.UseVisualStyleBackColor = true;
             // 
@@ -86,6 +88,7 @@ namespace CE99
             this.checkBox3.Name = "checkBox3";
             this.checkBox3.Size = new System.Drawing.Size(150, 22);
             this.checkBox3.TabIndex = 2;
+            this.checkBox3.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox3.Text = "&Ш/У";
             this.checkBox3.UseVisualStyleBackColor = true;
             // 
@@ -96,6 +99,7 @@ namespace CE99
             this.checkBox4.Name = "checkBox4";
             this.checkBox4.Size = new System.Drawing.Size(150, 22);
             this.checkBox4.TabIndex = 3;
+            this.checkBox4.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox4.Text = "&Энсб";
             this.checkBox4.UseVisualStyleBackColor = true;
             // 
@@ -106,6 +110,7 @@ namespace CE99
             this.checkBox5.Name = "checkBox5";
             this.checkBox5.Size = new System.Drawing.Size(150, 22);
             this.checkBox5.TabIndex = 4;
+            this.checkBox5.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox5.Text = "&Тон/код";
             this.checkBox5.UseVisualStyleBackColor = true;
             // 
@@ -116,6 +121,7 @@ namespace CE99
             this.checkBox6.Name = "checkBox6";
             this.checkBox6.Size = new System.Drawing.Size(150, 22);
             this.checkBox6.TabIndex = 5;
+            this.checkBox6.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox6.Text = "Поз ска&н";
             this.checkBox6.UseVisualStyleBackColor = true;
             // 
@@ -126,6 +132,7 @@ namespace CE99
             this.checkBox7.Name = "checkBox7";
             this.checkBox7.Size = new System.Drawing.Size(150, 22);
             this.checkBox7.TabIndex = 6;
+            this.checkBox7.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox7.Text = "С&кан";
             this.checkBox7.UseVisualStyleBackColor = true;
             // 
@@ -136,6 +143,7 @@ namespace CE99
             this.checkBox8.Name = "checkBox8";
             this.checkBox8.Size = new System.Drawing.Size(150, 22);
             this.checkBox8.TabIndex = 7;
+            this.checkBox8.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox8.Text = "&Мощн";
             this.checkBox8.UseVisualStyleBackColor = true;
             // 
@@ -146,6 +154,7 @@ namespace CE99
             this.checkBox9.Name = "checkBox9";
             this.checkBox9.Size = new System.Drawing.Size(150, 22);
             this.checkBox9.TabIndex = 8;
+            this.checkBox9.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox9.Text = "Ш&П";
             this.checkBox9.UseVisualStyleBackColor = true;
             // 
@@ -156,6 +165,7 @@ namespace CE99
             this.checkBox10.Name = "checkBox10";
             this.checkBox10.Size = new System.Drawing.Size(150, 22);
             this.checkBox10.TabIndex = 9;
+            this.checkBox10.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox10.Text = "Т&аймер";
             this.checkBox10.UseVisualStyleBackColor = true;
             // 
@@ -166,6 +176,7 @@ namespace CE99
             this.checkBox11.Name = "checkBox11";
             this.checkBox11.Size = new System.Drawing.Size(150, 22);
             this.checkBox11.TabIndex = 10;
+            this.checkBox11.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox11.Text = "&Блокир";
             this.checkBox11.UseVisualStyleBackColor = true;
             // 
@@ -176,6 +187,7 @@ namespace CE99
             this.checkBox12.Name = "checkBox12";
             this.checkBox12.Size = new System.Drawing.Size(150, 22);
             this.checkBox12.TabIndex = 11;
+            this.checkBox12.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox12.Text = "DTMF &ANI";
             this.checkBox12.UseVisualStyleBackColor = true;
             // 
@@ -186,6 +198,7 @@ namespace CE99
             this.checkBox13.Name = "checkBox13";
             this.checkBox13.Size = new System.Drawing.Size(150, 22);
             this.checkBox13.TabIndex = 12;
+            this.checkBox13.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox13.Text = "&Сиг №";
             this.checkBox13.UseVisualStyleBackColor = true;
             // 
@@ -196,6 +209,7 @@ namespace CE99
             this.checkBox15.Name = "checkBox15";
             this.checkBox15.Size = new System.Drawing.Size(150, 22);
             this.checkBox15.TabIndex = 13;
+            this.checkBox15.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox15.Text = "Сд&виг";
             this.checkBox15.UseVisualStyleBackColor = true;
             // 
@@ -206,6 +220,7 @@ namespace CE99
             this.checkBox16.Name = "checkBox16";
             this.checkBox16.Size = new System.Drawing.Size(150, 22);
             this.checkBox16.TabIndex = 14;
+            this.checkBox16.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.checkBox16.Text = "ARTS";
             this.checkBox16.UseVisualStyleBackColor = true;
             // 
@@ -216,6 +231,7 @@ namespace CE99
             this.mainVisibleOKButton.Name = "mainVisibleOKButton";
             this.mainVisibleOKButton.Size = new System.Drawing.Size(95, 27);
             this.mainVisibleOKButton.TabIndex = 15;
+            this.mainVisibleOKButton.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.mainVisibleOKButton.Text = "&OK";
             this.mainVisibleOKButton.UseVisualStyleBackColor = true;
             this.mainVisibleOKButton.Click += new System.EventHandler(this.mainVisibleOKButton_Click);
@@ -228,6 +244,7 @@ namespace CE99
             this.mainVisibleCancelButton.Name = "mainVisibleCancelButton";
             this.mainVisibleCancelButton.Size = new System.Drawing.Size(95, 27);
             this.mainVisibleCancelButton.TabIndex = 16;
+            this.mainVisibleCancelButton.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.mainVisible_HelpRequested);
             this.mainVisibleCancelButton.Text = "&Отмена";
             this.mainVisibleCancelButton.UseVisualStyleBackColor = true;
             // 

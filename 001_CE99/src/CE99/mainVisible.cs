@@ -27,6 +27,7 @@ namespace CE99
             this.Close();
         }
 
+        // F1 on the form and on each of its controls: Mono raises HelpRequested on the focused control only.
         private void mainVisible_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
             Help.ShowHelp(this, Application.StartupPath + CEDef.CST_HTMADDRSTR_NAME, CEDef.CST_HTMADDRSTR_VIEW3);

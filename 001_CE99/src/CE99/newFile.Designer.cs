@@ -51,6 +51,7 @@ namespace CE99
             this.bandListBox.Name = "bandListBox";
             this.bandListBox.Size = new System.Drawing.Size(260, 68);
             this.bandListBox.TabIndex = 1;
+            this.bandListBox.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.newFile_HelpRequested);
             this.bandListBox.DoubleClick += new System.EventHandler(this.newFileOKButton_Click);
             // 
             // newFileOKButton
@@ -60,6 +61,7 @@ namespace CE99
             this.newFileOKButton.Name = "newFileOKButton";
             this.newFileOKButton.Size = new System.Drawing.Size(95, 27);
             this.newFileOKButton.TabIndex = 2;
+            this.newFileOKButton.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.newFile_HelpRequested);
             this.newFileOKButton.Text = "&OK";
             this.newFileOKButton.UseVisualStyleBackColor = true;
             this.newFileOKButton.Click += new System.EventHandler(this.newFileOKButton_Click);
@@ -72,6 +74,7 @@ namespace CE99
             this.newFileCancelButton.Name = "newFileCancelButton";
             this.newFileCancelButton.Size = new System.Drawing.Size(95, 27);
             this.newFileCancelButton.TabIndex = 3;
+            this.newFileCancelButton.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.newFile_HelpRequested);
             this.newFileCancelButton.Text = "&Отмена";
             this.newFileCancelButton.UseVisualStyleBackColor = true;
             // 
