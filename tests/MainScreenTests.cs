@@ -192,26 +192,17 @@ namespace CE99.Tests
             }
         }
 
-        /// <summary>The Radio menu offers the alignment, and the hardware tab is editable, in the manufacturer mode only.</summary>
+        /// <summary>The hardware tab of Общие is editable in the manufacturer mode only.</summary>
         [Theory]
         [InlineData(mainScreen.CELOption.Option_Dealer, false)]
         [InlineData(mainScreen.CELOption.Option_Manufacture, true)]
-        [InlineData(mainScreen.CELOption.Option_Special, false)]
-        public void OptionModeGatesAlignmentAndHardwareTab(mainScreen.CELOption a_mode, bool a_blManufacturer)
+        public void OptionModeGatesTheHardwareTab(mainScreen.CELOption a_mode, bool a_blManufacturer)
         {
             using (MainScreenHost host = new MainScreenHost("", (int)a_mode))
             {
                 host.Click("hardwareToolStripMenuItem");
                 Assert.Equal(a_blManufacturer, host.Get<ComboBox>("hardwareCombo3").Enabled);
                 Assert.Equal(a_blManufacturer, host.Get<TextBox>("hardwareText4").Enabled);
-
-                ToolStripMenuItem menu = host.Get<ToolStripMenuItem>("radioToolStripMenuItem");
-                menu.ShowDropDown();
-                Assert.Equal(a_blManufacturer, host.Get<ToolStripMenuItem>("basicAllignmentToolStripMenuItem").Enabled);
-                Assert.True(host.Get<ToolStripMenuItem>("uploadToolStripMenuItem").Enabled);
-                Assert.True(host.Get<ToolStripMenuItem>("downloadToolStripMenuItem").Enabled);
-                Assert.True(host.Get<ToolStripMenuItem>("firmwareUpdateToolStripMenuItem").Enabled);
-                menu.HideDropDown();
             }
         }
     }

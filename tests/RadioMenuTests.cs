@@ -103,8 +103,8 @@ namespace CE99.Tests
         }
 
         /// <summary>
-        /// Основные настройки (manufacturer mode): after the warning the alignment window opens on
-        /// the radio's memory; a power value set while keyed goes to the radio at once, and OK
+        /// Основные настройки (dealer mode): after the warning and the radio's passcode the alignment
+        /// window opens on the radio's memory; a power value set while keyed goes to the radio at once, and OK
         /// writes it back with the alignment checksum (762-763). The editor takes the result and
         /// the title names no file. The windows' web panes are collected on the way (GC).
         /// </summary>
@@ -112,11 +112,17 @@ namespace CE99.Tests
         public void BasicAlignmentWritesTheChangedByteWithItsChecksum()
         {
             CERomData radio = AlignmentTests.Radio();
+            radio.m_bFlash[764] = 1; radio.m_bFlash[765] = 0x12; radio.m_bFlash[766] = 0xAB; radio.m_bFlash[767] = 0x56;
             using (RadioStandIn standIn = new RadioStandIn(radio))
-            using (MainScreenHost host = Editor(standIn, mainScreen.CELOption.Option_Manufacture))
+            using (MainScreenHost host = Editor(standIn, mainScreen.CELOption.Option_Dealer))
             {
                 byte[] shown = null, keyed = null, released = null;
-                using (ModalAnswer answer = AlignmentTests.Script(Do<basicAlignment>(m => shown = m.m_ceRomDataObj.m_bFlash.ToArray()),
+                using (ModalAnswer answer = AlignmentTests.Script(Do<modePassword>(m => m.BeginInvoke((Action)(() =>
+                    {
+                        m.Controls.OfType<TextBox>().Single().Text = "12AB56";
+                        ModalAnswer.ClickButton(m, "OK");
+                    }))),
+                    Do<basicAlignment>(m => shown = m.m_ceRomDataObj.m_bFlash.ToArray()),
                     AlignmentTests.Press<basicAlignment>("Мощн(В)"), AlignmentTests.Press<highPowerAlignment>("PTT"),
                     Do<highPowerAlignment>(m => { m.numericUpDown1.Value = 123; keyed = AlignmentTests.AdValues(); }),
                     AlignmentTests.Press<highPowerAlignment>("PTT"), Do<highPowerAlignment>(m => { released = AlignmentTests.AdValues(); GC.Collect(); }),

@@ -468,12 +468,10 @@ namespace CE99 {
 		}
 
 		/// <summary>
-		/// The Radio menu as it opens: the alignment ("Основные настройки") is the manufacturer's,
-		/// offered in the manufacturer mode (2) only, as the hardware tab is editable there only
-		/// (CommonViewChange). Read, write and the firmware update are offered in every mode.
+		/// The Radio menu as it opens: every item is offered in every mode. The alignment checks the
+		/// radio's passcode itself outside the manufacturer mode (AlignmentStartEvent).
 		/// </summary>
-		private void radioToolStripMenuItem_Click(object sender, EventArgs e) {
-			basicAllignmentToolStripMenuItem.Enabled = (m_CEOptionMode == (int)CELOption.Option_Manufacture);
+		private void radiotoolstripmenuitem_click(object sender, EventArgs e) {
 		}
 
 		private void uploadToolStripMenuItem_Click(object sender, EventArgs e) {

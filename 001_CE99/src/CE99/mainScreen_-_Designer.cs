@@ -419,8 +419,8 @@ namespace CE99
             this.radioToolStripMenuItem.Name = "radioToolStripMenuItem";
             this.radioToolStripMenuItem.Size = new System.Drawing.Size(82, 20);
             this.radioToolStripMenuItem.Text = "Д&ействие";
-            this.radioToolStripMenuItem.Click += new System.EventHandler(this.radioToolStripMenuItem_Click);
-            this.radioToolStripMenuItem.DropDownOpened += new System.EventHandler(this.radioToolStripMenuItem_Click);
+            this.radioToolStripMenuItem.Click += new System.EventHandler(radiotoolstripmenuitem_click);
+            this.radioToolStripMenuItem.DropDownOpened += new System.EventHandler(radiotoolstripmenuitem_click);
             // 
             // uploadToolStripMenuItem
             // 
