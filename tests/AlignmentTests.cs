@@ -182,7 +182,7 @@ namespace CE99.Tests
         }
 
         [Fact]
-        public void UpArrowAtTheTopStores255()
+        public void UpArrowAtTheTopOfMaxDeviationAndFrequencyStores255()
         {
             using (new RadioStandIn(Radio()))
             {

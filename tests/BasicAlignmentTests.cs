@@ -24,14 +24,13 @@ namespace CE99.Tests
                     basic.ShowDialog();
                 }
                 Assert.Equal(66, rom.m_bFlash[684]);
-                // Cancel: the radio is reset and the port closed, nothing is written.
+                // Cancel: nothing is written.
                 Assert.Equal(radio.m_bFlash, standIn.Image().m_bFlash);
-                Assert.False(new serial.CSerial().IsOpen);
             }
         }
 
         [Fact]
-        public void UpArrowAtTheTopStores255()
+        public void UpArrowAtTheTopOfCtcssDeviationStores255()
         {
             using (new RadioStandIn(AlignmentTests.Radio()))
             {

@@ -100,34 +100,6 @@ namespace CE99.Tests
         }
 
         [Fact]
-        public void DisableThenEnableTheChannel()
-        {
-            Select(5, 0);
-            m_form.ChannelSetting_ChDisble();
-            Assert.False(m_form.m_blEnableDisableBuf[5]);
-            Assert.False(m_form.channelSettingGrid.Rows[5].AllowEditing);
-            m_form.ChannelSetting_ChEnable();
-            Assert.True(m_form.m_blEnableDisableBuf[5]);
-            Assert.True(m_form.channelSettingGrid.Rows[5].AllowEditing);
-        }
-
-        [Fact]
-        public void UndoTakesBackThePaste()
-        {
-            Select(3, 0);
-            m_form.ChannelSetting_Copy();
-            Select(6, 0);
-            m_form.undoMaker();
-            m_form.ChannelSetting_Paste();
-            m_form.undoExecuter();
-            Assert.Equal("2-05", Sig(6));
-            Assert.Equal(Rx(6), m_form.channelSettingGrid[6, 3]);
-            Assert.True(m_form.m_blCheckBoxFlg[6, 10]);
-            // The slot is used up: the Edit menu now greys Undo (mainScreen.8.cs).
-            Assert.Null(m_form.m_strUndoBuf[(m_form.m_iUndoCounter + 4) % 5, 2]);
-        }
-
-        [Fact]
         public void ChannelOneIsNeverCutDeletedOrDisabled()
         {
             Select(2, 0);

@@ -24,7 +24,7 @@ namespace CE99.Tests
         }
 
         /// <summary>Answers a file dialog of Mono (the editable combo is the file name) with this name and button.</summary>
-        private static ModalAnswer FileDialog(string a_strName, string a_strButton)
+        internal static ModalAnswer FileDialog(string a_strName, string a_strButton)
         {
             return new ModalAnswer(f =>
             {
@@ -300,55 +300,6 @@ namespace CE99.Tests
             finally
             {
                 Directory.Delete(strDir, true);
-            }
-        }
-
-        /// <summary>
-        /// Пред просмотр shows the preview, Настройка страницы the page setup, Печать prints a page
-        /// with the file's name, and Экспортировать в CSV writes the grid as it is, edits and a checked
-        /// cell's " " included.
-        /// </summary>
-        [Fact]
-        public void PrintPreviewPageSetupAndCsvRunFromTheMenu()
-        {
-            string strCsv = TempFile(".csv");
-            string strPdfDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            string[] pdfBefore = Directory.Exists(strPdfDir) ? Directory.GetFiles(strPdfDir, "*.pdf") : new string[0];
-            try
-            {
-                using (MainScreenHost host = new MainScreenHost())
-                {
-                    foreach (string strMenu in new[] { "printToolStripMenuItem1", "printSetupToolStripMenuItem" })
-                    {
-                        using (ModalAnswer answer = new ModalAnswer(f => { f.Close(); return true; }))
-                        {
-                            host.Click(strMenu);
-                            Assert.DoesNotContain(CEDef.CSTI_NOPRINTER, answer.Seen.Single());
-                        }
-                    }
-                    using (ModalAnswer.Click("OK"))
-                    {
-                        host.Click("printToolStripMenuItem");
-                    }
-                    string strText = OutputTests.PdfText(strPdfDir, pdfBefore);
-                    Assert.Contains("Файл defaultvc.c99", strText);
-
-                    host.Form.channelSettingForm.channelSettingGrid[3, 3] = 151.25;
-                    host.Form.channelSettingForm.m_blCheckBoxFlg[3, 1] = true;
-                    host.Form.channelSettingForm.checkBoxReflection();
-                    host.Form.channelSettingForm.m_blChangeFlg = true;
-                    using (FileDialog(strCsv, "Save"))
-                    {
-                        host.Click("exportToCSVToolStripMenuItem");
-                    }
-                    string[] lines = File.ReadAllLines(strCsv, Encoding.UTF8);
-                    Assert.Contains("Файл,defaultvc.c99", lines);
-                    Assert.Contains(lines, l => l.StartsWith("2," + CEDef.CST_CHECK_STR + ",") && l.Contains("151"));
-                }
-            }
-            finally
-            {
-                File.Delete(strCsv);
             }
         }
 

@@ -12,141 +12,122 @@ using Xunit;
 
 namespace CE99.Tests
 {
-    /// <summary>File > Печать, Пред просмотр and Экспортировать в CSV.</summary>
+    /// <summary>File > Печать, Пред просмотр, Настройка страницы and Экспортировать в CSV of the main window.</summary>
     public class OutputTests
     {
         [DllImport("libcups.so.2")]
         private static extern void cupsSetServer(string a_strServer);
 
-        /// <summary>A known image: firmware 2.05, scan stop time 1 "2 сек", DTMF code "123#", 5-tone encoder 1 "12345".</summary>
-        private static CERomData Image()
-        {
-            CERomData rom = new CERomData(0, 0, 774, 26, 323);
-            rom.SetFlashData(0, 0, 8, 0x02);
-            rom.SetFlashData(1, 0, 8, 0x05);
-            rom.SetFlashData(16, 4, 4, 3);
-            rom.SetFlashData(613, 0, 8, 0x41);
-            rom.SetFlashData(614, 0, 8, 0x23);
-            rom.SetFlashData(615, 0, 8, 0xE0);
-            rom.SetFlashData(1003, 0, 4, 5);
-            rom.SetFlashData(1007, 0, 8, 0x21);
-            rom.SetFlashData(1006, 0, 8, 0x43);
-            rom.SetFlashData(1005, 0, 8, 0xF5);
-            return rom;
-        }
+        private static readonly string s_strExeDir = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
 
-        /// <summary>Channel i's 19 grid cells as the channel grid holds them.</summary>
-        private static string[] Grid(int i)
+        /// <summary>
+        /// The editor started on радио.c99 in its working folder: the VHF template with firmware 2.05,
+        /// scan stop time 1 "2 сек", DTMF code "123#" and 5-tone encoder 1 "12345".
+        /// </summary>
+        private static MainScreenHost Editor()
         {
-            string[] cell = Enumerable.Repeat("", 19).ToArray();
-            cell[0] = (i + 1).ToString();
-            cell[2] = "Ш5";
-            cell[3] = (150 + i * 0.5).ToString();
-            cell[4] = i == 15 ? "---.-----" : cell[3];
-            cell[5] = "D-023 N";
-            cell[9] = "В";
-            cell[13] = (i % 16).ToString();
-            return cell;
-        }
-
-        /// <summary>Fills the output data the way mainScreen.setPrintData does.</summary>
-        private static void SetPrintData(ref CEOutputData outData)
-        {
-            CERomData rom = Image();
-            outData.m_ceRomDataObj.DataCopy(rom.m_bEeprom, rom.m_bFlash, rom.m_bSGData, rom.m_bFiveTone);
-            outData.SetFileName(Path.GetFileName("/data/радио.c99"));
-            outData.SetSerialNo("1G8K000123");
-            for (int i = 0; i < 16; i++)
+            return new MainScreenHost("радио.c99", a_prepare: dir =>
             {
-                StringBuilder sb = new StringBuilder();
-                for (int j = 0; j < 19; j++)
-                {
-                    string str = Grid(i)[j];
-                    if ((j == 3 || j == 4) && str != "---.-----")
-                    {
-                        str = string.Format("{0:##0.00000}", double.Parse(str));
-                    }
-                    sb.Append(str + "\t");
-                }
-                string sep = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-                sb = sb.Replace(",", sep).Replace(".", sep);
-                outData.setChannelData(i, sb.ToString());
-            }
-            outData.setDataforOutput();
+                CERomData rom = new CERomData(0, 0, 774, 26, 323);
+                Assert.True(rom.ReadFile(Path.Combine(s_strExeDir, "defaultvc.c99")));
+                rom.SetFlashData(0, 0, 8, 0x02);
+                rom.SetFlashData(1, 0, 8, 0x05);
+                rom.SetFlashData(16, 4, 4, 3);
+                rom.SetFlashData(613, 0, 8, 0x41);
+                rom.SetFlashData(614, 0, 8, 0x23);
+                rom.SetFlashData(615, 0, 8, 0xE0);
+                rom.SetFlashData(1003, 0, 4, 5);
+                rom.SetFlashData(1007, 0, 8, 0x21);
+                rom.SetFlashData(1006, 0, 8, 0x43);
+                rom.SetFlashData(1005, 0, 8, 0xF5);
+                Assert.True(rom.WriteFile(Path.Combine(dir, "радио.c99")));
+            });
         }
 
-        [Fact]
-        public void CsvHoldsTheChannelRowsAndTheSettings()
+        /// <summary>Экспортировать в CSV into a file in the working folder; its lines.</summary>
+        private static string[] Csv(MainScreenHost a_host)
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU");
-            try
+            string strCsv = Path.Combine(a_host.WorkDir, Guid.NewGuid().ToString("N") + ".csv");
+            using (FileMenuTests.FileDialog(strCsv, "Save"))
             {
-                CEOutputData data = new CEOutputData(OutputKind.CSV);
-                CEcsvOutput csv = new CEcsvOutput(ref data);
-                data.theFifToneFlg = true;
-                csv.theFifToneFlg = true;
-                SetPrintData(ref data);
-
-                string[] lines = Csv(csv);
-                Assert.Contains("Файл,радио.c99", lines);
-                Assert.Contains("Версия ПО р/ст,2.05", lines);
-                Assert.Contains("Кан,Пр-т,Ш/У,Частота RX,Частота TX,Тон/код DEC,Тон/код ENC,Энсб,Энсб,Мощн,Скан,Поз скан,Таймер,ШП,DTMF ANI,Блокир,Сиг №,Сдвиг,ARTS", lines);
-                // The Russian decimal comma puts the frequencies in quotes.
-                Assert.Contains("1,,Ш5,\"150,00000\",\"150,00000\",D-023 N,,,,В,,,,0,,,,,", lines);
-                Assert.Contains("16,,Ш5,\"157,50000\",\"---,-----\",D-023 N,,,,В,,,,15,,,,,", lines);
-                Assert.Equal(16, lines.Count(l => l.Contains(",Ш5,")));
-                Assert.Contains("Время остановки сканирования 1,2 сек", lines);
-                Assert.Contains("DTMF код,123#", lines);
-                Assert.Contains("1,12345,Выкл,Выкл,Выкл", lines);
-
-                csv.theFifToneFlg = false;
-                lines = Csv(csv);
-                Assert.Contains("2-тон кодер", lines);
-                Assert.DoesNotContain("5-тон общие", lines);
+                a_host.Click("exportToCSVToolStripMenuItem");
             }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
-        }
-
-        private static string[] Csv(CEcsvOutput a_csv)
-        {
-            MemoryStream stream = new MemoryStream();
-            a_csv.fileoutput(stream);
-            byte[] bytes = stream.ToArray();
+            byte[] bytes = File.ReadAllBytes(strCsv);
             Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, bytes.Take(3));
             return Encoding.UTF8.GetString(bytes, 3, bytes.Length - 3).Split(new[] { "\r\n" }, StringSplitOptions.None);
         }
 
-        private static CEPrintOut NewPrintOut()
+        /// <summary>
+        /// Экспортировать в CSV writes the file's settings and the grid as it is, an edit and a
+        /// checked cell's CEDef.CST_CHECK_STR included; firmware before 2.00 writes no 5-tone part.
+        /// </summary>
+        [Fact]
+        public void CsvHoldsTheChannelRowsAndTheSettings()
         {
-            return new CEPrintOut(new PrintDocument(), new PageSetupDialog(), new PrintDialog(), new PrintPreviewDialog());
+            // On a Russian system: the thread's culture and the one the editor takes at its start.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            NumberFormatInfo format = mainScreen.m_CurrentNFI;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU");
+            mainScreen.m_CurrentNFI = CultureInfo.CurrentCulture.NumberFormat;
+            try
+            {
+                using (MainScreenHost host = Editor())
+                {
+                    host.Form.channelSettingForm.channelSettingGrid[3, 3] = 151.25;
+                    host.Form.channelSettingForm.m_blCheckBoxFlg[3, 1] = true;
+                    host.Form.channelSettingForm.checkBoxReflection();
+                    host.Form.channelSettingForm.m_blChangeFlg = true;
+                    string[] lines = Csv(host);
+                    Assert.Contains("Файл,радио.c99", lines);
+                    Assert.Contains("Версия ПО р/ст,2.05", lines);
+                    Assert.Contains("Кан,Пр-т,Ш/У,Частота RX,Частота TX,Тон/код DEC,Тон/код ENC,Энсб,Энсб,Мощн,Скан,Поз скан,Таймер,ШП,DTMF ANI,Блокир,Сиг №,Сдвиг,ARTS", lines);
+                    // The Russian decimal comma puts the frequencies in quotes.
+                    Assert.Contains("1,-,Ш5,\"150,00000\",\"150,00000\",------,------,-,-,В,-,-,-,0,-,--,-,-,-", lines);
+                    Assert.Contains("2," + CEDef.CST_CHECK_STR + ",Ш5,\"151,25000\",\"150,50000\",------,------,-,-,В,-,-,-,0,-,--,-,-,-", lines);
+                    Assert.Contains("Частотный диапазон,134-174 МГц", lines);
+                    Assert.Equal(16, lines.Count(l => l.Contains(",Ш5,")));
+                    Assert.Contains("Время остановки сканирования 1,2 сек", lines);
+                    Assert.Contains("DTMF код,123#", lines);
+                    Assert.Contains("1,12345,Выкл,Выкл,Выкл", lines);
+
+                    host.Rom.SetFlashData(0, 0, 8, 0x01);
+                    host.Form.fromDatatoGrid();
+                    lines = Csv(host);
+                    Assert.Contains("2-тон кодер", lines);
+                    Assert.DoesNotContain("5-тон общие", lines);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                mainScreen.m_CurrentNFI = format;
+            }
         }
 
+        /// <summary>
+        /// Пред просмотр and Настройка страницы show their dialogs; Печать prints pages that hold the
+        /// file's name and every channel row.
+        /// </summary>
         [Fact]
         public void PreviewShowsAndThePrintedPagesHoldTheFileNameAndTheChannelRows()
         {
             Assert.True(PrinterSettings.InstalledPrinters.Count > 0, "needs a printer: cups with a cups-pdf queue (README, .ci/run)");
             string pdfDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             string[] before = Directory.Exists(pdfDir) ? Directory.GetFiles(pdfDir, "*.pdf") : new string[0];
-
-            CEPrintOut printout = NewPrintOut();
-            CEOutputData data = new CEOutputData(OutputKind.Print);
-            data.theFifToneFlg = true;
-            printout.tFifTone = true;
-            printout.setOutputData(data);
-            SetPrintData(ref data);
-            using (ModalAnswer preview = new ModalAnswer(f => { f.Close(); return true; }))
+            using (MainScreenHost host = Editor())
             {
-                printout.textPrintOut(true);
-                Assert.DoesNotContain(preview.Seen, s => s.Contains(CEDef.CSTI_NOPRINTER));
-                Assert.Single(preview.Seen);
-            }
-            using (ModalAnswer.Click("OK"))
-            {
-                printout.textPrintOut(false);
+                foreach (string strMenu in new[] { "printToolStripMenuItem1", "printSetupToolStripMenuItem" })
+                {
+                    using (ModalAnswer answer = new ModalAnswer(f => { f.Close(); return true; }))
+                    {
+                        host.Click(strMenu);
+                        Assert.DoesNotContain(CEDef.CSTI_NOPRINTER, answer.Seen.Single());
+                    }
+                }
+                using (ModalAnswer.Click("OK"))
+                {
+                    host.Click("printToolStripMenuItem");
+                }
             }
 
             string[] lines = PdfText(pdfDir, before).Split('\n');
@@ -154,14 +135,14 @@ namespace CE99.Tests
             for (int i = 0; i < 16; i++)
             {
                 string freq = (150 + i * 0.5).ToString("0.00000");
-                Assert.Contains(string.Join(" ", (i + 1), "Ш5", freq, i == 15 ? "---.-----" : freq, "D-023 N В", i), lines);
+                Assert.Contains(string.Join(" ", i + 1, "- Ш5", freq, freq, "------ ------ - - В - - - 0 - --"), lines);
             }
             // The last line, on the last page.
             Assert.Contains("20 Выкл Выкл Выкл", lines);
         }
 
         /// <summary>The text of the PDF cups-pdf writes to ~/PDF a moment after a print job; the PDF is removed.</summary>
-        internal static string PdfText(string a_strPdfDir, string[] a_before)
+        private static string PdfText(string a_strPdfDir, string[] a_before)
         {
             string pdf = null;
             for (int i = 0; i < 300 && pdf == null; i++)
@@ -203,10 +184,8 @@ namespace CE99.Tests
                 cupsSetServer("/nonexistent/cups.sock");
                 try
                 {
-                    CEPrintOut printout = NewPrintOut();
-                    CEOutputData data = new CEOutputData(OutputKind.Print);
-                    printout.setOutputData(data);
-                    SetPrintData(ref data);
+                    CEPrintOut printout = new CEPrintOut(new PrintDocument(), new PageSetupDialog(), new PrintDialog(), new PrintPreviewDialog());
+                    printout.setOutputData(new CEOutputData(OutputKind.Print));
                     using (ModalAnswer answer = ModalAnswer.Click("OK"))
                     {
                         printout.textPrintOut(false);

@@ -26,7 +26,7 @@ namespace CE99.Tests
         {
             CERomData src = NewImage();
             src.DataCopy(new byte[2], Pattern(774, 1), Pattern(26, 2), Pattern(323, 3));
-            // An SG block starting with a 4-byte UTF-8 pattern made ReadSilent refuse a valid file.
+            // An SG block that starts like a 4-byte UTF-8 character is still read back, silently too.
             src.m_bSGData[0] = 0xF0; src.m_bSGData[1] = 0x9F; src.m_bSGData[2] = 0x98; src.m_bSGData[3] = 0x80;
             string path = Path.Combine(m_strDir, "a.c99");
             Assert.True(src.WriteFile(path));

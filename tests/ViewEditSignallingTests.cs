@@ -109,9 +109,9 @@ namespace CE99.Tests
             Assert.Equal("copy paste insert", EditMenu(2, 0));
             Assert.Equal("copy paste cut delete insert enable disable", EditMenu(5, 0));
             m_host.Click("disableToolStripMenuItem");
-            Assert.False(m_host.Form.channelSettingForm.m_blEnableDisableBuf[5]);
+            Assert.False(m_host.Form.channelSettingForm.m_blEnableDisableBuf[5] || Grid.Rows[5].AllowEditing);
             m_host.Click("enableToolStripMenuItem");
-            Assert.True(m_host.Form.channelSettingForm.m_blEnableDisableBuf[5]);
+            Assert.True(m_host.Form.channelSettingForm.m_blEnableDisableBuf[5] && Grid.Rows[5].AllowEditing);
 
             m_host.Click("copyToolStripMenuItem");
             Assert.Equal("copy paste cut delete insert enable disable", EditMenu(7, 0));

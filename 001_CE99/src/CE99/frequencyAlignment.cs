@@ -354,8 +354,8 @@ namespace CE99
 				switch(e.KeyCode)
 				{
 					case Keys.Up	:	
-						// At 254, Up reaches 256. The flag tells ValueChanged this was a
-						// deliberate step to the top.
+						// Up at 254 stops at the top, 255. The flag tells ValueChanged this
+						// was a deliberate step to the top.
 						if(freqAlingmentSlideBar.Value==254)
 						{m_UpKeyPressedFlg=true;}
 						freqAlingmentSlideBar.Value = Math.Min(freqAlingmentSlideBar.Value+2, 255);

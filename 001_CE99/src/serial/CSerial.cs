@@ -15,7 +15,6 @@ namespace serial
     {
         #region 定数
         public const byte CB_ACK = 0x06;
-        public const byte CB_NAK = 0x15;
 
         /// <summary>
         /// 応答待ち時間 (ms) for each byte of a reply.
@@ -33,11 +32,6 @@ namespace serial
         #endregion
 
         #region ポート
-        public bool IsOpen
-        {
-            get { return (s_port != null); }
-        }
-
         /// <summary>
         /// Opens the port (8 data bits, no parity, 1 stop bit), closing one left open before.
         /// Mono opens a name such as "COM3" as the file ./COM3.
@@ -133,7 +127,7 @@ namespace serial
         /// <summary>
         /// Drops what is left of earlier replies and sends CMD LNG DATA SUM.
         /// </summary>
-        public bool SendFrame(byte a_bCmd, byte[] a_bData, int a_iLen)
+        private bool SendFrame(byte a_bCmd, byte[] a_bData, int a_iLen)
         {
             SerialPort port = s_port;
             byte[] bFrame = new byte[a_iLen + 3];
