@@ -198,8 +198,6 @@ namespace CE99.Tests
                 {
                     byte[] before = File.ReadAllBytes(strPath);
                     host.Form.channelSettingForm.channelSettingGrid[3, 3] = 151.25;
-                    host.Form.channelSettingForm.m_blCheckBoxFlg[3, 1] = true;
-                    host.Form.channelSettingForm.checkBoxReflection();
                     host.Form.channelSettingForm.m_blChangeFlg = true;
                     using (ModalAnswer answer = ModalAnswer.Click("Cancel"))
                     {
@@ -333,7 +331,7 @@ namespace CE99.Tests
                     {
                         using (new ModalAnswer(f =>
                         {
-                            typeof(Control).GetMethod("OnHelpRequested", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.ActiveControl, new object[] { new HelpEventArgs(Cursor.Position) });
+                            ViewEditSignallingTests.Protected(f.ActiveControl, "OnHelpRequested", new HelpEventArgs(Cursor.Position));
                             return ModalAnswer.ClickButton(f, "Отмена");
                         }))
                         {

@@ -26,7 +26,7 @@ namespace CE99.Tests
 
         private int Ini(int a_iItem) { return m_host.Get<INIFile>("m_ceINIObj").GetSetIniItemVisible(a_iItem); }
 
-        private static void Protected(Control a_ctl, string a_strMethod, object a_arg)
+        internal static void Protected(Control a_ctl, string a_strMethod, object a_arg)
         {
             a_ctl.GetType().GetMethod(a_strMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(a_ctl, new[] { a_arg });
         }
