@@ -19,10 +19,7 @@ namespace CE99.Tests
 
         public void Dispose() { m_host.Dispose(); }
 
-        // The window whose grid Type and Cursor use: the host's, or one that Program.Main started.
-        private mainScreen m_form;
-
-        private C1FlexGrid Grid { get { return (m_form ?? m_host.Form).channelSettingForm.channelSettingGrid; } }
+        private C1FlexGrid Grid { get { return m_host.Form.channelSettingForm.channelSettingGrid; } }
 
         private int Ini(int a_iItem) { return m_host.Get<INIFile>("m_ceINIObj").GetSetIniItemVisible(a_iItem); }
 
@@ -250,74 +247,24 @@ namespace CE99.Tests
             }
         }
 
-        /// <summary>Clicks a menu item of a main window by its field name.</summary>
-        private static void Click(mainScreen a_form, string a_strItem)
-        {
-            ((ToolStripItem)typeof(mainScreen).GetField(a_strItem, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(a_form)).PerformClick();
-        }
-
         /// <summary>
-        /// Started as Program.Main starts it, Нач вид sets every INI item back to shown and closes the
-        /// window; Main starts it again with the edited grid, the file name and the unsaved state, so
-        /// Выход asks to save the edit.
+        /// Нач вид sets every INI item back to shown, keeps the grid in the image and closes the window
+        /// for Main to start it again, with the unsaved state for the new window to ask on close.
+        /// (Main itself is not run here: Mono ends the test thread's message loop state with it.)
         /// </summary>
         [Fact]
         public void DefaultLayoutResetsTheItemsAndRestarts()
         {
-            mainScreen first = null;
-            ushort usRx = 0;
-            ModalAnswer answer = ModalAnswer.Click("No");
-            Exception failure = null;
-            DateTime end = DateTime.Now.AddSeconds(60);
-            System.Windows.Forms.Timer script = new System.Windows.Forms.Timer { Interval = 200 };
-            script.Tick += (s, e) =>
-            {
-                script.Stop();
-                mainScreen shown = Application.OpenForms.OfType<mainScreen>().FirstOrDefault(f => f != m_host.Form && f != first && f.SplashForm.IsDisposed);
-                try
-                {
-                    if (shown != null && first == null)
-                    {
-                        first = m_form = shown;
-                        Click(first, "toolbarToolStripMenuItem");
-                        Click(first, "aRTSToolStripMenuItem1");
-                        usRx = first.channelSettingForm.m_ceRomDataObj.Get2byteFlashData(68, 0, 16);
-                        Type(3, 3, "151.25");
-                        Click(first, "defaultPositionToolStripMenuItem");
-                        Assert.True(first.IsDisposed);
-                    }
-                    else if (shown != null)
-                    {
-                        Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(1, Ini(i)));
-                        Assert.NotEqual(usRx, shown.channelSettingForm.m_ceRomDataObj.Get2byteFlashData(68, 0, 16));
-                        Assert.Equal(first.editFileName, shown.editFileName);
-                        Assert.Empty(answer.Seen);
-                        Click(shown, "exitToolStripMenuItem");
-                        Assert.Equal("CE99: Сохранить изменения?", answer.Seen.Single());
-                        return;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    failure = ex;
-                }
-                if (failure != null || DateTime.Now > end)
-                {
-                    // Closes the windows until Main returns, which then reports the failure.
-                    failure = failure ?? new TimeoutException("the editor did not start again");
-                    foreach (mainScreen f in Application.OpenForms.OfType<mainScreen>().Where(f => f != m_host.Form && f.SplashForm.IsDisposed).ToArray()) { f.Close(); }
-                }
-                script.Start();
-            };
-            script.Start();
-            using (answer)
-            {
-                typeof(mainScreen).Assembly.GetType("CE99.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new string[0] });
-            }
-            script.Dispose();
-            if (failure != null) { throw failure; }
-            Assert.NotNull(first);
-            Assert.Single(answer.Seen);
+            m_host.Click("toolbarToolStripMenuItem");
+            m_host.Click("aRTSToolStripMenuItem1");
+            ushort usRx = m_host.Rom.Get2byteFlashData(68, 0, 16);
+            Type(3, 3, "151.25");
+            m_host.Click("defaultPositionToolStripMenuItem");
+            Assert.NotEqual(usRx, m_host.Rom.Get2byteFlashData(68, 0, 16));
+            Assert.True(m_host.Form.defaultPositionFlg);
+            Assert.True(m_host.Form.IsDisposed);
+            Assert.True(m_host.Form.channelSettingForm.m_blChangeFlg);
+            Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(1, Ini(i)));
         }
 
         #endregion
