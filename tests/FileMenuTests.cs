@@ -229,11 +229,18 @@ namespace CE99.Tests
         [DllImport("libX11.so.6")] private static extern int XFetchName(IntPtr a_display, IntPtr a_window, out IntPtr a_name);
         [DllImport("libX11.so.6")] private static extern int XGetGeometry(IntPtr a_display, IntPtr a_window, out IntPtr a_root, out int a_x, out int a_y, out uint a_width, out uint a_height, out uint a_border, out uint a_depth);
         [DllImport("libX11.so.6")] private static extern int XFree(IntPtr a_data);
+        private delegate int XErrorHandler(IntPtr a_display, IntPtr a_event);
+        [DllImport("libX11.so.6")] private static extern IntPtr XSetErrorHandler(XErrorHandler a_handler);
+        [DllImport("libX11.so.6")] private static extern IntPtr XSetErrorHandler(IntPtr a_handler);
+        private static readonly XErrorHandler s_ignoreXError = (a_display, a_event) => 0;
 
         /// <summary>The place of the top-level X window with this title (no window manager: relative to the root), or null.</summary>
         private static System.Drawing.Point? WindowPlace(string a_strTitle)
         {
             IntPtr display = XOpenDisplay(null);
+            // A window that closes while it is read gives an X error: ignored here instead of going
+            // to the handler Mono's WinForms set for the process (the suite aborted in libX11 on that path).
+            IntPtr previous = XSetErrorHandler(s_ignoreXError);
             try
             {
                 IntPtr root, parent, children;
@@ -258,6 +265,7 @@ namespace CE99.Tests
             finally
             {
                 XCloseDisplay(display);
+                XSetErrorHandler(previous);
             }
         }
 

@@ -26,6 +26,10 @@ namespace CE99.Tests
             Directory.CreateDirectory(WorkDir);
             Environment.CurrentDirectory = WorkDir;
             if (a_prepare != null) { a_prepare(WorkDir); }
+            // Mono's stand-in web engine is switched off by any WebBrowser's finalizer until the next
+            // one is made (AlignmentTests.Open): those of earlier windows run before this one's start.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Form = new mainScreen();
             Form.m_CEOptionMode = a_iMode;
             Form.editFileName = a_strFile;
