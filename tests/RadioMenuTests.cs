@@ -33,8 +33,8 @@ namespace CE99.Tests
         }
 
         /// <summary>
-        /// Чтение in the dealer mode: the radio's passcode is asked (the dialog runs on the transfer's
-        /// thread), then the radio's memory fills the grid and the title names no file.
+        /// Чтение in the dealer mode: the radio's passcode is asked (the dialog runs on the UI thread,
+        /// not on the transfer's), then the radio's memory fills the grid and the title names no file.
         /// </summary>
         [Fact]
         public void ReadAsksThePasscodeThenShowsTheRadiosMemory()
@@ -46,10 +46,12 @@ namespace CE99.Tests
             {
                 Assert.Contains("mine.c99", host.Form.Text);
                 int asked = 0;
+                bool blUiThread = true;
                 using (ModalAnswer answer = new ModalAnswer(f =>
                 {
                     if (!(f is modePassword)) { return ModalAnswer.ClickButton(f, "OK"); }
                     asked++;
+                    blUiThread &= !f.InvokeRequired;
                     f.BeginInvoke((Action)(() => { f.Controls.OfType<TextBox>().Single().Text = "12AB56"; ModalAnswer.ClickButton(f, "OK"); }));
                     return true;
                 }))
@@ -58,6 +60,7 @@ namespace CE99.Tests
                     Assert.Contains("CE99: Чтение завершено", answer.Seen);
                 }
                 Assert.Equal(1, asked);
+                Assert.True(blUiThread);
                 Assert.Equal(radio.m_bFlash, host.Rom.m_bFlash);
                 Assert.Equal("UHF(450-520)", host.Get<Label>("statusBandValue").Text);
                 Assert.Equal("470", host.Form.channelSettingForm.channelSettingGrid[2, 3].ToString());

@@ -198,7 +198,8 @@ namespace CE99
             clsComEvent.StatusValue += StateChange;
             // Both handlers are attached before BeginInvoke, so no event from the transfer can
             // fire before it has a listener.
-            clsComEvent.CheckThePassword += CheckThePass;
+            // The passcode dialog is shown on the UI thread, as StateChange changes the controls.
+            clsComEvent.CheckThePassword += a_strWord => (bool)Invoke(new CECommunication.CECommunicationEvent.CommunicationCheckHandler(CheckThePass), a_strWord);
             // Add thread
             ComThread = new ThreadMethodDelegate(clsComEvent.EventMatrix);
             // Start thread
