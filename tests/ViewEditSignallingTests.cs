@@ -250,7 +250,7 @@ namespace CE99.Tests
         /// <summary>
         /// Нач вид sets every INI item back to shown, keeps the grid in the image and closes the window
         /// for Main to start it again, with the unsaved state for the new window to ask on close.
-        /// (Main itself is not run here: Mono ends the test thread's message loop state with it.)
+        /// (Main itself, with its own message loop, is not run inside the test process.)
         /// </summary>
         [Fact]
         public void DefaultLayoutResetsTheItemsAndRestarts()
