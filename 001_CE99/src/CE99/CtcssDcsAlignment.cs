@@ -120,8 +120,8 @@ namespace CE99
         /// </summary>
         private bool m_ChangeValueFlg;
         /// <summary>
-        /// Set by a Down arrow that clamped at 0, and consumed by the next slider ValueChanged on
-        /// any channel.
+        /// Set by a Down arrow that clamped at 0, and consumed by the slider ValueChanged that the
+        /// same key press raises.
         /// </summary>
         public bool m_DownKeyPressedFlg = false;
 
@@ -432,13 +432,13 @@ namespace CE99
                 if (CtcssDcs_hScrollBar1.Value > CtcssDcs_numericUpDown1.Maximum)
                 {
                     CtcssDcs_numericUpDown1.Value = (decimal)CtcssDcs_numericUpDown1.Maximum;
-                    CtcssDcs_hScrollBar1.Value = 256;
+                    CtcssDcs_hScrollBar1.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
                 {
 					// m_DownKeyPressedFlg is set by the Down arrow when it clamped at 0. It is
-					// consumed by the next change of any slider, since one flag serves all five
-					// channels.
+					// consumed by the change that the same Down arrow raises, and cleared after
+					// it.
 					if(m_DownKeyPressedFlg == true)
 					{
 						CtcssDcs_hScrollBar1.Value = 0;
@@ -513,7 +513,7 @@ namespace CE99
                 if (CtcssDcs_hScrollBar2.Value > CtcssDcs_numericUpDown2.Maximum)
                 {
                     CtcssDcs_numericUpDown2.Value = (decimal)CtcssDcs_numericUpDown2.Maximum;
-                    CtcssDcs_hScrollBar2.Value = 256;
+                    CtcssDcs_hScrollBar2.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
                 {
@@ -586,7 +586,7 @@ namespace CE99
                 if (CtcssDcs_hScrollBar3.Value > CtcssDcs_numericUpDown3.Maximum)
                 {
                     CtcssDcs_numericUpDown3.Value = (decimal)CtcssDcs_numericUpDown3.Maximum;
-                    CtcssDcs_hScrollBar3.Value = 256;
+                    CtcssDcs_hScrollBar3.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
                 {
@@ -659,7 +659,7 @@ namespace CE99
                 if (CtcssDcs_hScrollBar4.Value > CtcssDcs_numericUpDown4.Maximum)
                 {
                     CtcssDcs_numericUpDown4.Value = (decimal)CtcssDcs_numericUpDown4.Maximum;
-                    CtcssDcs_hScrollBar4.Value = 256;
+                    CtcssDcs_hScrollBar4.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
                 {
@@ -733,7 +733,7 @@ namespace CE99
                 if (CtcssDcs_hScrollBar5.Value > CtcssDcs_numericUpDown5.Maximum)
                 {
                     CtcssDcs_numericUpDown5.Value = (decimal)CtcssDcs_numericUpDown5.Maximum;
-                    CtcssDcs_hScrollBar5.Value = 256;
+                    CtcssDcs_hScrollBar5.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
                 {
@@ -1207,8 +1207,9 @@ namespace CE99
                         }
                         else
                         {
-                            CtcssDcs_hScrollBar1.Value = 0;
 							m_DownKeyPressedFlg = true;
+                            CtcssDcs_hScrollBar1.Value = 0;
+							m_DownKeyPressedFlg = false;
                         }
                         break;
                     default:
@@ -1336,8 +1337,9 @@ namespace CE99
                         }
                         else
                         {
-                            CtcssDcs_hScrollBar2.Value = 0;
 							m_DownKeyPressedFlg = true;
+                            CtcssDcs_hScrollBar2.Value = 0;
+							m_DownKeyPressedFlg = false;
                         }
                         break;
                     default:
@@ -1456,8 +1458,9 @@ namespace CE99
                         }
                         else
                         {
-                            CtcssDcs_hScrollBar3.Value = 0;
 							m_DownKeyPressedFlg = true;
+                            CtcssDcs_hScrollBar3.Value = 0;
+							m_DownKeyPressedFlg = false;
                         }
                         break;
                     default:
@@ -1578,8 +1581,9 @@ namespace CE99
                         }
                         else
                         {
-                            CtcssDcs_hScrollBar4.Value = 0;
 							m_DownKeyPressedFlg = true;
+                            CtcssDcs_hScrollBar4.Value = 0;
+							m_DownKeyPressedFlg = false;
                         }
                         break;
                     default:
@@ -1703,8 +1707,9 @@ namespace CE99
                         }
                         else
                         {
-                            CtcssDcs_hScrollBar5.Value = 0;
 							m_DownKeyPressedFlg = true;
+                            CtcssDcs_hScrollBar5.Value = 0;
+							m_DownKeyPressedFlg = false;
                         }
                         break;
 
@@ -2040,6 +2045,8 @@ namespace CE99
             rxRequestRetry();
 
             // Invoke runs the restore on the UI thread and blocks this thread until it finishes.
+            try
+            {
             this.Invoke(new UseControl(() =>
             {
                 rxTXStateLabel.Text = ALIGNMENTSTATUSLABELRX;
@@ -2068,6 +2075,11 @@ namespace CE99
                 CtcssDcs_deviationAllFreqRadio.Enabled = true;
                 CtcssDcs_directlyText.Enabled = true;
             }));
+            }
+            catch (InvalidOperationException)
+            {
+                // The form was closed while the watchdog ran (ObjectDisposedException is one too).
+            }
         }
         #endregion
         #endregion
@@ -2169,7 +2181,10 @@ namespace CE99
                     CtcssDcs_directlyText.Text = CtcssDcs_directlyText.Text.Replace(CHARSPLITDOT.ToString(), mainScreen.m_CurrentNFI.NumberDecimalSeparator);
                     CtcssDcs_directlyText.Text = CtcssDcs_directlyText.Text.Replace(',' .ToString(), mainScreen.m_CurrentNFI.NumberDecimalSeparator);
 
-                    iTemp = int.Parse(CtcssDcs_directlyText.Text);
+                    if (int.TryParse(CtcssDcs_directlyText.Text, out iTemp) == false)
+                    {
+                        iTemp = (int)m_CTCSS_DCS_Value;
+                    }
                     // The range 0..777 is compared as a decimal number. For example "1000" reverts
                     // to the last accepted value.
                     if (iTemp < DCSMINVALUE)
@@ -2215,7 +2230,7 @@ namespace CE99
             }
             else if (stArg.Length == INTSTRINGONLYNUM)
             {
-                if (stArg[INTSTRINGLEADERNUM] == CHARSPLITDOT || stArg[INTSTRINGLEADERNUM] == ',')
+                if (stArg[INTSTRINGLEADERNUM] < CHARMINNUM || stArg[INTSTRINGLEADERNUM] > CHARMAXNUM)
                 {
                     returnVal = false;
                 }
@@ -2302,11 +2317,17 @@ namespace CE99
         }
 
         /// <summary>
-        /// Shown on any close while m_StartCommandFlg is false, which follows a failed start
-        /// handshake or a failed PTT command.
+        /// A close while a channel is keyed first lets the watchdog return the radio to RX, as
+        /// Cancel does. The error box is shown on any close while m_StartCommandFlg is false, which
+        /// follows a failed start handshake or a failed PTT command.
         /// </summary>
         private void CtcssDcs_Alignment_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (pressTimerThread != null && pressTimerThread.IsAlive)
+            {
+                rxTXStateLabel.Text = ALIGNMENTSTATUSLABELRX;
+                pressTimerThread.Join(1000);
+            }
             if (m_StartCommandFlg == false)
             {
                 MessageBox.Show("Ошибка", "CE99", MessageBoxButtons.OK, MessageBoxIcon.Warning);
