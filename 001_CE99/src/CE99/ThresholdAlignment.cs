@@ -787,6 +787,8 @@ namespace CE99
 
 
 
+			try
+			{
 			this.Invoke(new UseControl(delegate()
 			{
 				// Only the last read's result decides the error state.
@@ -821,6 +823,12 @@ namespace CE99
 				this.StopAdjFlg = false;
 
 			}));
+			}
+			catch (InvalidOperationException)
+			{
+				// The form was closed while sampling (ObjectDisposedException is one too); there
+				// is nothing left to update.
+			}
 		}
 
 		/// <param name="sender"></param>
