@@ -41,6 +41,7 @@ namespace CE99
 		public bool m_DownKeyPressedFlg;													//0Нажмите клавишу ввода					　　　　　　　　
 		public bool m_UpKeyPressedFlg;														//256Нажмите клавишу Enter
 		private Thread m_thPressTimerThread;
+		private volatile string m_stRXTXText = "RX";										//RX/TX label text, read by the timer thread
 
 		public CEComCommand m_ceComCommandObj=new CEComCommand();					
 		public CERomData m_ceRomDataObj=new CERomData(0x000,0x000,0x306,0x01A,0x143);
@@ -58,6 +59,7 @@ namespace CE99
 			// Windows フォーム デザイナ サポートに必要です。
 			//
 			InitializeComponent();
+			freqRXTXLabel.TextChanged += delegate(object sender, EventArgs e) { m_stRXTXText = freqRXTXLabel.Text; };
 		}
 
 		protected override void WndProc(ref Message m)
@@ -464,11 +466,11 @@ namespace CE99
 			//after the time limit the display is switched back to RX
 			int i;
 			UseControl UC=null;
-			// Runs on a worker thread. It polls the label every 100 ms, up to 1745 times (about
-			// 174.5 s). Any switch of the label to "RX" ends the wait early.
+			// Runs on a worker thread. It polls the label text, cached in m_stRXTXText, every 100 ms,
+			// up to 1745 times (about 174.5 s). Any switch of the label to "RX" ends the wait early.
 			for(i=0;i<1745;i++)
 			{
-				if (freqRXTXLabel.Text == "RX")
+				if (m_stRXTXText == "RX")
 				{
 					break;
 				}
@@ -476,10 +478,10 @@ namespace CE99
 			}
 			// The RX request is sent however the wait ended, so the UI paths that only set the
 			// label back to "RX" rely on this thread to end transmission.
-			rxRequestRetry();
+			this.BeginInvoke((UseControl)delegate() { rxRequestRetry(); });
 
 			// Only a timeout leaves the label on "TX", so only then is it reset, marshalled to the
-			// UI thread with Invoke.
+			// UI thread with BeginInvoke.
 			if(i==1745)
 			{
 				if(UC == null)
@@ -488,7 +490,7 @@ namespace CE99
 						freqRXTXLabel.Text = "RX";											//FQ-RX displaying
 						freqRXTXLabel.BackColor = Color.Lime;								//Green	
 					};
-				this.Invoke(UC);
+				this.BeginInvoke(UC);
 			}
 		}
 
@@ -523,7 +525,7 @@ namespace CE99
 			if (m_thPressTimerThread !=null)
 			{
 				// First Cancel during transmission only returns to RX. Join(1000) lets the worker
-				// send its RX request, and the dialog stays open. A later Cancel closes it.
+				// queue its RX request, and the dialog stays open. A later Cancel closes it.
 				if (m_thPressTimerThread.IsAlive)
 				{
 					freqRXTXLabel.Text = "RX";											//FQ-RX表示
@@ -549,6 +551,12 @@ namespace CE99
 
 		private void frequencyAlignment_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			if (m_thPressTimerThread != null && m_thPressTimerThread.IsAlive)
+			{
+				freqRXTXLabel.Text = "RX";
+				m_thPressTimerThread.Join();
+				rxRequestRetry();
+			}
 			if(!m_StartCommandFlg)
 			{
 				MessageBox.Show("Ошибка", "CE99",
