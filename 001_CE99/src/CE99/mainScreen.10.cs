@@ -1453,7 +1453,7 @@ namespace CE99
 				sc_temp="2-й";
 				// Same two-character rule as column 1. Code n shows toneTableTextBox n as the
 				// first tone in row 2 and toneTableTextBox n+10 as the second tone in row 3.
-				num=int.Parse(m1.Substring(m1.Length-2));
+				num=m1.Length<2 ? 0 : int.Parse(m1.Substring(m1.Length-2));
 				switch(num)
 				{
 					case 1:
