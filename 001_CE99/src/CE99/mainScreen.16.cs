@@ -161,11 +161,12 @@ namespace CE99
             if (getNoSaveChange_All() == true)
             {
                 // Yes saves first, No drops the edits, Cancel aborts the whole command. If the
-                // user picks Yes and then cancels the save dialog, the new file is still created.
+                // user picks Yes and then cancels the save dialog, the command stops.
                 result = MessageBox.Show("Сохранить изменения?", "CE99", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
                     saveConfirmation();
+                    if (m_saveCancelFlg == true) return;
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -271,6 +272,7 @@ namespace CE99
                 if (result == DialogResult.Yes)
                 {
                     saveConfirmation();
+                    if (m_saveCancelFlg == true) return;
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -317,6 +319,7 @@ namespace CE99
                 this.LastFilePath = F_openfilePath;
 
                 bleadFlg = this.channelSettingForm.m_ceRomDataObj.ReadFile(editFileName);
+                if (bleadFlg == false) editFileName = "";
                 // The grids are refreshed and the flags cleared even when ReadFile failed, so a
                 // failed read is never flagged as unsaved.
                 fromDatatoGrid();
@@ -1072,6 +1075,7 @@ namespace CE99
             {
                 //編集途中のデータがあるか
                 saveConfirmation();
+                if (m_saveCancelFlg == true) return;
             };
 
             // The name of the file shown, given back if the clicked one can't be read.
