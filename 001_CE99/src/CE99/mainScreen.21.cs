@@ -431,10 +431,14 @@ namespace CE99
 					const string inc = "CE99_RUS.exe";
 					int catch_flg = 0;
 					try {
-						catch_flg = tempPath.LastIndexOf( inc );
+						catch_flg = tempPath.LastIndexOf( inc, StringComparison.OrdinalIgnoreCase );
 					} catch ( Exception ) {
 					}
-					tempPath = tempPath.Substring( 0, catch_flg );
+					if ( catch_flg >= 0 ) {
+						tempPath = tempPath.Substring( 0, catch_flg );
+					} else {
+						tempPath = Application.StartupPath + "\\";
+					}
 					m_ceLogObj.LogWrite( tempPath );
 					editFileName = tempPath + defaultFileName[ 0 ];
 					editFileName = editFileName.Trim( '\"' );
