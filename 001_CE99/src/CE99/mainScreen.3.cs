@@ -125,7 +125,7 @@ namespace CE99
             l_btAdjustFreqUnitHighMiddleLowData = channelSettingForm.m_ceRomDataObj.GetFlashData(673, 1, 1);
             l_btAdjustFreqUnitHighLowData = channelSettingForm.m_ceRomDataObj.GetFlashData(678, 1, 1);
 
-            channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
+            l_btFrequencyBand = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
             channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
             channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
             channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
@@ -133,10 +133,9 @@ namespace CE99
 
             // 調整周波数
             l_dblAdjustFreqLowLow = ((l_btAdjustFreqUnitLowLowData * 65536) + l_usAdjustFreqMinValue) * l_dblFrequencyUnit[l_btFrequencyBand] + l_dblAdjustFreqTmp;
-            // As with the Low point above, the band code is still its initial 0 when these five
-            // points are combined, so each uses the first step, 0.00625. A frequency is (high bit
-            // × 65536 + 16-bit word) × step + offset: bit 0 and word 25000 give 156.25 plus the
-            // offset.
+            // As with the Low point above, these five points use the step selected by the band
+            // code read at 658. A frequency is (high bit × 65536 + 16-bit word) × step + offset:
+            // bit 0 and word 25000 at step 0.00625 give 156.25 plus the offset.
             l_dblAdjustFreqLowMiddle = ((l_btAdjustFreqUnitLowMiddleLowData * 65536) + m_usAdjustFreqMiddleLow) * l_dblFrequencyUnit[l_btFrequencyBand] + l_dblAdjustFreqTmp;
             l_dblAdjustFreqCenter = ((l_btAdjustFreqUnitCenterLowData * 65536) + l_usAdjustFreqCenterValue) * l_dblFrequencyUnit[l_btFrequencyBand] + l_dblAdjustFreqTmp;
             l_dblAdjustFreqHighMiddle = ((l_btAdjustFreqUnitHighMiddleLowData * 65536) + m_usAdjustFreqMiddleHigh) * l_dblFrequencyUnit[l_btFrequencyBand] + l_dblAdjustFreqTmp;
