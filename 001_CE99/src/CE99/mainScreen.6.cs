@@ -433,7 +433,7 @@ namespace CE99
             // A box that is empty apart from the unit, starts with a point, holds more than one
             // point or ends in a point before the unit goes back to its default; indexing Text[0]
             // needs the box to hold at least one character.
-            if ((toneTableTextBox1.Text == " Гц") || (toneTableTextBox1.Text == ". Гц") || (toneTableTextBox1.Text[0] == '.') || (SplitBuf1.Length > 2) || (toneTableTextBox1.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox1.Text == "") || (toneTableTextBox1.Text == " Гц") || (toneTableTextBox1.Text == ". Гц") || (toneTableTextBox1.Text[0] == '.') || (SplitBuf1.Length > 2) || (toneTableTextBox1.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox1.Text = m_strTextBox1_Default;
             }
@@ -449,7 +449,7 @@ namespace CE99
             }
 
 
-            if ((toneTableTextBox2.Text == " Гц") || (toneTableTextBox2.Text == ". Гц") || (toneTableTextBox2.Text[0] == '.') || (SplitBuf2.Length > 2) || (toneTableTextBox2.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox2.Text == "") || (toneTableTextBox2.Text == " Гц") || (toneTableTextBox2.Text == ". Гц") || (toneTableTextBox2.Text[0] == '.') || (SplitBuf2.Length > 2) || (toneTableTextBox2.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox2.Text = m_strTextBox2_Default;
             }
@@ -463,7 +463,7 @@ namespace CE99
             }
 
 
-            if ((toneTableTextBox3.Text == " Гц") || (toneTableTextBox3.Text == ". Гц") || (toneTableTextBox3.Text[0] == '.') || (SplitBuf3.Length > 2) || (toneTableTextBox3.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox3.Text == "") || (toneTableTextBox3.Text == " Гц") || (toneTableTextBox3.Text == ". Гц") || (toneTableTextBox3.Text[0] == '.') || (SplitBuf3.Length > 2) || (toneTableTextBox3.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox3.Text = m_strTextBox3_Default;
             }
@@ -476,7 +476,7 @@ namespace CE99
                 toneTableTextBox3.Text = m_strTextBox3_Default;
             }
 
-            if ((toneTableTextBox4.Text == " Гц") || (toneTableTextBox4.Text == ". Гц") || (toneTableTextBox4.Text[0] == '.') || (SplitBuf4.Length > 2) || (toneTableTextBox4.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox4.Text == "") || (toneTableTextBox4.Text == " Гц") || (toneTableTextBox4.Text == ". Гц") || (toneTableTextBox4.Text[0] == '.') || (SplitBuf4.Length > 2) || (toneTableTextBox4.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox4.Text = m_strTextBox4_Default;
             }
@@ -489,7 +489,7 @@ namespace CE99
                 toneTableTextBox4.Text = m_strTextBox4_Default;
             }
 
-            if ((toneTableTextBox5.Text == " Гц") || (toneTableTextBox5.Text == ". Гц") || (toneTableTextBox5.Text[0] == '.') || (SplitBuf5.Length > 2) || (toneTableTextBox5.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox5.Text == "") || (toneTableTextBox5.Text == " Гц") || (toneTableTextBox5.Text == ". Гц") || (toneTableTextBox5.Text[0] == '.') || (SplitBuf5.Length > 2) || (toneTableTextBox5.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox5.Text = m_strTextBox5_Default;
             }
@@ -501,7 +501,7 @@ namespace CE99
             {
                 toneTableTextBox5.Text = m_strTextBox5_Default;
             }
-            if ((toneTableTextBox6.Text == " Гц") || (toneTableTextBox6.Text == ". Гц") || (toneTableTextBox6.Text[0] == '.') || (SplitBuf6.Length > 2) || (toneTableTextBox6.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox6.Text == "") || (toneTableTextBox6.Text == " Гц") || (toneTableTextBox6.Text == ". Гц") || (toneTableTextBox6.Text[0] == '.') || (SplitBuf6.Length > 2) || (toneTableTextBox6.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox6.Text = m_strTextBox6_Default;
             }
@@ -513,7 +513,7 @@ namespace CE99
             {
                 toneTableTextBox6.Text = m_strTextBox6_Default;
             }
-            if ((toneTableTextBox7.Text == " Гц") || (toneTableTextBox7.Text == ". Гц") || (toneTableTextBox7.Text[0] == '.') || (SplitBuf7.Length > 2) || (toneTableTextBox7.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox7.Text == "") || (toneTableTextBox7.Text == " Гц") || (toneTableTextBox7.Text == ". Гц") || (toneTableTextBox7.Text[0] == '.') || (SplitBuf7.Length > 2) || (toneTableTextBox7.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox7.Text = m_strTextBox7_Default;
             }
@@ -525,7 +525,7 @@ namespace CE99
             {
                 toneTableTextBox7.Text = m_strTextBox7_Default;
             }
-            if ((toneTableTextBox8.Text == " Гц") || (toneTableTextBox8.Text == ". Гц") || (toneTableTextBox8.Text[0] == '.') || (SplitBuf8.Length > 2) || (toneTableTextBox8.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox8.Text == "") || (toneTableTextBox8.Text == " Гц") || (toneTableTextBox8.Text == ". Гц") || (toneTableTextBox8.Text[0] == '.') || (SplitBuf8.Length > 2) || (toneTableTextBox8.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox8.Text = m_strTextBox8_Default;
             }
@@ -537,7 +537,7 @@ namespace CE99
             {
                 toneTableTextBox8.Text = m_strTextBox8_Default;
             }
-            if ((toneTableTextBox9.Text == " Гц") || (toneTableTextBox9.Text == ". Гц") || (toneTableTextBox9.Text[0] == '.') || (SplitBuf9.Length > 2) || (toneTableTextBox9.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox9.Text == "") || (toneTableTextBox9.Text == " Гц") || (toneTableTextBox9.Text == ". Гц") || (toneTableTextBox9.Text[0] == '.') || (SplitBuf9.Length > 2) || (toneTableTextBox9.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox9.Text = m_strTextBox9_Default;
             }
@@ -549,7 +549,7 @@ namespace CE99
             {
                 toneTableTextBox9.Text = m_strTextBox9_Default;
             }
-            if ((toneTableTextBox10.Text == " Гц") || (toneTableTextBox10.Text == ". Гц") || (toneTableTextBox10.Text[0] == '.') || (SplitBuf10.Length > 2) || (toneTableTextBox10.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox10.Text == "") || (toneTableTextBox10.Text == " Гц") || (toneTableTextBox10.Text == ". Гц") || (toneTableTextBox10.Text[0] == '.') || (SplitBuf10.Length > 2) || (toneTableTextBox10.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox10.Text = m_strTextBox10_Default;
             }
@@ -561,7 +561,7 @@ namespace CE99
             {
                 toneTableTextBox10.Text = m_strTextBox10_Default;
             }
-            if ((toneTableTextBox11.Text == " Гц") || (toneTableTextBox11.Text == ". Гц") || (toneTableTextBox11.Text[0] == '.') || (SplitBuf11.Length > 2) || (toneTableTextBox11.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox11.Text == "") || (toneTableTextBox11.Text == " Гц") || (toneTableTextBox11.Text == ". Гц") || (toneTableTextBox11.Text[0] == '.') || (SplitBuf11.Length > 2) || (toneTableTextBox11.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox11.Text = m_strTextBox11_Default;
             }
@@ -573,7 +573,7 @@ namespace CE99
             {
                 toneTableTextBox11.Text = m_strTextBox11_Default;
             }
-            if ((toneTableTextBox12.Text == " Гц") || (toneTableTextBox12.Text == ". Гц") || (toneTableTextBox12.Text[0] == '.') || (SplitBuf12.Length > 2) || (toneTableTextBox12.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox12.Text == "") || (toneTableTextBox12.Text == " Гц") || (toneTableTextBox12.Text == ". Гц") || (toneTableTextBox12.Text[0] == '.') || (SplitBuf12.Length > 2) || (toneTableTextBox12.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox12.Text = m_strTextBox12_Default;
             }
@@ -585,7 +585,7 @@ namespace CE99
             {
                 toneTableTextBox12.Text = m_strTextBox12_Default;
             }
-            if ((toneTableTextBox13.Text == " Гц") || (toneTableTextBox13.Text == ". Гц") || (toneTableTextBox13.Text[0] == '.') || (SplitBuf13.Length > 2) || (toneTableTextBox13.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox13.Text == "") || (toneTableTextBox13.Text == " Гц") || (toneTableTextBox13.Text == ". Гц") || (toneTableTextBox13.Text[0] == '.') || (SplitBuf13.Length > 2) || (toneTableTextBox13.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox13.Text = m_strTextBox13_Default;
             }
@@ -597,7 +597,7 @@ namespace CE99
             {
                 toneTableTextBox13.Text = m_strTextBox13_Default;
             }
-            if ((toneTableTextBox14.Text == " Гц") || (toneTableTextBox14.Text == ". Гц") || (toneTableTextBox14.Text[0] == '.') || (SplitBuf14.Length > 2) || (toneTableTextBox14.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox14.Text == "") || (toneTableTextBox14.Text == " Гц") || (toneTableTextBox14.Text == ". Гц") || (toneTableTextBox14.Text[0] == '.') || (SplitBuf14.Length > 2) || (toneTableTextBox14.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox14.Text = m_strTextBox14_Default;
             }
@@ -609,7 +609,7 @@ namespace CE99
             {
                 toneTableTextBox14.Text = m_strTextBox14_Default;
             }
-            if ((toneTableTextBox15.Text == " Гц") || (toneTableTextBox15.Text == ". Гц") || (toneTableTextBox15.Text[0] == '.') || (SplitBuf15.Length > 2) || (toneTableTextBox15.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox15.Text == "") || (toneTableTextBox15.Text == " Гц") || (toneTableTextBox15.Text == ". Гц") || (toneTableTextBox15.Text[0] == '.') || (SplitBuf15.Length > 2) || (toneTableTextBox15.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox15.Text = m_strTextBox15_Default;
             }
@@ -621,7 +621,7 @@ namespace CE99
             {
                 toneTableTextBox15.Text = m_strTextBox15_Default;
             }
-            if ((toneTableTextBox16.Text == " Гц") || (toneTableTextBox16.Text == ". Гц") || (toneTableTextBox16.Text[0] == '.') || (SplitBuf16.Length > 2) || (toneTableTextBox16.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox16.Text == "") || (toneTableTextBox16.Text == " Гц") || (toneTableTextBox16.Text == ". Гц") || (toneTableTextBox16.Text[0] == '.') || (SplitBuf16.Length > 2) || (toneTableTextBox16.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox16.Text = m_strTextBox16_Default;
             }
@@ -633,7 +633,7 @@ namespace CE99
             {
                 toneTableTextBox16.Text = m_strTextBox16_Default;
             }
-            if ((toneTableTextBox17.Text == " Гц") || (toneTableTextBox17.Text == ". Гц") || (toneTableTextBox17.Text[0] == '.') || (SplitBuf17.Length > 2) || (toneTableTextBox17.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox17.Text == "") || (toneTableTextBox17.Text == " Гц") || (toneTableTextBox17.Text == ". Гц") || (toneTableTextBox17.Text[0] == '.') || (SplitBuf17.Length > 2) || (toneTableTextBox17.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox17.Text = m_strTextBox17_Default;
             }
@@ -645,7 +645,7 @@ namespace CE99
             {
                 toneTableTextBox17.Text = m_strTextBox17_Default;
             }
-            if ((toneTableTextBox18.Text == " Гц") || (toneTableTextBox18.Text == ". Гц") || (toneTableTextBox18.Text[0] == '.') || (SplitBuf18.Length > 2) || (toneTableTextBox18.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox18.Text == "") || (toneTableTextBox18.Text == " Гц") || (toneTableTextBox18.Text == ". Гц") || (toneTableTextBox18.Text[0] == '.') || (SplitBuf18.Length > 2) || (toneTableTextBox18.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox18.Text = m_strTextBox18_Default;
             }
@@ -657,7 +657,7 @@ namespace CE99
             {
                 toneTableTextBox18.Text = m_strTextBox18_Default;
             }
-            if ((toneTableTextBox19.Text == " Гц") || (toneTableTextBox19.Text == ". Гц") || (toneTableTextBox19.Text[0] == '.') || (SplitBuf19.Length > 2) || (toneTableTextBox19.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox19.Text == "") || (toneTableTextBox19.Text == " Гц") || (toneTableTextBox19.Text == ". Гц") || (toneTableTextBox19.Text[0] == '.') || (SplitBuf19.Length > 2) || (toneTableTextBox19.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox19.Text = m_strTextBox19_Default;
             }
@@ -669,7 +669,7 @@ namespace CE99
             {
                 toneTableTextBox19.Text = m_strTextBox19_Default;
             }
-            if ((toneTableTextBox20.Text == " Гц") || (toneTableTextBox20.Text == ". Гц") || (toneTableTextBox20.Text[0] == '.') || (SplitBuf20.Length > 2) || (toneTableTextBox20.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
+            if ((toneTableTextBox20.Text == "") || (toneTableTextBox20.Text == " Гц") || (toneTableTextBox20.Text == ". Гц") || (toneTableTextBox20.Text[0] == '.') || (SplitBuf20.Length > 2) || (toneTableTextBox20.Text.EndsWith(". Гц"))) //KEY H5020-0744. Гц対応
             {
                 toneTableTextBox20.Text = m_strTextBox20_Default;
             }
