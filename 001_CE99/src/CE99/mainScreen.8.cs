@@ -65,9 +65,9 @@ namespace CE99 {
 
                     if (wk != "-" && wk != null) {
                         // The first character is read as the tone model and the index starts at
-                        // the third, so anything shorter than three characters is left unparsed
+                        // the third, so anything shorter than four characters is left unparsed
                         // and the method returns with the grid already cleared.
-                        if (wk.Length < 3) {
+                        if (wk.Length < 4) {
                             return;
                         }
                         wk1 = wk.Substring(0, 1);
@@ -75,8 +75,8 @@ namespace CE99 {
                         // against that.
                         toneModel = int.Parse(wk1);
 
-                        // Substring(2, 2) needs at least four characters, so a three-character
-                        // code passes the length check above and then throws here. Example: "2-05"
+                        // Substring(2, 2) needs at least four characters, which the length check
+                        // above ensures. Example: "2-05"
                         // gives model 2 and table row 5.
                         wk2 = wk.Substring(2, 2);
                         myRow = int.Parse(wk2);
