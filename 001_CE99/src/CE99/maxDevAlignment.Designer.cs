@@ -1432,7 +1432,7 @@ namespace CE99
             {
                 m_ChangeValueFlg = true;
             }
-            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton1.Enabled == true)
+            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton1.Enabled == true && (decimal)maxDevSlideBar1.Value <= maxDevUpDown1.Maximum)
             {
                 if (this.Text == "Max Deviation (Wide) Alignment")
                 {
@@ -1459,7 +1459,7 @@ namespace CE99
             else if ((decimal)maxDevSlideBar1.Value > maxDevUpDown1.Maximum)
             {
                 maxDevUpDown1.Value = maxDevUpDown1.Maximum;
-                maxDevSlideBar1.Value = 256;
+                maxDevSlideBar1.Value = (int)maxDevUpDown1.Maximum;
             }
             else
             {
@@ -1496,7 +1496,7 @@ namespace CE99
             {
                 m_ChangeValueFlg = true;
             }
-            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton2.Enabled == true)
+            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton2.Enabled == true && (decimal)maxDevSlideBar2.Value <= maxDevUpDown2.Maximum)
             {
                 if (this.Text == "Max Deviation (Wide) Alignment")
                 {
@@ -1523,7 +1523,7 @@ namespace CE99
             else if ((decimal)maxDevSlideBar2.Value > maxDevUpDown2.Maximum)
             {
                 maxDevUpDown2.Value = maxDevUpDown2.Maximum;
-                maxDevSlideBar2.Value = 256;
+                maxDevSlideBar2.Value = (int)maxDevUpDown2.Maximum;
             }
             else
             {
@@ -1561,7 +1561,7 @@ namespace CE99
             {
                 m_ChangeValueFlg = true;
             }
-            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton3.Enabled == true)
+            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton3.Enabled == true && (decimal)maxDevSlideBar3.Value <= maxDevUpDown3.Maximum)
             {
                 if (this.Text == "Max Deviation (Wide) Alignment")
                 {
@@ -1588,7 +1588,7 @@ namespace CE99
             else if ((decimal)maxDevSlideBar3.Value > maxDevUpDown3.Maximum)
             {
                 maxDevUpDown3.Value = maxDevUpDown3.Maximum;
-                maxDevSlideBar3.Value = 256;
+                maxDevSlideBar3.Value = (int)maxDevUpDown3.Maximum;
             }
             else
             {
@@ -1626,7 +1626,7 @@ namespace CE99
             {
                 m_ChangeValueFlg = true;
             }
-            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton4.Enabled == true)
+            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton4.Enabled == true && (decimal)maxDevSlideBar4.Value <= maxDevUpDown4.Maximum)
             {
                 if (this.Text == "Max Deviation (Wide) Alignment")
                 {
@@ -1653,7 +1653,7 @@ namespace CE99
             else if ((decimal)maxDevSlideBar4.Value > maxDevUpDown4.Maximum)
             {
                 maxDevUpDown4.Value = maxDevUpDown4.Maximum;
-                maxDevSlideBar4.Value = 256;
+                maxDevSlideBar4.Value = (int)maxDevUpDown4.Maximum;
             }
             else
             {
@@ -1691,7 +1691,7 @@ namespace CE99
             {
                 m_ChangeValueFlg = true;
             }
-            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton5.Enabled == true)
+            if (maxDevRXTXLabel.Text == "TX" && maxDevPTTButton5.Enabled == true && (decimal)maxDevSlideBar5.Value <= maxDevUpDown5.Maximum)
             {
                 if (this.Text == "Max Deviation (Wide) Alignment")
                 {
@@ -1718,7 +1718,7 @@ namespace CE99
             else if ((decimal)maxDevSlideBar5.Value > maxDevUpDown5.Maximum)
             {
                 maxDevUpDown5.Value = maxDevUpDown5.Maximum;
-                maxDevSlideBar5.Value = 256;
+                maxDevSlideBar5.Value = (int)maxDevUpDown5.Maximum;
             }
             else
             {
@@ -2331,6 +2331,8 @@ namespace CE99
 
             rxRequestRetry();
             //コンポーネント操作時にはInvokeが必要
+            try
+            {
             this.Invoke(new UseControl(
                 delegate()
                 {
@@ -2358,6 +2360,11 @@ namespace CE99
                     maxDevAllFreqRadio.Enabled = true;
                     maxDevDirectTextBox.Enabled = true;
                 }));
+            }
+            catch (InvalidOperationException)
+            {
+                // the form has already been closed
+            }
         }
 
         private void directlyText_KeyPress(object sender, KeyPressEventArgs e)
@@ -2540,6 +2547,11 @@ namespace CE99
 
         private void maxDevAlignment_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (null != m_thdPressTimer && m_thdPressTimer.IsAlive)
+            {
+                maxDevRXTXLabel.Text = "RX";
+                m_thdPressTimer.Join(1000);
+            }
             if (!(m_StartCommandFlg))
             {
                 MessageBox.Show("Ошибка", "CE99", MessageBoxButtons.OK, MessageBoxIcon.Warning);
