@@ -476,12 +476,13 @@ namespace CE99 {
 
 		private void uploadToolStripMenuItem_Click(object sender, EventArgs e) {
 			// If any panel holds unsaved changes, the user may save first (Yes), continue without
-			// saving (No) or abort the read (Cancel); only Cancel returns before the radio is
-			// read.
+			// saving (No) or abort the read (Cancel); Cancel, or a Save As cancelled after Yes,
+			// returns before the radio is read.
 			if (getNoSaveChange_All()) {
 				var dr = MessageBox.Show("Сохранить изменения?", "CE99", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 				if (dr == DialogResult.Yes) {
 					this.saveConfirmation();
+					if (m_saveCancelFlg == true) return;
 				} else if (dr == DialogResult.Cancel) {
 					return;
 				}

@@ -87,6 +87,7 @@ namespace CE99
                 {
                     //save
                     saveConfirmation();
+                    if (m_saveCancelFlg == true) return;
                 }
                 else if (dialogResult1 == System.Windows.Forms.DialogResult.Cancel)
                 {

@@ -722,8 +722,8 @@ namespace CE99
 		/// </summary>
 		private void mainScreen_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// Cancel keeps the form open and skips all saving below. Yes saves first. Both Yes and
-			// No hide the form before the panes are closed.
+			// Cancel, or a Save As cancelled after Yes, keeps the form open and skips all saving
+			// below. Yes saves first. Both Yes and No hide the form before the panes are closed.
 			if (getNoSaveChange_All())// 未保存の変更がある
 			{
 				DialogResult msg = System.Windows.Forms.MessageBox.Show("Сохранить изменения?", "CE99"
@@ -733,6 +733,11 @@ namespace CE99
 				if (msg == DialogResult.Yes)
 				{
 					saveConfirmation();
+					if (m_saveCancelFlg == true)
+					{
+						e.Cancel = true;
+						return;
+					}
 					this.Visible = false;
 
 				}
