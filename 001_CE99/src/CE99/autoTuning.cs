@@ -306,6 +306,8 @@ namespace CE99
             }
 
             //制御結果
+            try
+            {
             this.Invoke(new UseControl(() =>
             {
                 // blReturn holds the result of the last command sent. A failed send or read closes
@@ -336,6 +338,11 @@ namespace CE99
 
                 this.atStartButton.Enabled = true;
             }));
+            }
+            catch (InvalidOperationException)
+            {
+                // The form was closed during the run (ObjectDisposedException is one too).
+            }
 
             //停止ﾌﾗｸﾞOFF
             StopAdjFlg = false;
