@@ -181,6 +181,43 @@ namespace CE99.Tests
             }
         }
 
+        /// <summary>Closes a T with its close box once its label a_strLabel shows that the radio transmits.</summary>
+        private static Func<Form, bool> CloseInTx<T>(string a_strLabel) where T : Form
+        {
+            return f =>
+            {
+                if (!(f is T) || ((Label)typeof(T).GetField(a_strLabel, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f)).Text != "TX") { return false; }
+                f.BeginInvoke((Action)f.Close);
+                return true;
+            };
+        }
+
+        /// <summary>A window closed with its close box while a channel is keyed returns the radio to RX at once, not when its watchdog ends minutes later.</summary>
+        [Fact]
+        public void ClosingWhileTransmittingReturnsTheRadioToRx()
+        {
+            using (new RadioStandIn(Radio()))
+            {
+                CERomData rom = new CERomData(0, 0, 774, 26, 323);
+                Event(ADJSTART, ref rom);
+                using (Script(Press<maxDevAlignment>("PTT"), CloseInTx<maxDevAlignment>("maxDevRXTXLabel")))
+                {
+                    Open(() => new maxDevAlignment(), rom);
+                }
+                Assert.Equal(0, AdValues()[1]);
+                using (Script(Press<CtcssDcsAlignment>("PTT"), CloseInTx<CtcssDcsAlignment>("rxTXStateLabel")))
+                {
+                    Open(() => new CtcssDcsAlignment { Text = "CTCSS Deviation(Wide)" }, rom);
+                }
+                Assert.Equal(0, AdValues()[1]);
+                using (Script(Press<frequencyAlignment>("PTT"), CloseInTx<frequencyAlignment>("freqRXTXLabel")))
+                {
+                    Open(() => new frequencyAlignment(), rom);
+                }
+                Assert.Equal(0, AdValues()[1]);
+            }
+        }
+
         [Fact]
         public void UpArrowAtTheTopOfMaxDeviationAndFrequencyStores255()
         {

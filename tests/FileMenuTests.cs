@@ -186,6 +186,27 @@ namespace CE99.Tests
             }
         }
 
+        /// <summary>"Yes" to "Сохранить изменения?" and then Cancel in Save As stop Открыть, Создать and Выход: the edit stays.</summary>
+        [Fact]
+        public void ACancelledSaveAsStopsTheCommand()
+        {
+            using (MainScreenHost host = new MainScreenHost())
+            {
+                host.Form.channelSettingForm.channelSettingGrid[3, 3] = 451.25;
+                host.Form.channelSettingForm.m_blChangeFlg = true;
+                foreach (string strItem in new[] { "openToolStripMenuItem", "newToolStripMenuItem", "exitToolStripMenuItem" })
+                {
+                    using (ModalAnswer answer = new ModalAnswer(f => ModalAnswer.ClickButton(f, f.Text == "CE99" ? "Yes" : "Cancel") || ModalAnswer.ClickButton(f, "Отмена")))
+                    {
+                        host.Click(strItem);
+                        Assert.Equal(new[] { "CE99", "Сохранить как" }, answer.Seen.Select(s => s.Substring(0, s.IndexOf(':'))));
+                    }
+                    Assert.True(host.Form.Visible);
+                }
+                Assert.Equal("451.25", host.Form.channelSettingForm.channelSettingGrid[3, 3].ToString());
+            }
+        }
+
         /// <summary>Closing with a change asks "Сохранить изменения?": Cancel keeps the window, Yes saves the file and closes.</summary>
         [Fact]
         public void CloseAsksToSaveAChange()
