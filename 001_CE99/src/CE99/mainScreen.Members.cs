@@ -288,15 +288,15 @@ namespace CE99
 
 		#region 定数 コンボボックス既定値
 
-		// Each value is the list item the designer leaves out at its position (mainScreen_-_Designer,
-		// .2/.3/.4.Designer, .14, .15), or the CEDef text of that item.
+		// Each value is the list item the designer leaves out at its position (the
+		// mainScreen.*.Designer.cs pieces), or the CEDef text of that item.
 		private const string HARDWARECOMBO1DEFAULTVALUE = CEDef.CSTSTR_HARDWARE_FREQUENCYBAND_VHF;
 		private const string HARDWARECOMBO2DEFAULTVALUE = CEDef.CSTSTR_HARDWARE_LOCALOFFSET_UPPER;
 		private const string HARDWARECOMBO3DEFAULTVALUE = CEDef.CSTSTR_HARDWARE_CHANNELSTEP_5625;		// first item (inferred)
 		private const string HARDWARECOMBO4DEFAULTVALUE = "  0 мсек";									// first item (inferred)
 		private const string HARDWARECOMBO5DEFAULTVALUE = " 0 мсек";									// first item (inferred)
 		private const string HARDWARECOMBO9DEFAULTVALUE = CEDef.CSTSTR_HARDWARE_CTCSSRELEASETIME_500;
-		// mainScreen.2.designer.cs reads these four through this.
+		// mainScreen.ToneGrids.Designer.cs reads these four through this.
 		private readonly string HARDWARECOMBO6DEFAULTVALUE = CEDef.CSTSTR_HARDWARE_SQLHYSTERESIS_SECNUM_12;
 		private readonly string HARDWARECOMBO7DEFAULTVALUE = CEDef.CSTSTR_HARDWARE_RXTXDCSDATA_NORMAL;
 		private readonly string HARDWARECOMBO8DEFAULTVALUE = CEDef.CSTSTR_HARDWARE_RXTXDCSDATA_INVERTED;
@@ -339,7 +339,7 @@ namespace CE99
 		private const string CEANDSERIESNAME_MANU = CEANDSERIESNAME + " (Производитель)";
 		private const string CEANDSERIESNAME_SERIAL = CEANDSERIESNAME + " (SN/W)";
 		private const string CEANDSERIESNAME_SPECIAL = CEANDSERIESNAME + " (SC)";
-		// Save asks for a path while editFileName is empty (mainScreen.16.cs:367).
+		// Save asks for a path while editFileName is empty (saveConfirmation in mainScreen.FileMenu.cs).
 		private const string FILENAME_NONE = "";
 		private const string CST_HELPFILE_NAME = CEDef.CST_HTMADDRSTR_NAME;
 		private const string CST_MILLISECOND = "мсек";
@@ -375,10 +375,10 @@ namespace CE99
 
 		// The designer pooled these numbers; each value is read back from neighbouring literals.
 		private readonly int COMMONTABPANELHEIGHTDIF = 30;		// splash step between 20 and 40; channel byte 30+32n, read back so in fromDatatoGrid
-		private readonly int COMMONAREAHEIGHTBUTTONDIF = 75;	// row between 38 and 112 (mainScreen.4.Designer.cs)
+		private readonly int COMMONAREAHEIGHTBUTTONDIF = 75;	// row between 38 and 112 (mainScreen.CommonTabsAndDocking.Designer.cs)
 		private readonly int TOPICSAREAHEIGHT = 160;			// basicAlignment.cs
 		private const int TOPICSPANELHEIGHT = 163;				// basicAlignment.cs
-		private const int COMMONAREAWIDTHBUTTON2DIF = 274;		// row between 244 and 304 (mainScreen.5.designer.cs)
+		private const int COMMONAREAWIDTHBUTTON2DIF = 274;		// row between 244 and 304 (mainScreen.FiveTone.Designer.cs)
 		private const int COMMONPANELHEIGHT = 400;				// related-item width; PrintPreviewDialog default width
 		private const int RELATEDITEMWIDTH = 200;				// label65 beside miscellaneousCombo9 (201)
 		private const int FIVETONE_PANEL_HEIGHT = 420;			// label19 550 -> combo5 710, label18 260 -> 420
@@ -498,7 +498,7 @@ namespace CE99
 			1, 1, 1, 1,
 			1, 1, 1, 1, 1, 1, 1, 1,
 			8, 8, 8, 8, 8, 8 };
-		// Field index of each control, matched by help topic (mainScreen.17.cs:914).
+		// Field index of each control, matched by help topic (mainScreen.FiveTone.cs).
 		private static readonly int[] fiveToneCommonCombo = { 6, 7, 8, 23, 24, 26 };					// Combo1..6
 		private static readonly int[] fiveToneCommonCheck = { 13, 14, 15, 16, 17, 18, 19, 20, 11, 12, 10 };	// Check1..11
 		private static readonly int[] fiveToneCommonCheck_Reverse = { 9 };								// Check12 side tone
