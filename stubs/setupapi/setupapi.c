@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Windows SetupAPI library (setupapi.dll), which does not exist under Mono.
  * Mono loads it in place of setupapi.dll through the dllmap in CE99_RUS.exe.config (App.config of
- * 001_CE99). It answers the four calls that DeviceInformation.cs declares, for the device class
+ * CE99). It answers the four calls that DeviceInformation.cs declares, for the device class
  * "Ports": every entry named COMn in the working directory (the radio stand-in links ./COMn to a
  * pseudo terminal) is a present port. Its friendly name is "<prefix> (COMn)" when a text file
  * COMn.name stands beside it, the prefix being that file's first line, and otherwise
