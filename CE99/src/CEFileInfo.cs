@@ -94,7 +94,7 @@ public class CEFileInfo
 	{
 		bool bReturn = false;
 		int index = 0;
-		bool bFifeRead = false;
+		bool bReadEnd = false;
 
 		try
 		{
@@ -111,10 +111,10 @@ public class CEFileInfo
 				{
 					// A file shorter than the flash block skips all further reads and returns
 					// false.
-					bFifeRead = true;
+					bReadEnd = true;
 				}
 
-				if (!bFifeRead)
+				if (!bReadEnd)
 				{
 					// End of stream here means the file holds exactly the flash block. That counts
 					// as success, and the other arrays are left as they were.
@@ -122,11 +122,11 @@ public class CEFileInfo
 					if (peak == -1)
 					{
 						bReturn = true;
-						bFifeRead = true;
+						bReadEnd = true;
 					}
 				}
 
-				if (!bFifeRead)
+				if (!bReadEnd)
 				{
 					try
 					{

@@ -52,7 +52,7 @@ namespace CE99
 		/// </summary>
 		private double[] dblRefVal = new double[5] { 0.00625, 0.005, 0.003125, 0.0025, 0.00625 };
 		public CECommunication.CEComCommand m_ceComCommandObj = new CECommunication.CEComCommand();
-		private Thread m_thPressTimerThread;
+		private Thread m_thSampleThread;
 		/// <summary>
 		/// Threadの宣言
 		/// </summary>
@@ -643,8 +643,8 @@ namespace CE99
 
 			// Blanked so a stale result is not shown while a new one is measured.
 			textBoxLabel5.Text = " ";
-			this.m_thPressTimerThread = new Thread(new ThreadStart(this.ThresholdADJ));
-			this.m_thPressTimerThread.Start();   //Threadの実行
+			this.m_thSampleThread = new Thread(new ThreadStart(this.ThresholdADJ));
+			this.m_thSampleThread.Start();   //Threadの実行
 		}
 
 		private void ThresholdADJ()

@@ -100,12 +100,11 @@ namespace CE99
             OperatingSystem ovOsInfo = System.Environment.OSVersion;
 
             // 96dpi
-            int iCI_R_LOC_X = (int)(CI_L_BMP_POS_X * CE99.mainScreen.m_fZoom);
-            // The R locals are scaled from the CI_L constants and the L locals from CI_R. The cast
-            // truncates: with zoom 1.25, 17 becomes 21 and 568 becomes 710.
-            int iCI_L_LOC_X = (int)(CI_R_BMP_POS_X * CE99.mainScreen.m_fZoom);
-            int iCI_R_LOC_Y = (int)(CI_L_BMP_POS_Y * CE99.mainScreen.m_fZoom);
-            int iCI_L_LOC_Y = (int)(CI_R_BMP_POS_Y * CE99.mainScreen.m_fZoom);
+            int iCI_L_LOC_X = (int)(CI_L_BMP_POS_X * CE99.mainScreen.m_fZoom);
+            // The cast truncates: with zoom 1.25, 17 becomes 21 and 568 becomes 710.
+            int iCI_R_LOC_X = (int)(CI_R_BMP_POS_X * CE99.mainScreen.m_fZoom);
+            int iCI_L_LOC_Y = (int)(CI_L_BMP_POS_Y * CE99.mainScreen.m_fZoom);
+            int iCI_R_LOC_Y = (int)(CI_R_BMP_POS_Y * CE99.mainScreen.m_fZoom);
 
             // WindowsXP style guide
             // Logic is opposite to the Win9x style guide.
@@ -176,14 +175,14 @@ namespace CE99
             if (m_bWin98 == false)
             {
                 // WinXP
-                upDownloadPanel1.Location = new Point(iCI_R_LOC_X, iCI_R_LOC_Y);
-                upDownloadPanel2.Location = new Point(iCI_L_LOC_X, iCI_L_LOC_Y);
+                upDownloadPanel1.Location = new Point(iCI_L_LOC_X, iCI_L_LOC_Y);
+                upDownloadPanel2.Location = new Point(iCI_R_LOC_X, iCI_R_LOC_Y);
             }
             else
             {
                 // Win9x
-                upDownloadPanel1.Location = new Point(iCI_L_LOC_X, iCI_L_LOC_Y);
-                upDownloadPanel2.Location = new Point(iCI_R_LOC_X, iCI_R_LOC_Y);
+                upDownloadPanel1.Location = new Point(iCI_R_LOC_X, iCI_R_LOC_Y);
+                upDownloadPanel2.Location = new Point(iCI_L_LOC_X, iCI_L_LOC_Y);
             }
 
             // Communication thread event creation

@@ -1548,15 +1548,15 @@ namespace CECommunication
             bool ret = false;
             {
                 int j;
-                byte bRx;
                 byte bTx;
+                byte bRx;
                 for(j = 0; j < 16;j++){
                     // The same 16 records of 32 bytes from address 27 are scanned. The method
                     // returns true as soon as either of the two 2-bit fields in the first byte
                     // equals a_REF.
-                    bTx = a_RomData.GetFlashData(27 + 32 * j, 3, 2);
-                    bRx = a_RomData.GetFlashData(27 + 32 * j, 1, 2);   
-                    if (bTx == a_REF || bRx == a_REF)
+                    bRx = a_RomData.GetFlashData(27 + 32 * j, 3, 2);
+                    bTx = a_RomData.GetFlashData(27 + 32 * j, 1, 2);   
+                    if (bRx == a_REF || bTx == a_REF)
                     { 
                         ret = true;
                         break;
