@@ -431,7 +431,7 @@ namespace CE99
                 // such as the +2 arrow step in the KeyDown handler, can go past 255 and land here.
                 if (CtcssDcs_hScrollBar1.Value > CtcssDcs_numericUpDown1.Maximum)
                 {
-                    CtcssDcs_numericUpDown1.Value = (decimal)CtcssDcs_numericUpDown1.Maximum;
+                    CtcssDcs_numericUpDown1.Value = CtcssDcs_numericUpDown1.Maximum;
                     CtcssDcs_hScrollBar1.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
@@ -448,7 +448,7 @@ namespace CE99
                 }
             }
             // Becomes the base for the next difBuf on this channel.
-            this.valBuf1 = (int)CtcssDcs_hScrollBar1.Value;
+            this.valBuf1 = CtcssDcs_hScrollBar1.Value;
 
             // OK is enabled here only in receive. During transmit it stays disabled, and leaving
             // transmit re-enables it from m_ChangeValueFlg.
@@ -512,7 +512,7 @@ namespace CE99
             {
                 if (CtcssDcs_hScrollBar2.Value > CtcssDcs_numericUpDown2.Maximum)
                 {
-                    CtcssDcs_numericUpDown2.Value = (decimal)CtcssDcs_numericUpDown2.Maximum;
+                    CtcssDcs_numericUpDown2.Value = CtcssDcs_numericUpDown2.Maximum;
                     CtcssDcs_hScrollBar2.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
@@ -525,7 +525,7 @@ namespace CE99
                     CtcssDcs_numericUpDown2.Value = (decimal)CtcssDcs_hScrollBar2.Value;
                 }
             }
-            this.valBuf2 = (int)CtcssDcs_hScrollBar2.Value;
+            this.valBuf2 = CtcssDcs_hScrollBar2.Value;
 
             if (m_blStartCompletion == true)
             {
@@ -585,7 +585,7 @@ namespace CE99
             {
                 if (CtcssDcs_hScrollBar3.Value > CtcssDcs_numericUpDown3.Maximum)
                 {
-                    CtcssDcs_numericUpDown3.Value = (decimal)CtcssDcs_numericUpDown3.Maximum;
+                    CtcssDcs_numericUpDown3.Value = CtcssDcs_numericUpDown3.Maximum;
                     CtcssDcs_hScrollBar3.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
@@ -598,7 +598,7 @@ namespace CE99
                     CtcssDcs_numericUpDown3.Value = (decimal)CtcssDcs_hScrollBar3.Value;
                 }
             }
-            this.valBuf3 = (int)CtcssDcs_hScrollBar3.Value;
+            this.valBuf3 = CtcssDcs_hScrollBar3.Value;
 
             if (m_blStartCompletion == true)
             {
@@ -658,7 +658,7 @@ namespace CE99
             {
                 if (CtcssDcs_hScrollBar4.Value > CtcssDcs_numericUpDown4.Maximum)
                 {
-                    CtcssDcs_numericUpDown4.Value = (decimal)CtcssDcs_numericUpDown4.Maximum;
+                    CtcssDcs_numericUpDown4.Value = CtcssDcs_numericUpDown4.Maximum;
                     CtcssDcs_hScrollBar4.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
@@ -671,7 +671,7 @@ namespace CE99
                     CtcssDcs_numericUpDown4.Value = (decimal)CtcssDcs_hScrollBar4.Value;
                 }
             }
-            this.valBuf4 = (int)CtcssDcs_hScrollBar4.Value;
+            this.valBuf4 = CtcssDcs_hScrollBar4.Value;
 
             if (m_blStartCompletion == true)
             {
@@ -732,7 +732,7 @@ namespace CE99
             {
                 if (CtcssDcs_hScrollBar5.Value > CtcssDcs_numericUpDown5.Maximum)
                 {
-                    CtcssDcs_numericUpDown5.Value = (decimal)CtcssDcs_numericUpDown5.Maximum;
+                    CtcssDcs_numericUpDown5.Value = CtcssDcs_numericUpDown5.Maximum;
                     CtcssDcs_hScrollBar5.Value = INTFREQUENCYMAXVALUE;
                 }
                 else
@@ -745,7 +745,7 @@ namespace CE99
                     CtcssDcs_numericUpDown5.Value = (decimal)CtcssDcs_hScrollBar5.Value;
                 }
             }
-            this.valBuf5 = (int)CtcssDcs_hScrollBar5.Value;
+            this.valBuf5 = CtcssDcs_hScrollBar5.Value;
 
             if (m_blStartCompletion == true)
             {
@@ -2358,11 +2358,11 @@ namespace CE99
                 bt5 = (byte)CtcssDcs_hScrollBar5.Value;
                 // These slots must match the ones Load reads for the same caption, or the saved
                 // values will not reload.
-                m_ceRomDataObj.SetFlashData(0x02c4, 0x00, 8, (byte)bt1);
-                m_ceRomDataObj.SetFlashData(0x02c5, 0x00, 8, (byte)bt2);
-                m_ceRomDataObj.SetFlashData(0x02c6, 0x00, 8, (byte)bt3);
-                m_ceRomDataObj.SetFlashData(0x02c7, 0x00, 8, (byte)bt4);
-                m_ceRomDataObj.SetFlashData(0x02c8, 0x00, 8, (byte)bt5);
+                m_ceRomDataObj.SetFlashData(0x02c4, 0x00, 8, bt1);
+                m_ceRomDataObj.SetFlashData(0x02c5, 0x00, 8, bt2);
+                m_ceRomDataObj.SetFlashData(0x02c6, 0x00, 8, bt3);
+                m_ceRomDataObj.SetFlashData(0x02c7, 0x00, 8, bt4);
+                m_ceRomDataObj.SetFlashData(0x02c8, 0x00, 8, bt5);
             }
             else if (this.Text == "CTCSS Deviation(Narrow)")
             {
@@ -2371,11 +2371,11 @@ namespace CE99
                 bt3 = (byte)CtcssDcs_hScrollBar3.Value;
                 bt4 = (byte)CtcssDcs_hScrollBar4.Value;
                 bt5 = (byte)CtcssDcs_hScrollBar5.Value;
-                m_ceRomDataObj.SetFlashData(0x02c9, 0x00, 8, (byte)bt1);
-                m_ceRomDataObj.SetFlashData(0x02ca, 0x00, 8, (byte)bt2);
-                m_ceRomDataObj.SetFlashData(0x02cb, 0x00, 8, (byte)bt3);
-                m_ceRomDataObj.SetFlashData(0x02cc, 0x00, 8, (byte)bt4);
-                m_ceRomDataObj.SetFlashData(0x02cd, 0x00, 8, (byte)bt5);
+                m_ceRomDataObj.SetFlashData(0x02c9, 0x00, 8, bt1);
+                m_ceRomDataObj.SetFlashData(0x02ca, 0x00, 8, bt2);
+                m_ceRomDataObj.SetFlashData(0x02cb, 0x00, 8, bt3);
+                m_ceRomDataObj.SetFlashData(0x02cc, 0x00, 8, bt4);
+                m_ceRomDataObj.SetFlashData(0x02cd, 0x00, 8, bt5);
             }
             else if (this.Text == "DCS Deviation(Wide)")
             {
@@ -2384,11 +2384,11 @@ namespace CE99
                 bt3 = (byte)CtcssDcs_hScrollBar3.Value;
                 bt4 = (byte)CtcssDcs_hScrollBar4.Value;
                 bt5 = (byte)CtcssDcs_hScrollBar5.Value;
-                m_ceRomDataObj.SetFlashData(0x02ce, 0x00, 8, (byte)bt1);
-                m_ceRomDataObj.SetFlashData(0x02cf, 0x00, 8, (byte)bt2);
-                m_ceRomDataObj.SetFlashData(0x02d0, 0x00, 8, (byte)bt3);
-                m_ceRomDataObj.SetFlashData(0x02d1, 0x00, 8, (byte)bt4);
-                m_ceRomDataObj.SetFlashData(0x02d2, 0x00, 8, (byte)bt5);
+                m_ceRomDataObj.SetFlashData(0x02ce, 0x00, 8, bt1);
+                m_ceRomDataObj.SetFlashData(0x02cf, 0x00, 8, bt2);
+                m_ceRomDataObj.SetFlashData(0x02d0, 0x00, 8, bt3);
+                m_ceRomDataObj.SetFlashData(0x02d1, 0x00, 8, bt4);
+                m_ceRomDataObj.SetFlashData(0x02d2, 0x00, 8, bt5);
             }
             else if (this.Text == "DCS Deviation(Narrow)")
             {
@@ -2397,11 +2397,11 @@ namespace CE99
                 bt3 = (byte)CtcssDcs_hScrollBar3.Value;
                 bt4 = (byte)CtcssDcs_hScrollBar4.Value;
                 bt5 = (byte)CtcssDcs_hScrollBar5.Value;
-                m_ceRomDataObj.SetFlashData(0x02d3, 0x00, 8, (byte)bt1);
-                m_ceRomDataObj.SetFlashData(0x02d4, 0x00, 8, (byte)bt2);
-                m_ceRomDataObj.SetFlashData(0x02d5, 0x00, 8, (byte)bt3);
-                m_ceRomDataObj.SetFlashData(0x02d6, 0x00, 8, (byte)bt4);
-                m_ceRomDataObj.SetFlashData(0x02d7, 0x00, 8, (byte)bt5);
+                m_ceRomDataObj.SetFlashData(0x02d3, 0x00, 8, bt1);
+                m_ceRomDataObj.SetFlashData(0x02d4, 0x00, 8, bt2);
+                m_ceRomDataObj.SetFlashData(0x02d5, 0x00, 8, bt3);
+                m_ceRomDataObj.SetFlashData(0x02d6, 0x00, 8, bt4);
+                m_ceRomDataObj.SetFlashData(0x02d7, 0x00, 8, bt5);
             }
 
             // The form closes whatever the receive request returns.

@@ -447,7 +447,7 @@ namespace CE99
 						{
 							Databuf = m_ceRomDataObj.GetFlashData(685, 0, 8);
 
-							bResult = m_ceComCommandObj.TxtuneChangeRequest((byte)Databuf);
+							bResult = m_ceComCommandObj.TxtuneChangeRequest(Databuf);
 							if (!bResult)
 							{
 								m_StartCmdError = true;

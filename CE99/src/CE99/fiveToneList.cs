@@ -70,7 +70,7 @@ namespace CE99
             // The box is 212 pixels tall with 16-pixel rows, which fits about 13 rows, so longer
             // lists spill into columns.
             this.fiveToneListBox.MultiColumn =
-                ((items.Length > FIVETONELIST_ROWS) ? true : false);
+                (items.Length > FIVETONELIST_ROWS);
 
             // An out-of-range start index falls back to the first row.
             if ((0 <= index) && (index < items.Length))

@@ -150,22 +150,22 @@ namespace CECommunication
             switch (m_iEventID)
             {
                 //Up loadイベント
-                case (int)0:
+                case 0:
                     bRet = UpLoadEvent(a_iPortNum, a_iBaudRate, ref a_clsRomData);
                     break;
                 //Down loadイベント
-                case (int)1:
+                case 1:
                     bRet = DownLoadEvent(a_iPortNum, a_iBaudRate, ref a_clsRomData);
                     break;
                 //Alignment開始
-                case (int)2:
+                case 2:
                     f_alignEvent = true;
                     // Alignment start and end always run at 9600 baud, whatever baud rate the
                     // caller passes in.
                     bRet = AlignmentStartEvent(a_iPortNum, 9600, ref a_clsRomData);
                     break;
                 //Alignment終了
-                case (int)3:
+                case 3:
                     bRet = AlignmentEndEvent(a_iPortNum, 9600, ref a_clsRomData);
                     break;
             }
@@ -201,7 +201,7 @@ namespace CECommunication
             bRet = m_clsComCommand.PortOpen(a_iPortNum, a_iBaudRate);
             if (bRet == false)
             {
-                m_iMessageID = (int)1;
+                m_iMessageID = 1;
                 return (bRet);
             }
             m_clsLogging.LogWrite("UpLoadEvent:Port Open OK");
@@ -220,11 +220,11 @@ namespace CECommunication
                 {
                     if (m_clsComCommand.m_bCancel != true)
                     {
-                        m_iMessageID = (int)2;
+                        m_iMessageID = 2;
                     }
                     else
                     {
-                        m_iMessageID = (int)0;
+                        m_iMessageID = 0;
                     }
                     m_clsComCommand.PortClose();
                     return (bRet);
@@ -240,7 +240,7 @@ namespace CECommunication
             bRet = m_clsComCommand.SpecCheck();
             if (bRet == false)
             {
-                m_iMessageID = (int)3;
+                m_iMessageID = 3;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -261,7 +261,7 @@ namespace CECommunication
                     case 5:
                         if (m_clsComCommand.m_bCancel == true)
                         {
-                            m_iMessageID = (int)0;
+                            m_iMessageID = 0;
                             m_clsComCommand.PortClose();
                             m_clsLogging.LogWrite("UpLoadEvent:Cancel recv");
                             return (false);
@@ -283,7 +283,7 @@ namespace CECommunication
                         bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 128, ref byData);
                         if (bRet == false)
                         {
-                            m_iMessageID = (int)4;
+                            m_iMessageID = 4;
                             m_clsComCommand.PortClose();
                             return (bRet);
                         }
@@ -310,7 +310,7 @@ namespace CECommunication
                     case 6:
                         if (m_clsComCommand.m_bCancel == true)
                         {
-                            m_iMessageID = (int)0;
+                            m_iMessageID = 0;
                             m_clsComCommand.PortClose();
                             m_clsLogging.LogWrite("UpLoadEvent:Cancel recv");
                             return (false);
@@ -320,7 +320,7 @@ namespace CECommunication
                         bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 6, ref byData);
                         if (bRet == false)
                         {
-                            m_iMessageID = (int)4;
+                            m_iMessageID = 4;
                             m_clsComCommand.PortClose();
                             return (bRet);
                         }
@@ -381,7 +381,7 @@ namespace CECommunication
                         case 1:
                             if (m_clsComCommand.m_bCancel == true)
                             {
-                                m_iMessageID = (int)0;
+                                m_iMessageID = 0;
                                 m_clsComCommand.PortClose();
                                 m_clsLogging.LogWrite("UpLoadEvent:Cancel recv");
                                 return (false);
@@ -394,7 +394,7 @@ namespace CECommunication
                             bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 128, ref byData);
                             if (bRet == false)
                             {
-                                m_iMessageID = (int)4;
+                                m_iMessageID = 4;
                                 m_clsComCommand.PortClose();
                                 return (bRet);
                             }
@@ -411,7 +411,7 @@ namespace CECommunication
                         case 2:
                             if (m_clsComCommand.m_bCancel == true)
                             {
-                                m_iMessageID = (int)0;
+                                m_iMessageID = 0;
                                 m_clsComCommand.PortClose();
                                 m_clsLogging.LogWrite("UpLoadEvent:CancelЋуђM");
                                 return (false);
@@ -422,7 +422,7 @@ namespace CECommunication
                             bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 67, ref byData);
                             if (bRet == false)
                             {
-                                m_iMessageID = (int)4;
+                                m_iMessageID = 4;
                                 m_clsComCommand.PortClose();
                                 return (bRet);
                             }
@@ -448,7 +448,7 @@ namespace CECommunication
             OnStatus(NOW_UPLOAD, 15, true);
 
             m_clsLogging.LogWrite("UpLoadEvent:Upload OK");
-            m_iMessageID = (int)9;
+            m_iMessageID = 9;
             return (bRet);
         }
         #endregion
@@ -507,7 +507,7 @@ namespace CECommunication
             bRet = m_clsComCommand.SpecCheckData(a_clsRomData);
             if (bRet == false)
             {
-                m_iMessageID = (int)6;
+                m_iMessageID = 6;
                 return (bRet);
             }
             m_clsLogging.LogWrite("DownLoadEvent:Data Spec OK");
@@ -515,7 +515,7 @@ namespace CECommunication
             bRet = m_clsComCommand.PortOpen(a_iPortNum, a_iBaudRate);
             if (bRet == false)
             {
-                m_iMessageID = (int)1;
+                m_iMessageID = 1;
                 return (bRet);
             }
             m_clsLogging.LogWrite("DownLoadEvent:Port Open OK");
@@ -529,11 +529,11 @@ namespace CECommunication
                 {
                     if (m_clsComCommand.m_bCancel != true)
                     {
-                        m_iMessageID = (int)2;
+                        m_iMessageID = 2;
                     }
                     else
                     {
-                        m_iMessageID = (int)0;
+                        m_iMessageID = 0;
                     }
                     m_clsComCommand.PortClose();
                     return (bRet);
@@ -548,14 +548,14 @@ namespace CECommunication
             bRet = m_clsComCommand.FlashSpecialRead(0, 2, ref byTemp);
             if (bRet == false)
             {
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
             bRet = m_clsComCommand.FlashSpecialRead(0, 2, ref byData3_0);
             if (bRet == false)
             {
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -573,7 +573,7 @@ namespace CECommunication
             // The BCD bytes are turned into decimal first. Because the division is integer
             // division, bLsb / 100 is 0 for any value up to 99, so only the first byte decides.
             // For example, 0x02 0x15 gives bMsb = 2 and bLsb = 15, so m = 2.
-            int m = (int)(bMsb + bLsb / 100);
+            int m = bMsb + bLsb / 100;
             FiveToneRadioFlag = false;
             // The four branches compare the file's five-tone flag with the radio's own. A
             // five-tone file sent to a radio without five-tone has its channel signalling cleared
@@ -605,7 +605,7 @@ namespace CECommunication
             bRet = m_clsComCommand.SpecCheck();
             if (bRet == false)
             {
-                m_iMessageID = (int)3;
+                m_iMessageID = 3;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -617,7 +617,7 @@ namespace CECommunication
                 bRet = m_clsComCommand.FlashSpecialRead(770, 4, ref byTemp);
                 if (bRet == false)
                 {
-                    m_iMessageID = (int)4;
+                    m_iMessageID = 4;
                     m_clsComCommand.PortClose();
                     return (bRet);
                 }
@@ -632,7 +632,7 @@ namespace CECommunication
             {
                 if (m_clsComCommand.m_bCancel == true)
                 {
-                    m_iMessageID = (int)0;
+                    m_iMessageID = 0;
                     m_clsComCommand.PortClose();
                     m_clsLogging.LogWrite("DownLoadEvent:Cancel recv");
                     return (false);
@@ -644,7 +644,7 @@ namespace CECommunication
                 bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 128, ref byTemp);
                 if (bRet == false)
                 {
-                    m_iMessageID = (int)4;
+                    m_iMessageID = 4;
                     m_clsComCommand.PortClose();
                     return (bRet);
                 }
@@ -660,7 +660,7 @@ namespace CECommunication
             {
                 if (m_clsComCommand.m_bCancel == true)
                 {
-                    m_iMessageID = (int)0;
+                    m_iMessageID = 0;
                     m_clsComCommand.PortClose();
                     m_clsLogging.LogWrite("DownLoadEvent:Cancel Recv");
                     return (false);
@@ -680,7 +680,7 @@ namespace CECommunication
                 bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 29, ref byTemp);
                 if (bRet == false)
                 {
-                    m_iMessageID = (int)4;
+                    m_iMessageID = 4;
                     m_clsComCommand.PortClose();
                     return (bRet);
                 }
@@ -703,7 +703,7 @@ namespace CECommunication
                         case 1:
                             if (m_clsComCommand.m_bCancel == true)
                             {
-                                m_iMessageID = (int)0;
+                                m_iMessageID = 0;
                                 m_clsComCommand.PortClose();
                                 m_clsLogging.LogWrite("DownLoadEvent:CancelЋуђM");
                                 return (false);
@@ -714,7 +714,7 @@ namespace CECommunication
                             bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 128, ref byTemp);
                             if (bRet == false)
                             {
-                                m_iMessageID = (int)4;
+                                m_iMessageID = 4;
                                 m_clsComCommand.PortClose();
                                 return (bRet);
                             }
@@ -726,7 +726,7 @@ namespace CECommunication
                         case 2:
                             if (m_clsComCommand.m_bCancel == true)
                             {
-                                m_iMessageID = (int)0;
+                                m_iMessageID = 0;
 
                                 m_clsComCommand.PortClose();
                                 m_clsLogging.LogWrite("DownLoadEvent:Cancel recv");
@@ -738,7 +738,7 @@ namespace CECommunication
                             bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 67, ref byTemp);
                             if (bRet == false)
                             {
-                                m_iMessageID = (int)4;
+                                m_iMessageID = 4;
                                 m_clsComCommand.PortClose();
                                 return (bRet);
                             }
@@ -764,7 +764,7 @@ namespace CECommunication
             j = (byData1[9] << 8) + byData1[10];
             if (tFreq < j)
             {
-                m_iMessageID = (int)7;
+                m_iMessageID = 7;
                 bRet = false;
                 m_clsComCommand.PortClose();
                 return (bRet);
@@ -776,7 +776,7 @@ namespace CECommunication
             j = (byData1[11] << 8) + byData1[12];
             if (tFreq > j)
             {
-                m_iMessageID = (int)7;
+                m_iMessageID = 7;
                 bRet = false;
                 m_clsComCommand.PortClose();
                 return (bRet);
@@ -844,7 +844,7 @@ namespace CECommunication
             if (ChStepView != true)
             {
                 m_clsLogging.LogWrite("DownLoadEvent:Channel Step Mismatch");
-                m_iMessageID = (int)8;
+                m_iMessageID = 8;
                 bRet = false;
                 m_clsComCommand.PortClose();
                 return (bRet);
@@ -876,7 +876,7 @@ namespace CECommunication
                 bRet = m_clsComCommand.FlashSpecialWrite(5, 1, byTemp);
                 if (bRet == false)
                 {
-                    m_iMessageID = (int)4;
+                    m_iMessageID = 4;
                     m_clsComCommand.PortClose();
                     OnStatus(NOW_DOWNLOAD, 0, false);
                     return (bRet);
@@ -886,7 +886,7 @@ namespace CECommunication
             }
             if (m_clsComCommand.m_bCancel == true)
             {
-                m_iMessageID = (int)0;
+                m_iMessageID = 0;
                 m_clsComCommand.PortClose();
                 m_clsLogging.LogWrite("DownLoadEvent:Cancel Recv");
                 return (false);
@@ -895,7 +895,7 @@ namespace CECommunication
             {
                 if (m_clsComCommand.m_bCancel == true)
                 {
-                    m_iMessageID = (int)0;
+                    m_iMessageID = 0;
                     m_clsComCommand.PortClose();
                     m_clsLogging.LogWrite("DownLoadEvent:Cancel Recv");
                     return (false);
@@ -925,7 +925,7 @@ namespace CECommunication
                         bRet = m_clsComCommand.FlashSpecialWrite(iRomAddress, 128, byTemp);
                         if (bRet == false)
                         {
-                            m_iMessageID = (int)4;
+                            m_iMessageID = 4;
                             m_clsComCommand.PortClose();
                             return (bRet);
                         }
@@ -940,7 +940,7 @@ namespace CECommunication
                         bRet = m_clsComCommand.FlashSpecialWrite(iRomAddress, 126, byTemp);
                         if (bRet == false)
                         {
-                            m_iMessageID = (int)4;
+                            m_iMessageID = 4;
                             m_clsComCommand.PortClose();
                             return (bRet);
                         }
@@ -953,7 +953,7 @@ namespace CECommunication
 
             if (m_clsComCommand.m_bCancel == true)
             {
-                m_iMessageID = (int)0;
+                m_iMessageID = 0;
                 m_clsComCommand.PortClose();
                 m_clsLogging.LogWrite("DownLoadEvent:Cancel Recv");
                 return (false);
@@ -966,7 +966,7 @@ namespace CECommunication
             bRet = m_clsComCommand.FlashSpecialWrite(516, 113, byTemp);
             if (bRet == false)
             {
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -986,7 +986,7 @@ namespace CECommunication
                 bRet = m_clsComCommand.FlashSpecialWrite(629, 29, byTemp);
                 if (bRet == false)
                 {
-                    m_iMessageID = (int)4;
+                    m_iMessageID = 4;
                     m_clsComCommand.PortClose();
                     OnStatus(NOW_DOWNLOAD, 0, false);
                     return (bRet);
@@ -997,7 +997,7 @@ namespace CECommunication
 
             if (m_clsComCommand.m_bCancel == true)
             {
-                m_iMessageID = (int)0;
+                m_iMessageID = 0;
                 m_clsComCommand.PortClose();
                 m_clsLogging.LogWrite("DownLoadEvent:Cancel Recv");
                 return (false);
@@ -1012,7 +1012,7 @@ namespace CECommunication
 
             if (bRet == false)
             {
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -1023,7 +1023,7 @@ namespace CECommunication
 
             if (m_clsComCommand.m_bCancel == true)
             {
-                m_iMessageID = (int)0;
+                m_iMessageID = 0;
                 m_clsComCommand.PortClose();
                 m_clsLogging.LogWrite("DownLoadEvent:Cancel Recv");
                 return (false);
@@ -1038,7 +1038,7 @@ namespace CECommunication
             bRet = m_clsComCommand.FlashSpecialWrite(768, 2, byTemp);
             if (bRet == false)
             {
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -1057,7 +1057,7 @@ namespace CECommunication
                 bRet = m_clsComCommand.FlashSpecialWrite(770, 4, byTemp);
                 if (bRet == false)
                 {
-                    m_iMessageID = (int)4;
+                    m_iMessageID = 4;
                     m_clsComCommand.PortClose();
                     return (bRet);
                 }
@@ -1073,7 +1073,7 @@ namespace CECommunication
                 m_clsComCommand.ComSleep(50);
                 if (m_clsComCommand.m_bCancel == true)
                 {
-                    m_iMessageID = (int)0;
+                    m_iMessageID = 0;
                     m_clsComCommand.PortClose();
                     m_clsLogging.LogWrite("DownLoadEvent:Cancel Recv");
                     return (false);
@@ -1126,7 +1126,7 @@ namespace CECommunication
                             bRet = m_clsComCommand.FlashSpecialWrite(iRomAddress, 128, byData2_0);
                             if (bRet == false)
                             {
-                                m_iMessageID = (int)4;
+                                m_iMessageID = 4;
                                 m_clsComCommand.PortClose();
                                 return (bRet);
                             }
@@ -1143,7 +1143,7 @@ namespace CECommunication
                             bRet = m_clsComCommand.FlashSpecialWrite(iRomAddress, 67, byData2_0);
                             if (bRet == false)
                             {
-                                m_iMessageID = (int)4;
+                                m_iMessageID = 4;
                                 m_clsComCommand.PortClose();
                                 return (bRet);
                             }
@@ -1158,7 +1158,7 @@ namespace CECommunication
             if (bRet == false)
             {
                 m_clsComCommand.PortClose();
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 return (bRet);
             }
             //sleepタイマー
@@ -1167,7 +1167,7 @@ namespace CECommunication
             if (bRet == false)
             {
                 m_clsComCommand.PortClose();
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 return (bRet);
             }
 
@@ -1175,7 +1175,7 @@ namespace CECommunication
             m_clsComCommand.ResetRequest();
             m_clsLogging.LogWrite("DownLoadEvent:Reset Send");
 
-            m_iMessageID = (int)10;
+            m_iMessageID = 10;
             m_clsLogging.LogWrite("DownLoadEvent:DownLoad Complete");
             m_clsComCommand.PortClose();
 
@@ -1211,7 +1211,7 @@ namespace CECommunication
             bRet = m_clsComCommand.PortOpen(a_iPortNum, a_iBaudRate);
             if (bRet == false)
             {
-                m_iMessageID = (int)1;
+                m_iMessageID = 1;
                 return (bRet);
             }
             m_clsLogging.LogWrite("AlignmentUpLoadEvent:Port Open OK");
@@ -1227,11 +1227,11 @@ namespace CECommunication
                 {
                     if (m_clsComCommand.m_bCancel != true)
                     {
-                        m_iMessageID = (int)2;
+                        m_iMessageID = 2;
                     }
                     else
                     {
-                        m_iMessageID = (int)0;
+                        m_iMessageID = 0;
                     }
                     m_clsComCommand.PortClose();
                     return (bRet);
@@ -1247,7 +1247,7 @@ namespace CECommunication
             bRet = m_clsComCommand.SpecCheck();
             if (bRet == false)
             {
-                m_iMessageID = (int)3;
+                m_iMessageID = 3;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -1258,7 +1258,7 @@ namespace CECommunication
             {
                 if (m_clsComCommand.m_bCancel == true)
                     {
-                        m_iMessageID = (int)0;
+                        m_iMessageID = 0;
                         m_clsComCommand.PortClose();
                         m_clsLogging.LogWrite("AlignmentUpLoadEvent:Cancel Recv");
                         return (false);
@@ -1271,7 +1271,7 @@ namespace CECommunication
                     bRet = m_clsComCommand.FlashSpecialRead(iRomAddress, 129, ref byData);
                     if (bRet == false)
                     {
-                        m_iMessageID = (int)4;
+                        m_iMessageID = 4;
                         m_clsComCommand.PortClose();
                         return (bRet);
                     }
@@ -1348,7 +1348,7 @@ namespace CECommunication
             bRet = m_clsComCommand.FlashSpecialRead(774, 19, ref byData);
             if (bRet == false)
             {
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -1373,7 +1373,7 @@ namespace CECommunication
                 m_clsComCommand.PortClose();
             }
             // The message ID is 0 on both success and failure of the final mode change.
-            m_iMessageID = (int)0;
+            m_iMessageID = 0;
             m_clsLogging.LogWrite("AlignmentUpLoadEvent:AlignmentUpload Complete");
             return (bRet);
         }
@@ -1420,7 +1420,7 @@ namespace CECommunication
             m_clsLogging.LogWrite(stmp);
             if (usTermMake != usData)
             {
-                m_iMessageID = (int)5;
+                m_iMessageID = 5;
                 bRet = false;
                 m_clsComCommand.PortClose();
                 return (bRet);
@@ -1430,7 +1430,7 @@ namespace CECommunication
             bRet = m_clsComCommand.ModeChangeCommand(2, 0);
             if (bRet == false)
             {
-                m_iMessageID = (int)2;
+                m_iMessageID = 2;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -1454,7 +1454,7 @@ namespace CECommunication
 
             if (bRet == false)
             {
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 m_clsComCommand.PortClose();
                 return (bRet);
             }
@@ -1476,7 +1476,7 @@ namespace CECommunication
             if (bRet == false)
             {
                 m_clsComCommand.PortClose();
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 return (bRet);
             }
             //sleepタイマー
@@ -1487,7 +1487,7 @@ namespace CECommunication
             if (bRet == false)
             {
                 m_clsComCommand.PortClose();
-                m_iMessageID = (int)4;
+                m_iMessageID = 4;
                 return (bRet);
             }
             m_clsComCommand.ComSleep(50);
@@ -1496,7 +1496,7 @@ namespace CECommunication
             m_clsComCommand.ResetRequest();
             m_clsLogging.LogWrite("AlignmentEndEvent:Reset Send");
 
-            m_iMessageID = (int)11;
+            m_iMessageID = 11;
             m_clsLogging.LogWrite("AlignmentEndEvent:DownLoad Complete");
 
             OnStatus(NOW_DOWNLOAD, 10, true);
