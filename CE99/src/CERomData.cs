@@ -841,27 +841,16 @@ public class CERomData
     /************************************************************************/
     public bool ReadFile( String a_strFilePath )
     {
-        bool iRet = false;
-
-        iRet = m_clCEFile.Read( a_strFilePath, ref m_bEeprom, ref m_bFlash, ref m_bSGData, ref m_bFiveTone );
-
-        return iRet;
+        return m_clCEFile.Read( a_strFilePath, ref m_bEeprom, ref m_bFlash, ref m_bSGData, ref m_bFiveTone );
     }
     public bool ReadFileSilent( String a_strFilePath )
     {
-        bool iRet = false;
-
-        iRet = m_clCEFile.ReadSilent( a_strFilePath, ref m_bEeprom, ref m_bFlash, ref m_bSGData, ref m_bFiveTone );
-
-        return iRet;
+        return m_clCEFile.ReadSilent( a_strFilePath, ref m_bEeprom, ref m_bFlash, ref m_bSGData, ref m_bFiveTone );
     }
 
     public bool WriteFile( String a_strFilePath )
     {
-        bool iRet = false;
-        iRet = m_clCEFile.Write( a_strFilePath ,m_bEeprom, m_bFlash, m_bSGData, m_bFiveTone );
-
-        return iRet;
+        return m_clCEFile.Write( a_strFilePath ,m_bEeprom, m_bFlash, m_bSGData, m_bFiveTone );
     }
 
     /************************************************************************/
@@ -900,8 +889,6 @@ public class CERomData
     /************************************************************************/
     public bool ExpandRomData()
     {
-        bool bRet = false;
-
-        return bRet;
+        return false;
     }
 }

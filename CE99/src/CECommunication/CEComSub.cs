@@ -17,14 +17,12 @@ namespace CECommunication
         /// <returns>データ異常有無</returns>
         public bool AlignmentDataChecksum()
         {
-            bool bRet = false;
-            return bRet;
+            return false;
         }
 
         public bool TuneLevelCulculation()
         {
-            bool bRet = false;
-            return bRet;
+            return false;
         }
 
         /// <summary>
@@ -80,8 +78,7 @@ namespace CECommunication
         /// <returns>変換結果result</returns>
         public bool AfFrequencyHexConversion()
         {
-            bool bRet = false;
-            return bRet;
+            return false;
         }
 
         /// <summary>
@@ -91,8 +88,7 @@ namespace CECommunication
         /// <returns>変換結果</returns>
         public bool HexConversionDtoH()
         {
-            bool bRet = false;
-            return bRet;
+            return false;
         }
 
         /// <summary>
@@ -102,8 +98,7 @@ namespace CECommunication
         /// <returns>変換結果</returns>
         public bool HexConversionOtoH()
         {
-            bool bRet = false;
-            return bRet;
+            return false;
         }
 
         /// <summary>
@@ -113,8 +108,7 @@ namespace CECommunication
         /// <returns>算出結果</returns>
         public bool ChannelStepSetting()
         {
-            bool bRet = false;
-            return bRet;
+            return false;
         }
 
         /// <summary>
@@ -124,8 +118,7 @@ namespace CECommunication
         /// <returns>算出結果</returns>
         public bool CorrectionCalculation()
         {
-            bool bRet = false;
-            return bRet;
+            return false;
         }
 
 
