@@ -1969,8 +1969,8 @@ namespace CE99
                                     m_ceComCommandObj.ComSleep(THREEDIGITMINNUM);
 
                                     fb_Result = m_ceComCommandObj.FrequencyAlignChangeRequest(
-                                        m_ceRomDataObj.GetFlashData((0x02ed), 0x00, 8), 0x00,
-                                        m_ceRomDataObj.GetFlashData((0x02ee), 0x00, 8));
+                                        m_ceRomDataObj.GetFlashData(CEDef.CST_FREQALIGNDATA_ADDR, 0x00, 8), 0x00,
+                                        m_ceRomDataObj.GetFlashData(CEDef.CST_MICGAINDATA_ADDR, 0x00, 8));
                                     if (fb_Result == false)
                                     {
                                         rxRequestRetry();
@@ -2032,7 +2032,7 @@ namespace CE99
         {
             int loop;
 
-            for (loop = 0; loop < 1745; loop++)
+            for (loop = 0; loop < CEDef.CSTI_FREQ_PRESSTIMER; loop++)
             {
                 if (rxTXStateLabel.Text == ALIGNMENTSTATUSLABELRX)
                 {

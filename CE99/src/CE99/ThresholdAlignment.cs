@@ -442,7 +442,7 @@ namespace CE99
 
 					if (bResult)
 					{
-						bResult = m_ceComCommandObj.FrequencyAlignChangeRequest(this.m_ceRomDataObj.GetFlashData(749, 0, 8), 0, 0);
+						bResult = m_ceComCommandObj.FrequencyAlignChangeRequest(this.m_ceRomDataObj.GetFlashData(CEDef.CST_FREQALIGNDATA_ADDR, 0, 8), 0, 0);
 						if (bResult)
 						{
 							Databuf = m_ceRomDataObj.GetFlashData(685, 0, 8);

@@ -153,7 +153,7 @@ namespace CE99
                 if (blReturn == true)
                 {
                     //周波数選択ﾘｸｴｽﾄ　　↓ﾘｸｴｽﾄﾊﾞｯﾌｧ 対応するRomPos番地
-                    blReturn = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, 0);
+                    blReturn = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(CEDef.CST_FREQALIGNDATA_ADDR, 0, 8), 0, 0);
 
                     //OKの場合
                     if (blReturn == true)

@@ -450,7 +450,7 @@ namespace CE99
             frequencyAlignment m = new frequencyAlignment();
             // Microphone gain reuses frequencyAlignment. The caption is the only setting that
             // differs from the frequency handler.
-            m.Text = "Чувств микр";
+            m.Text = CEDef.CSTSTR_MICGAINTITLE;
             m.m_ceComCommandObj.m_clsSerial = this.m_ceComCommandObj.m_clsSerial;
             m.Top = this.Top + this.Height - m.Height;
             m.Left = this.Left;

@@ -87,7 +87,7 @@ namespace CE99
 			double[] adTable = {0.00625,0.005,0.003125,0.0025,0.00625};
 
 			//Help topic
-			if(this.Text=="Чувств микр")
+			if(this.Text==CEDef.CSTSTR_MICGAINTITLE)
 			{
 				ADJTopicBrowser.Url = new System.Uri(st_FilePash+"::\\Ce99_Radio\\HLP_AL_MICGAIN.htm");
 			}
@@ -104,15 +104,15 @@ namespace CE99
 			// flash field read above.
 			dTempVal = (x1_Step * 0x10000 + u2_DataVal) * adTable[bTempBits];
 			freqAlignmentFreqTextLabel.Text = dTempVal.ToString("f5") + " МГц";	//Frequency alignment of frequency output
-			if(this.Text=="Чувств микр")
+			if(this.Text==CEDef.CSTSTR_MICGAINTITLE)
 			{
-				freqAlingmentSlideBar.Value = m_ceRomDataObj.GetFlashData(750,0,8);		//Mic gain value
-				freqAlignmentUpDownList.Value = m_ceRomDataObj.GetFlashData(750,0,8);
+				freqAlingmentSlideBar.Value = m_ceRomDataObj.GetFlashData(CEDef.CST_MICGAINDATA_ADDR,0,8);		//Mic gain value
+				freqAlignmentUpDownList.Value = m_ceRomDataObj.GetFlashData(CEDef.CST_MICGAINDATA_ADDR,0,8);
 			}
 			else
 			{
-				freqAlingmentSlideBar.Value = m_ceRomDataObj.GetFlashData(749,0,8);		//Frequency alignment values
-				freqAlignmentUpDownList.Value = m_ceRomDataObj.GetFlashData(749,0,8);
+				freqAlingmentSlideBar.Value = m_ceRomDataObj.GetFlashData(CEDef.CST_FREQALIGNDATA_ADDR,0,8);		//Frequency alignment values
+				freqAlignmentUpDownList.Value = m_ceRomDataObj.GetFlashData(CEDef.CST_FREQALIGNDATA_ADDR,0,8);
 			}
 
 			
@@ -171,10 +171,10 @@ namespace CE99
 						// The dialog mode is chosen by the exact form Text. Mic gain sends the
 						// stored alignment byte first and the slider as the third argument.
 						// Frequency mode sends the slider first.
-						if(this.Text=="Чувств микр")
+						if(this.Text==CEDef.CSTSTR_MICGAINTITLE)
 						{
 							blReturnValue = m_ceComCommandObj.FrequencyAlignChangeRequest(
-								m_ceRomDataObj.GetFlashData(749,0,8),
+								m_ceRomDataObj.GetFlashData(CEDef.CST_FREQALIGNDATA_ADDR,0,8),
 								0x00,
 								(byte)freqAlingmentSlideBar.Value
 								);
@@ -303,15 +303,15 @@ namespace CE99
 			// While transmitting, each slider change is sent to the radio at once.
 			if (freqRXTXLabel.Text == "TX")
 			{
-				if(this.Text=="Чувств микр")
+				if(this.Text==CEDef.CSTSTR_MICGAINTITLE)
 				{
 					blReturnValue = m_ceComCommandObj.FrequencyAlignChangeRequest(
-						m_ceRomDataObj.GetFlashData(749,0,8),
+						m_ceRomDataObj.GetFlashData(CEDef.CST_FREQALIGNDATA_ADDR,0,8),
 						0x00,
 						(byte)freqAlingmentSlideBar.Value
 						);
 				}
-				else if(this.Text=="Frequency Alignment")
+				else if(this.Text==CEDef.CSTSTR_FREQALIGNMENT_TITLE)
 				{
 					blReturnValue = m_ceComCommandObj.FrequencyAlignChangeRequest(
 						(byte)freqAlingmentSlideBar.Value,
@@ -468,7 +468,7 @@ namespace CE99
 			UseControl UC=null;
 			// Runs on a worker thread. It polls the label text, cached in m_stRXTXText, every 100 ms,
 			// up to 1745 times (about 174.5 s). Any switch of the label to "RX" ends the wait early.
-			for(i=0;i<1745;i++)
+			for(i=0;i<CEDef.CSTI_FREQ_PRESSTIMER;i++)
 			{
 				if (m_stRXTXText == "RX")
 				{
@@ -482,7 +482,7 @@ namespace CE99
 
 			// Only a timeout leaves the label on "TX", so only then is it reset, marshalled to the
 			// UI thread with BeginInvoke.
-			if(i==1745)
+			if(i==CEDef.CSTI_FREQ_PRESSTIMER)
 			{
 				if(UC == null)
 					UC = delegate()
@@ -506,13 +506,13 @@ namespace CE99
 			m_2bData[0] = m_1bData;
 			// Frequency alignment is written to the image and straight to the radio. Mic gain is
 			// only stored in the image.
-			if(this.Text=="Frequency Alignment"){
-				m_ceRomDataObj.SetFlashData(749, 0, 8, m_1bData);
-				m_ceComCommandObj.FlashSpecialWrite(749, 1, m_2bData);
+			if(this.Text==CEDef.CSTSTR_FREQALIGNMENT_TITLE){
+				m_ceRomDataObj.SetFlashData(CEDef.CST_FREQALIGNDATA_ADDR, 0, 8, m_1bData);
+				m_ceComCommandObj.FlashSpecialWrite(CEDef.CST_FREQALIGNDATA_ADDR, 1, m_2bData);
 			}
-			else if (this.Text=="Чувств микр")
+			else if (this.Text==CEDef.CSTSTR_MICGAINTITLE)
 			{
-				m_ceRomDataObj.SetFlashData(750, 0, 8, m_1bData);
+				m_ceRomDataObj.SetFlashData(CEDef.CST_MICGAINDATA_ADDR, 0, 8, m_1bData);
 			}
 			Close();
 		}

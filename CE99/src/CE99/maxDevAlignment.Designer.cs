@@ -2320,7 +2320,7 @@ namespace CE99
         private void pressTimer()
         {
             int iCount = 0;
-            for (iCount = 0; iCount < 1745; iCount++)
+            for (iCount = 0; iCount < CEDef.CSTI_FREQ_PRESSTIMER; iCount++)
             {
                 if (maxDevRXTXLabel.Text == "RX")
                 {
