@@ -264,10 +264,10 @@ namespace CE99
 			a_ushData[18] = this.StrTrimData(str);
 			str = this.toneTableTextBox20.Text;
 			a_ushData[19] = this.StrTrimData(str);
-			// Each entry takes two bytes, so the table spans 40 bytes starting at TONEAREAHEIGHT.
+			// Each entry takes two bytes, so the table spans 40 bytes starting at CEDef.CSTI_TONETBLSTART_ADDR.
 			for (i = 0; i < 20; i++)
 			{
-				this.channelSettingForm.m_ceRomDataObj.Set2byteFlashData(TONEAREAHEIGHT + (i * 2), 0, 16, a_ushData[i]);
+				this.channelSettingForm.m_ceRomDataObj.Set2byteFlashData(CEDef.CSTI_TONETBLSTART_ADDR + (i * 2), 0, 16, a_ushData[i]);
 			}
 		}
 		/// <summary>
@@ -404,7 +404,7 @@ namespace CE99
 			ushort[] a_ushData = new ushort[20];
 			for (i = 0; i < 20; i++)
 			{
-				a_ushData[i] = this.channelSettingForm.m_ceRomDataObj.Get2byteFlashData(TONEAREAHEIGHT + (i * 2), 0, 16);
+				a_ushData[i] = this.channelSettingForm.m_ceRomDataObj.Get2byteFlashData(CEDef.CSTI_TONETBLSTART_ADDR + (i * 2), 0, 16);
 			}
 			a_dData = this.ChangeDouble(a_ushData[0]);
 			// The format always shows one decimal: 0 shows as "0.0 Гц".

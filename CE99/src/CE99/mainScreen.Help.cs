@@ -128,7 +128,7 @@ namespace CE99
         /// The 2-tone system pane (toneSystemPanel_TextBox_PreviewKeyDown): in the grid the page of
         /// the current column 1-4, as toneSystemGrid_Enter shows it.
         /// </summary>
-        private void showFrontPanel_thehelpFile_1(object sender)
+        private void show2TSystem_thehelpFile(object sender)
         {
             string[] strTopic = { CEDef.CST_HTMADDRSTR_SIG4, CEDef.CST_HTMADDRSTR_2TSYS1, CEDef.CST_HTMADDRSTR_2TSYS2, CEDef.CST_HTMADDRSTR_2TSYS3, CEDef.CST_HTMADDRSTR_2TSYS4 };
             int col = (sender == toneSystemGrid && toneSystemGrid.Col < strTopic.Length) ? Math.Max(toneSystemGrid.Col, 0) : 0;
@@ -136,7 +136,7 @@ namespace CE99
         }
 
         /// <summary>The 2-tone parameter pane (toneParameterPanel_*PreviewKeyDown).</summary>
-        private void showEmergency_thehelpFile_2(object sender)
+        private void show2TParameter_thehelpFile(object sender)
         {
             showthehelpFile(sender, new Control[] { toneParameterCombo1, toneParameterCombo2, toneParameterCombo3, toneParameterCombo4, toneParameterCombo5,
                 toneParameterCombo6, toneParameterCombo8, toneParameterCombo9, toneParameterCombo10, toneParameterCombo11 },
@@ -146,7 +146,7 @@ namespace CE99
         }
 
         /// <summary>The 2-tone encoder pane (toneEncodePanel_PreviewKeyDown).</summary>
-        private void showMiscellaneous_thehelpFile_3(object sender)
+        private void show2TEncode_thehelpFile(object sender)
         {
             showthehelpFile(sender, new Control[] { toneEncodeCombo1, toneEncodeCombo2, toneEncodeCombo3, toneEncodeCombo4 },
                 new string[] { CEDef.CST_HTMADDRSTR_2TENC1, CEDef.CST_HTMADDRSTR_2TENC2, CEDef.CST_HTMADDRSTR_2TENC3, CEDef.CST_HTMADDRSTR_2TENC4 }, CEDef.CST_HTMADDRSTR_SIG6);

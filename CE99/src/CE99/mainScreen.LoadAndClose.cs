@@ -23,7 +23,7 @@ namespace CE99
 		{
 			bool recentFileFound = false;
 			bool fileOpenOK = false;
-			bool normalFalg = false;
+			bool blMaximized = false;
 
 			int Index = 0;
 
@@ -104,7 +104,7 @@ namespace CE99
 			//Set the position at the center of the display
 			int winWidth = 0;	//Display width of window
 			int winHeight = 0;	//Display height of window
-			m_ceINIObj.GetIniWindowSize( ref winWidth, ref winHeight, out normalFalg );
+			m_ceINIObj.GetIniWindowSize( ref winWidth, ref winHeight, out blMaximized );
 
 			//Resize of this-form
 			this.Width = winWidth;
@@ -598,7 +598,7 @@ namespace CE99
 			// Loads the main help page again after the related-item flags are reset.
 			topicsBrowser.Url = new System.Uri( getToipcUri( st_FilePash, "Ce99_Main\\HLP_CHAN_NR.htm" ) );
 			// The maximized state saved at close is restored, except in silent mode.
-			if ( normalFalg ) {
+			if ( blMaximized ) {
 				if ( m_CEOptionMode != 255 ) {
 					WindowState = FormWindowState.Maximized;
 				}
@@ -779,22 +779,22 @@ namespace CE99
 				int normalCopyH = 0;
 				int normalCopyV = 0;
 
-				bool normalFlg;
+				bool blMaximized;
 
 				// 通常のウインドウサイズを取得
 				Size normalWinSize = InitialHelper.GetNormalWindowSize( this );
 
 				// 通常のウインドウ状態を取得
 				if ( WindowState == FormWindowState.Maximized )
-					normalFlg = true;
+					blMaximized = true;
 				else
-					normalFlg = false;
+					blMaximized = false;
 
 				normalCopyH = normalWinSize.Width;
 				normalCopyV = normalWinSize.Height;
 
 				// 通常のウインドウサイズを保存
-				m_ceINIObj.SetIniWindowSize( normalCopyH, normalCopyV, normalFlg );
+				m_ceINIObj.SetIniWindowSize( normalCopyH, normalCopyV, blMaximized );
 
 				// 周波数バンド設定変更をiniファイルに保存
 				m_ceINIObj.SetIniBAND( m_iBandNum );

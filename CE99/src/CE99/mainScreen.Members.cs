@@ -427,9 +427,6 @@ namespace CE99
 		// CE99.INI stores the index.
 		private int[] iBaudRate = { 9600, 19200, 38400 };
 
-		// 2トーン表の開始アドレス (20 words)
-		private const int TONEAREAHEIGHT = CEDef.CSTI_TONETBLSTART_ADDR;
-
 		// DTMF/緊急コードの文字 (nibble value = index; "#" is 0x0E as CEDef's pause code)
 		private readonly string[] CodeTBL = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "A", "B", "C", "D", "#", "*" };
 		// 2トーン 第1ペア (high nibble of 586..601)

@@ -41,7 +41,7 @@ namespace CE99 {
         /// <summary>
         /// 関連項目グリッドに表示
         /// </summary>
-        public void ShowRelatedItem(int row_num) {
+        public void ShowRelatedItem(int col_num) {
 
             string wk1 = "";
             string wk2 = "";
@@ -49,7 +49,7 @@ namespace CE99 {
             int myRow;
             string wk;
 
-            switch (row_num) {
+            switch (col_num) {
                 case 16: // シグナリング
                     topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_SIGNO.htm"));
                     relatedItemInitial();

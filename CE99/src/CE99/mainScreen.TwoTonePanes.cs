@@ -613,7 +613,7 @@ using System.Windows.Forms;
             }
             else if (e.KeyCode == Keys.F1)
             {
-                showFrontPanel_thehelpFile_1(sender);
+                show2TSystem_thehelpFile(sender);
             }
         }
         #endregion
@@ -670,7 +670,7 @@ using System.Windows.Forms;
             }
             else if (e.KeyCode == Keys.F1)
             {
-                showMiscellaneous_thehelpFile_3(sender);
+                show2TEncode_thehelpFile(sender);
             }
         }
 
@@ -770,7 +770,7 @@ using System.Windows.Forms;
             }
             else if (e.KeyCode == Keys.F1)
             {
-                showEmergency_thehelpFile_2(sender);
+                show2TParameter_thehelpFile(sender);
             }
         }
 
@@ -786,7 +786,7 @@ using System.Windows.Forms;
             }
             else if (e.KeyCode == Keys.F1)
             {
-                showEmergency_thehelpFile_2(sender);
+                show2TParameter_thehelpFile(sender);
             }
         }
         #endregion

@@ -24,31 +24,31 @@ namespace CE99
             double dblth;
             string strwk;
             ushort ussk_dat;
-            double[] iBandWidthArray = { 0.00625, 0.005, 0.003125, 0.0025, 0.00625 };
-            ushort icxmk_usht = channelSettingForm.m_ceRomDataObj.Get2byteFlashData(661, 0, 16);
-            byte ibcmk_byte = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 0, 1);
-            byte icsmk_byte = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 4, 2);
+            double[] dblStepArray = { 0.00625, 0.005, 0.003125, 0.0025, 0.00625 };
+            ushort usMarkerSteps_usht = channelSettingForm.m_ceRomDataObj.Get2byteFlashData(661, 0, 16);
+            byte xMarkerTop_byte = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 0, 1);
+            byte xMarkerStep_byte = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 4, 2);
             // The marker frequency is a 17-bit step count (the bit from byte 658 is the top bit
             // above the 16 bits from 661) times the step size chosen by bits 4-5 of byte 658.
             // Example: top bit 1, low word 5920, step code 0 gives (65536 + 5920) * 0.00625 =
             // 446.6. A step code above 4 would index past the five-entry array and throw.
-            double dbpmk_dbl = (double)((double)ibcmk_byte * 65536.0d + icxmk_usht) * iBandWidthArray[icsmk_byte];
+            double dblMarkerFreq_dbl = (xMarkerTop_byte * 65536.0d + usMarkerSteps_usht) * dblStepArray[xMarkerStep_byte];
             // Each band is recognised by its marker landing within 0.1 of a fixed value; anything
             // else falls back to band 0. UpdataViewStatus, called further down, overwrites
             // m_iBandNum again.
-            if (dbpmk_dbl >= 134.0d && dbpmk_dbl <= 134.1d)
+            if (dblMarkerFreq_dbl >= 134.0d && dblMarkerFreq_dbl <= 134.1d)
             {
                 m_iBandNum = 0;
             }
-            else if (dbpmk_dbl >= 400.0d && dbpmk_dbl <= 400.1d)
+            else if (dblMarkerFreq_dbl >= 400.0d && dblMarkerFreq_dbl <= 400.1d)
             {
                 m_iBandNum = 1;
             }
-            else if (dbpmk_dbl >= 450.0d && dbpmk_dbl <= 450.1d)
+            else if (dblMarkerFreq_dbl >= 450.0d && dblMarkerFreq_dbl <= 450.1d)
             {
                 m_iBandNum = 2;
             }
-            else if (dbpmk_dbl >= 350.0d && dbpmk_dbl <= 350.1d)
+            else if (dblMarkerFreq_dbl >= 350.0d && dblMarkerFreq_dbl <= 350.1d)
             {
                 m_iBandNum = 3;
             }
