@@ -156,7 +156,7 @@ namespace CE99
             this.basicAlignmentButton3.Text = "&Battery";
             this.basicAlignmentButton3.UseVisualStyleBackColor = true;
             this.basicAlignmentButton3.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.BasicAlignment_PreviewKeyDown);
-            this.basicAlignmentButton3.Click += new System.EventHandler(this.button4_Click);
+            this.basicAlignmentButton3.Click += new System.EventHandler(this.basicAlignmentButton3_Click);
             // 
             // label1
             // 
@@ -432,7 +432,7 @@ namespace CE99
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Основные настройки";
-            this.Load += new System.EventHandler(this.Form8_Load);
+            this.Load += new System.EventHandler(this.basicAlignment_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.basicAlignment_FormClosing);
             this.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.BasicAlignment_PreviewKeyDown);
             this.groupBox1.ResumeLayout(false);

@@ -132,7 +132,7 @@ namespace CE99
         /// <param name="e">イベントデータ</param>
         /// <returns>なし</returns>
         //========================================================================
-        private void Form8_Load(object sender, System.EventArgs e)
+        private void basicAlignment_Load(object sender, System.EventArgs e)
         {
             bool m = false;
             // This replaces the instance made by the field initializer. Every child window later
@@ -319,7 +319,7 @@ namespace CE99
         /// <param name="e">イベントデータ</param>
         /// <returns>なし</returns>
         //========================================================================
-        private void button4_Click(object sender, System.EventArgs e)
+        private void basicAlignmentButton3_Click(object sender, System.EventArgs e)
         {
             batteryAlignment m = new batteryAlignment();
             m.m_ceComCommandObj.m_clsSerial = this.m_ceComCommandObj.m_clsSerial;

@@ -47,7 +47,7 @@ namespace CE99
         private int m_iEventID;
         /// <summary>
         /// Static, so a value from an earlier window remains until this window's first status event
-        /// overwrites it. Form1_Closing reads it to choose the closing message.
+        /// overwrites it. upDownload_FormClosing reads it to choose the closing message.
         /// </summary>
         public static int m_iMsgID = 0;
         public int m_iPortNum;
@@ -403,7 +403,7 @@ namespace CE99
         /// icon, and every other ID gets a warning icon. An ID outside 0 to 11 shows an empty
         /// warning.
         /// </summary>
-        private void Form1_Closing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void upDownload_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             string strErrorMessage = "";
 
@@ -635,7 +635,7 @@ namespace CE99
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += new EventHandler(this.upDownload_Load);
-            this.FormClosing += new FormClosingEventHandler(this.Form1_Closing);
+            this.FormClosing += new FormClosingEventHandler(this.upDownload_FormClosing);
             this.PreviewKeyDown += new PreviewKeyDownEventHandler(this.upDownload_PreviewKeyDown);
             this.KeyDown += new KeyEventHandler(this.upDownload_KeyDown);
             this.ResumeLayout(false);
