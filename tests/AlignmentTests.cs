@@ -218,6 +218,32 @@ namespace CE99.Tests
             }
         }
 
+        /// <summary>Cancel during an auto tuning run leaves Start off until that run has ended; Start then runs once more to the radio's tune.</summary>
+        [Fact]
+        public void CancelledAutoTuningRunsAgainOnlyAfterItEnds()
+        {
+            bool startAfterCancel = true;
+            using (new RadioStandIn(Radio()))
+            {
+                CERomData rom = new CERomData(0, 0, 774, 26, 323);
+                Event(ADJSTART, ref rom);
+                rxTuning rx;
+                using (Script(Press<rxTuning>("Auto"), Press<autoTuning>("Start"), f =>
+                {
+                    Button start = Controls(f).OfType<Button>().FirstOrDefault(b => b.Text == "&Start");
+                    if (!(f is autoTuning) || start.Enabled) { return false; }
+                    Controls(f).OfType<Button>().Single(b => b.Text == "&Отмена").PerformClick();
+                    startAfterCancel = start.Enabled;
+                    return true;
+                }, Press<autoTuning>("Start"), Press<autoTuning>("OK"), Press<rxTuning>("OK")))
+                {
+                    rx = Open(() => new rxTuning { hScrollBar1 = { Value = 10 } }, rom);
+                }
+                Assert.False(startAfterCancel);
+                Assert.Equal(40, rx.m_ceRomDataObj.m_bFlash[683]);
+            }
+        }
+
         [Fact]
         public void UpArrowAtTheTopOfMaxDeviationAndFrequencyStores255()
         {

@@ -442,11 +442,8 @@ namespace CE99
             if (StopAdjFlg == true)
             {
                 // Cancelling during a run only stops the loop. The dialog stays open, and the
-                // worker re-enables Start as well.
+                // worker re-enables Start when it ends, so a second run cannot start beside it.
                 StopAdjFlg = false;
-
-                //Setのボタンを有効化
-                atStartButton.Enabled = true;
             }
             else
             {
