@@ -337,6 +337,18 @@ namespace CE99.Tests
             Assert.False(Get<DockableControlPane>("dcpDtmf").IsVisible);
         }
 
+        /// <summary>The DTMF code item (hidden in the menu) shows its pane in the built DTMF area; OK closes it.</summary>
+        [Fact]
+        public void DtmfCodeItemShowsItsPane()
+        {
+            m_host.Click("dTMFANIToolStripMenuItem1");
+            m_host.Call("dTMFCodeToolStripMenuItem1_Click", null, EventArgs.Empty);
+            DockableControlPane pane = Get<DockableControlPane>("dcpDtmfCode");
+            Assert.True(pane.IsVisible && pane.Control.Visible);
+            m_host.Click("dtmfCodeOKButton");
+            Assert.False(pane.IsVisible);
+        }
+
         #endregion
 
         #region 2-tone (G4-G7)

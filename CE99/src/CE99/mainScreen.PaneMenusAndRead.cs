@@ -12,8 +12,8 @@ namespace CE99 {
 	public partial class mainScreen : Form {
 		/// <summary>
 		/// Builds the DTMF dock area once: the ANI and DTMF panes share one tab group docked on the
-		/// left, and the code pane is created but not added to that group. The dock manager stays
-		/// hidden while the panes are assembled.
+		/// left, and the code pane is created but joins that group only when its menu item shows it.
+		/// The dock manager stays hidden while the panes are assembled.
 		/// </summary>
 		private void dtmfObjectMaker() {
 			this.ultraDockManager.Visible = false;
@@ -122,6 +122,11 @@ namespace CE99 {
 			if (m_blDTMFFirstFlg) {
 				this.dtmfObjectMaker();
 				m_blDTMFFirstFlg = false;
+			}
+
+			if (this.dcpDtmfCode.IsVisible == false) {
+				this.dcpDtmfCode.RepositionToGroup(this.dcpDtmf.Parent);
+				this.dtmfCodePanel.Visible = true;
 			}
 
 			this.dcpDtmfCode.Show();
