@@ -170,6 +170,11 @@ namespace CE99.Tests
                     Assert.Equal("451.25", grid[3, 3].ToString());
                     Assert.Equal(new[] { 0, 1 }, new[] { (saved[13] >> 4) & 1, (File.ReadAllBytes(strSecond)[13] >> 4) & 1 });
 
+                    // Сохранить over a longer file leaves only what it writes.
+                    File.AppendAllText(strSecond, "stale");
+                    host.Click("saveToolStripMenuItem");
+                    Assert.Equal(1123, new FileInfo(strSecond).Length);
+
                     // Nothing is left unsaved; the folder of the new file is kept for the next start.
                     using (ModalAnswer answer = ModalAnswer.Click("No"))
                     {

@@ -168,7 +168,7 @@ public class CEFileInfo
 
 		try
 		{
-			using (BinaryWriter BWriter = new BinaryWriter(File.OpenWrite(a_strFilePath)))
+			using (BinaryWriter BWriter = new BinaryWriter(File.Create(a_strFilePath)))
 			{
 				// The order must match the readers: flash, then SG, then five-tone.
 				BWriter.Write(a_bFlash);
